@@ -78,6 +78,12 @@ namespace Welririx.AssetManagement.Roadway
 
 		}
 
+		/// <summary>The column names of RWDIRECTN.</summary>
+		public static class ColumnNames
+		{
+			public const string CODE = "CODE";
+		}
+
 		private DirectionBaseData _directionBaseData = new DirectionBaseData();
 
 		protected static SchemaTable m_SchemaTable;

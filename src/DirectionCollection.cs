@@ -4,11 +4,8 @@ using System.Runtime.Serialization;
 using System.Security.Permissions;
 
 using Welririx.Core;
-using Welririx.Core.Security;
-using Welririx.Core.Logging;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Utils;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data.Paging;
 

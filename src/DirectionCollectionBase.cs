@@ -1,16 +1,12 @@
 using System;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using System.ComponentModel;
 using System.Security.Permissions;
 using System.CodeDom.Compiler;
 
 using Welririx.Core;
-using Welririx.Core.Security;
-using Welririx.Core.Logging;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Utils;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data.Paging;
 

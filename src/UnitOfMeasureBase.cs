@@ -7,12 +7,7 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Interface;
-using Welririx.Core.Exceptions;
-using Welririx.Core.Persister;
-using Welririx.Reflection;
 using Welririx.Core.Attachments;
-using Welririx.Attachments.Interface;
 
   namespace Welririx.AssetManagement.Roadway
 {

@@ -4,13 +4,9 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Security;
-using Welririx.Core.SubTypes;
-using Welririx.Core.SystemFramework;
 using Welririx.Core.Attachments;
 using Welririx.AssetManagement;
 using Welririx.AssetManagement.Roadway;
-using Welririx.AssetManagement.Roadway.Resources;
 
 
 

@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Data.SqlClient;
 using System.Runtime.Serialization;
 using System.Security.Permissions;
@@ -7,14 +6,10 @@ using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
-using Welririx.Core.SubTypes;
-using Welririx.Core.SystemFramework;
-using Welririx.Core.Interfaces;
+using Welririx.Core.Attributes;
 using Welririx.Core.Attachments;
 using Welririx.Core.Data.Paging;
 using Welririx.AssetManagement.Roadway;
-using Welririx.AssetManagement.Roadway.Resources;
 
 
 namespace Welririx.AssetManagement.Roadway {
@@ -22,7 +17,7 @@ namespace Welririx.AssetManagement.Roadway {
 	/// <see cref="UnitOfMeasure">UnitOfMeasure</see> objects.</summary>
 	[System.CodeDom.Compiler.GeneratedCode("Example Vendor - " +
 		"Example Product Rev 8.4.0.0", "8.4.0.0")]
-	public class UnitOfMeasureCollectionBase : Welririx.Core.ComponentCodeCollection, IUnitOfMeasureCollectionBase {
+	public class UnitOfMeasureCollectionBase : Welririx.Core.Business.ComponentCodeCollection, IUnitOfMeasureCollectionBase {
 		/// <summary>Get reference of the 
 		/// <see cref="UnitOfMeasureBase.UnitOfMeasureBaseData">UnitOfMeasureBaseData</see> 
 		/// class.
