@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Serialization;
 
 using Welririx.Core;
-using Welririx.Core.Utilities;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 namespace Welririx.AssetManagement.Roadway

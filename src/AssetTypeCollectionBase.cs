@@ -258,7 +258,7 @@ namespace Welririx.AssetManagement.Roadway {
 				}
 				else
 				{
-				    result = new Result(28011, "Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value));
+				    result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
 				}
 				break;
 			case "RWTYPEKEY":
@@ -285,7 +285,7 @@ namespace Welririx.AssetManagement.Roadway {
 				}
 				else
 				{
-				    result = new Result(28011, "Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value));
+				    result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
 				}
 				break;
 			default:

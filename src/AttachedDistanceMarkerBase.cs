@@ -6,13 +6,7 @@ using Guid = System.Guid;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.CommandProcessing;
 using Welririx.Core.Data;
-using Welririx.Core.Dispatchers;
-using Welririx.Core.Resources;
-using Welririx.Core.Security;
-using Welririx.Core.Transactions;
-using Welririx.Systems.GlobalParameter;
 using Welririx.AssetManagement;
 using System;
 using System.Runtime.Serialization;
@@ -20,7 +14,6 @@ using System.Security;
 using System.Security.Permissions;
 using System.Threading;
 using System.Xml.Serialization;
-using Attachments;
 
 /// <summary>
 /// This object 'RWDSTMRKA' is part of the parent object 'Roadway'</summary>

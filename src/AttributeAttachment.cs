@@ -4,12 +4,8 @@ using System.Runtime.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Attributes;
-using Welririx.Core.Xml;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
 using Welririx.Core.Business;
-using Welririx.Core.Configuration;
-using Welririx.Core.Logging;
 namespace Welririx.AssetManagement.Roadway
 {
     [Serializable()]

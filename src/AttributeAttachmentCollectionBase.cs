@@ -1,15 +1,10 @@
 using System;
-using System.ComponentModel;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
-using Welririx.Core.Xml;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
 using Welririx.Core.Business;
-using Welririx.Core.Configuration;
-using Welririx.Core.Logging;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Attachments;
 namespace Welririx.AssetManagement.Roadway

@@ -7,9 +7,6 @@ namespace Welririx.AssetManagement.Roadway
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
 	using Welririx.Core.Data.Paging;
-	using Welririx.Core.Globalization;
-	using Welririx.Core.Messaging;
-	using Welririx.Core.Security.AuthorizedParty;
 
 	/// <summary>
 	/// This class contains all of the logic specific to the AttributeType component

@@ -3,13 +3,10 @@ using System.CodeDom.Compiler;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using Welririx.Core.Data;
-using Welririx.Core.Email;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Attachments;
 using Welririx.Core.Attributes;
-using Welririx.Core.Security;
-using System.ComponentModel;
 
 using System.Diagnostics.CodeAnalysis;
 namespace Welririx.AssetManagement.Roadway {

@@ -6,7 +6,6 @@ namespace Welririx.AssetManagement.Roadway
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
 	using Welririx.Core.Data.Paging;
-	using Welririx.Core.Globalization;
 	
 	/// <summary>
 	/// This class contains all of the logic specific to the AttributeTypeCollection component.

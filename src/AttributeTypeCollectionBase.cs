@@ -8,7 +8,6 @@ namespace Welririx.AssetManagement.Roadway
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
 	using Welririx.Core.Data.Paging;
-	using Welririx.Core.Globalization;
 	
 	/// <summary>
 	/// This class contains all of the base logic specific to the AttributeTypeCollection component.
@@ -234,7 +233,7 @@ namespace Welririx.AssetManagement.Roadway
 					}
 					else
 					{
-						result = new Result((long) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Critical , LoadLocalString( "Component_ErrorInvalidValue" , name , "System.Int32" , Convert.ToString(value) ) );
+						result = new Result(28011, ResultSeverity.Critical , LoadLocalString( "Component_ErrorInvalidValue" , name , "System.Int32" , Convert.ToString(value) ) );
 					}
 					break;
 				case "RWTYPEKEY":
@@ -266,7 +265,7 @@ namespace Welririx.AssetManagement.Roadway
 					}
 					else
 					{
-						result = new Result((long) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Critical , LoadLocalString( "Component_ErrorInvalidValue" , name , "System.Int32" , Convert.ToString(value) ) );
+						result = new Result(28011, ResultSeverity.Critical , LoadLocalString( "Component_ErrorInvalidValue" , name , "System.Int32" , Convert.ToString(value) ) );
 					}
 					break;
 				default:

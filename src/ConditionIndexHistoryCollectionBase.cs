@@ -5,11 +5,7 @@ namespace Welririx.AssetManagement.Roadway
     using Welririx.Core;
     using Welririx.Core.AccessControl;
     using Welririx.Core.Attributes;
-    using Welririx.Core.Requests;
     using Welririx.Core.Business;
-    using Welririx.Core.Utils;
-    using Welririx.Core.Utils.Security;
-    using Welririx.Core.MetaAttributes;
     using Welririx.Core.Data;
     using Welririx.Core.Data.Paging;
     using System;
@@ -305,7 +301,7 @@ namespace Welririx.AssetManagement.Roadway
                     }
                     else
                     {
-                        oResult = new Result(28011, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        oResult = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
                 case "HISTKEY":
@@ -329,7 +325,7 @@ namespace Welririx.AssetManagement.Roadway
                     }
                     else
                     {
-                        oResult = new Result(28011, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        oResult = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
                 case "INDEXKEY":
@@ -353,7 +349,7 @@ namespace Welririx.AssetManagement.Roadway
                     }
                     else
                     {
-                        oResult = new Result(28011, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        oResult = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
                 case "INDHISTKEY":
@@ -379,7 +375,7 @@ namespace Welririx.AssetManagement.Roadway
                     }
                     else
                     {
-                        oResult = new Result(28011, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        oResult = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
                 default:

@@ -231,8 +231,8 @@ namespace Welririx.AssetManagement.Roadway
 					_distanceMarkerBaseData.SetNotNull("DMTYPEKEY");
 				}
 				Welririx.Core.Result s;
-				Welririx.Core.Business.IComponent p;
-				s = GetChild("Welririx.AssetManagement.Roadway.DistanceMarkerType", "DistMarkTypeKey", out p, true);
+				Welririx.Core.Business.IComponent p = null;
+				s = GetChild("Welririx.AssetManagement.Roadway.DistanceMarkerType", "DistMarkTypeKey", ref p, true);
 				if (s[0].Code == 30)
 				{
 					// No children, we should load from the parent key.
@@ -389,12 +389,12 @@ namespace Welririx.AssetManagement.Roadway
 				childResult = ((IComponent)DistMarkTypeKey).CheckInDatabase();
 				if (!childResult.IsSuccess)
 				{
-					theResult = theResult.Add(4068000, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "DistMarkTypeKey"));
+					theResult = theResult.Add(new Result(4068000, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "DistMarkTypeKey")));
 					theResult = theResult.Add(childResult);
 				}
 				else if (IsDirty("DMTYPEKEY") && !DistMarkTypeKey.IsEffective && DistMarkTypeKey.IsLoaded)
 				{
-					theResult = theResult.Add(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "DistMarkTypeKey" ));
+					theResult = theResult.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "DistMarkTypeKey" )));
 				}
 				else // Make the link sticky for remote use.
 				{

@@ -1,6 +1,5 @@
 using System;
 using System.CodeDom.Compiler;
-using System.ComponentModel;
 using System.Data;
 using System.Globalization;
 using System.Runtime.Serialization;

@@ -4,10 +4,7 @@ namespace Welririx.AssetManagement.Roadway {
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
-	using Welririx.Core.Data.DBUtil;
-	using Welririx.Core.Data.Linq;
 	using Welririx.Core.Data.Paging;
-	using Welririx.Core.Exceptions;
 	
 	
 

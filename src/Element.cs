@@ -3,12 +3,6 @@ using System.Data.SqlTypes;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Security;
-using Welririx.Core.Globalization;
-using Welririx.Core.Collections;
-using Welririx.Core.Constants;
-using Welririx.Core.Formats;
-using Welririx.Licensing;
 
 namespace Welririx.AssetManagement.Roadway
 {

@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Welririx;
@@ -15,10 +14,7 @@ using Welririx.Core.Attributes;
 
 
 using Welririx.Core.Business;
-using Welririx.Core.Configuration;
 using Welririx.Core.Data;
-using Welririx.Core.Setups;
-using Welririx.Core.Validation;
 using System.CodeDom.Compiler;
 namespace Welririx.AssetManagement.Roadway
 {

@@ -7,8 +7,6 @@ namespace Welririx.AssetManagement.Roadway
 	using Welririx.Core;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
-	using Attachments;
-	using Boundaries;
 
 	/// <summary>
 	/// Defines the <see cref="ElementBase"/> class.
@@ -179,7 +177,7 @@ namespace Welririx.AssetManagement.Roadway
 					this._elementBaseData.SetNotNull("ELMKEY");
 				}
 
-				beRes = GetChild("Welririx.AssetManagement.Roadway.ElementType", "ElementDefinition", out bo, true);
+				beRes = GetChild("Welririx.AssetManagement.Roadway.ElementType", "ElementDefinition", ref bo, true);
 
 				if (beRes[0].Code == 30L) // code based
 				{
@@ -615,7 +613,7 @@ namespace Welririx.AssetManagement.Roadway
 					this._elementBaseData.SetNotNull("ROWP");
 				}
 
-				beRes = GetChild("Welririx.AssetManagement.Roadway.RoadwayROWP", "RightOfWayPosition", out bo, true);
+				beRes = GetChild("Welririx.AssetManagement.Roadway.RoadwayROWP", "RightOfWayPosition", ref bo, true);
 
 				if (beRes[0].Code == 30L) // code based
 				{
@@ -674,7 +672,7 @@ namespace Welririx.AssetManagement.Roadway
 					this._elementBaseData.SetNotNull("COMPKEY");
 				}
 
-				beRes = GetChild("Welririx.AssetManagement.Asset", "Roadway", out bo, true);
+				beRes = GetChild("Welririx.AssetManagement.Asset", "Roadway", ref bo, true);
 
 				if (beRes[0].Code == 30L) // code based
 				{
@@ -720,8 +718,8 @@ namespace Welririx.AssetManagement.Roadway
 		{
 			get
 			{
-				Welririx.Core.Business.IComponent bo;
-				Result beRes = GetChild("Welririx.AssetManagement.Roadway.ElementAttachmentCollection", "RoadwayElementAttachments", out bo);
+				Welririx.Core.Business.IComponent bo = null;
+				Result beRes = GetChild("Welririx.AssetManagement.Roadway.ElementAttachmentCollection", "RoadwayElementAttachments", ref bo);
 				if (beRes[0].Code == 30L) // code based
 				{
 					((IElementAttachmentCollectionBase)(IElementAttachmentCollection)bo).RoadwayElement = this._elementBaseData.RWELMKEY;

@@ -3,10 +3,7 @@ using System.Data.SqlTypes;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Collections;
-using Welririx.Core.Constants;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Version;
 namespace Welririx.AssetManagement.Roadway
 {
     /// <summary>

@@ -3,10 +3,6 @@ using System.Data.SqlTypes;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Globalization;
-using Welririx.Core.Formats;
-using Welririx.Core.Constants;
-using Welririx.Core.Collections;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Data;
 

@@ -1,6 +1,5 @@
 using Welririx.Core;
 using Welririx.Core.Business;
-using Attachment = Welririx.AssetManagement.Attachments.Attachment;
 
 namespace Welririx.AssetManagement.Roadway
 {

@@ -501,7 +501,7 @@ namespace Welririx.AssetManagement.Roadway
     /// for this component.
     /// </summary>
     /// <returns>object reference</returns>
-    [ClientVisibilityAttribute(ClientVisibility.VisibilityLevel.CodeGenerator)]
+    [ClientVisibility(ClientVisibility.VisibilityLevel.CodeGenerator)]
     public override IComponentData UnderlyingDataStore 
     { 
       get 

@@ -1,7 +1,6 @@
 using System.CodeDom.Compiler;
 using System.Xml.Serialization;
 using Welririx.Core;
-using Welririx.Core.Xml;
 using Result = Welririx.Core.Result;
 using SchemaTable = Welririx.Core.Data.SchemaTable;
 

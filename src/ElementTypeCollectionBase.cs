@@ -2,7 +2,6 @@ using System;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Xml;
 using Result = Welririx.Core.Result;
 using ResultSeverity = Welririx.Core.ResultSeverity;
 

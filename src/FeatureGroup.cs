@@ -7,7 +7,6 @@ namespace Welririx.AssetManagement.Roadway
     using Welririx.Core.Data;
     using Welririx.Core.Business;
 
-    using Attachments;
 
     /// <summary>
     /// Describes a group of features which will be rendered together in the status posting map.

@@ -11,7 +11,6 @@ namespace Welririx.AssetManagement.Roadway
     using Welririx.Core;
     using Welririx.Core.Data;
     using Welririx.Core.Business;
-    using Attachments;
 
     /// <summary>
     /// Describes a group of features which will be rendered together in the status posting map.
@@ -142,7 +141,7 @@ namespace Welririx.AssetManagement.Roadway
                 IComponent component = null;
                 Result myResult = GetChild("Welririx.AssetManagement.Roadway.GroupFeatureCollection",
                     "GroupFeatureForeignKey", ref component);
-                if(myResult[0].Code == (long)GlobalResult.ResultCode.Success)
+                if(myResult[0].Code == 30)
                 {
                     ((IGroupFeatureCollectionBase)component).GroupKey = this._featureGroupBaseData.GROUPKEY;
                 }

@@ -8,15 +8,7 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Exceptions;
-using Welririx.Core.Providers;
 
-using Welririx.AssetManagement.Data;
-using Welririx.AssetManagement.Data.InFramework;
-using Welririx.AssetManagement.Data.InFrameworkSearch;
-using Welririx.AssetManagement.Data.Framework;
-using Welririx.AssetManagement.Data.Framework.Stormwater;
-using Welririx.AssetManagement.Web;
 
 #endregion
 

@@ -1,9 +1,7 @@
 using Welririx.Core.Business;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.AssetManagement.Attachments;
 using Welririx.AssetManagement.Roadway;
-using Welririx.AssetManagement.General;
 using System;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;

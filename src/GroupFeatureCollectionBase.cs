@@ -6,9 +6,7 @@ AT ANY TIME.
 using Welririx.Core.Business;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.AssetManagement.Attachments;
 using Welririx.AssetManagement.Roadway;
-using Welririx.AssetManagement.General;
 using System;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;

@@ -1,11 +1,8 @@
 using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
-using men = Welririx.Core.Messages.Entity;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Messages;
-using Welririx.Core.Prefs;
 
 #pragma warning disable 1591
 namespace Welririx.AssetManagement.Roadway

@@ -1,9 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
-using men = Welririx.Core.Messages.Entity;
-using mes = Welririx.Core.Messages.System;
-using mdm = Welririx.Core.Messages.DataMapping;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;

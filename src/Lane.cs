@@ -395,7 +395,7 @@ namespace Welririx.AssetManagement.Roadway
 					} 
 					else 
 					{ 
-						result = new Result(AssetMgmtResultId.INVALID_VALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						result = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				case "LNKEY":
@@ -422,7 +422,7 @@ namespace Welririx.AssetManagement.Roadway
 					} 
 					else 
 					{ 
-						result = new Result(AssetMgmtResultId.INVALID_VALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						result = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				case "ROWP":
@@ -449,7 +449,7 @@ namespace Welririx.AssetManagement.Roadway
 					} 
 					else 
 					{ 
-						result = new Result(AssetMgmtResultId.INVALID_VALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						result = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				case "RWLNKEY":
@@ -475,7 +475,7 @@ namespace Welririx.AssetManagement.Roadway
 					} 
 					else 
 					{ 
-						result = new Result(AssetMgmtResultId.INVALID_VALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						result = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				default:

@@ -211,10 +211,9 @@ namespace Welririx.AssetManagement.Roadway
 					}
 					else
 					{
-						oResult = new Result(SystemMessages.BISE28011,
+						oResult = new Result(28011,
 							ResultSeverity.Error,
-							LoadLocalString(LocalStringFileConstants.ComponentLocalStringFile,
-								"Component_ErrorInvalidValue",
+							LoadLocalString("Component_ErrorInvalidValue",
 								new string[]
 								{
 									name,
@@ -249,10 +248,9 @@ namespace Welririx.AssetManagement.Roadway
 					}
 					else
 					{
-						oResult = new Result(SystemMessages.BISE28011,
+						oResult = new Result(28011,
 							ResultSeverity.Error,
-							LoadLocalString(LocalStringFileConstants.ComponentLocalStringFile,
-								"Component_ErrorInvalidValue",
+							LoadLocalString("Component_ErrorInvalidValue",
 								new string[]
 								{
 									name,

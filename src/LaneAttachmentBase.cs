@@ -5,8 +5,6 @@ using Welririx.Core.Attachments;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.DbModel;
-using Welririx.Core.Localization;
 
 namespace Welririx.AssetManagement.Roadway
 {

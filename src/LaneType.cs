@@ -7,12 +7,8 @@ using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
-using Welririx.Core.Data.LINQ;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
-using Welririx.Core.Security;
-using Welririx.Logging;
-using Welririx.Caching;
 
 using Welririx.AssetManagement.Roadway;
 

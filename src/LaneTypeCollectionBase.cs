@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Xml.Schema;
 using System.Xml.Serialization;
@@ -9,9 +8,6 @@ using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
-using Welririx.Core.Security;
-using Welririx.Logging;
-using Welririx.Caching;
 
 using Welririx.AssetManagement.Roadway;
 

@@ -3,10 +3,8 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Welririx.AssetManagement.Roadway;
 using Welririx.Core;
-using Welririx.Core.Utils;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.AssetManagement.Core;
 using Welririx.Core.Attachments;
 using Welririx.AssetManagement;
 

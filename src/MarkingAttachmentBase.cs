@@ -6,9 +6,7 @@ using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Security;
 using Welririx.Core.Attributes;
-using Welririx.Core.Type;
 using Welririx.Core.Attachments;
 
 

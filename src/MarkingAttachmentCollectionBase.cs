@@ -3,12 +3,10 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Welririx.AssetManagement.Roadway;
 using Welririx.Core;
-using Welririx.Core.Utils;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 using Welririx.Core.Attachments;
 using Welririx.AssetManagement;
-using Welririx.AssetManagement.Core;
 
 namespace Welririx.AssetManagement.Roadway
 {

@@ -1,16 +1,13 @@
 using System;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Security.Permissions;
 using System.Linq;
 
 using Welririx.Core;
 using Welririx.Core.Attributes;
-using Welririx.Core.Configuration;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Extension;
 
 
 

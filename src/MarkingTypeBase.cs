@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using System.Security;
 using System.Xml.Serialization;
-using System.ComponentModel; 
 using System.Collections.Generic;
 using Welririx.Core;
 using Welririx.Core.Data;

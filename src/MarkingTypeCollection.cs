@@ -4,7 +4,6 @@ using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Validation;
 using System.Runtime.CompilerServices;
 
 namespace Welririx.AssetManagement.Roadway

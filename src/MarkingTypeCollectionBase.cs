@@ -6,7 +6,6 @@ using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Validation;
 
 
 namespace Welririx.AssetManagement.Roadway

@@ -253,7 +253,7 @@ namespace Welririx.AssetManagement.Roadway
 				}
 				
 				result = GetChild( "Welririx.AssetManagement.Roadway.AttributeType", "AttributeDefinition", 
-						out component, true );
+						ref component, true );
 				if (result[0].Code == 30) {
 					((IAttributeTypeBase)(System.Object)component).AttributeTypeKey = _rWAttributeBaseData.ATTRKEY;
 				}
@@ -806,7 +806,7 @@ namespace Welririx.AssetManagement.Roadway
 				}
 				
 				result = GetChild( "Welririx.AssetManagement.Asset", "Roadway", 
-						out component, true );
+						ref component, true );
 				if (result[0].Code == 30) {
 					((IAssetBase)(System.Object)component).AssetKey = _rWAttributeBaseData.COMPKEY;
 				}
@@ -853,8 +853,8 @@ namespace Welririx.AssetManagement.Roadway
 			get {
 				
 				
-				IComponent component;
-				Result getResult = GetChild( "Welririx.AssetManagement.Roadway.AttributeAttachmentCollection", "RoadwayAttributeAttachments", out component );
+				IComponent component = null;
+				Result getResult = GetChild( "Welririx.AssetManagement.Roadway.AttributeAttachmentCollection", "RoadwayAttributeAttachments", ref component );
 				if ( getResult[0].Code == 30 ) {
 					((IAttributeAttachmentCollectionBase)(System.Object)component).RoadwayAttribute = _rWAttributeBaseData.RWATTRKEY;
 				}

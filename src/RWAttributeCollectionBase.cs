@@ -1,13 +1,11 @@
 using System;
 using System.CodeDom.Compiler;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Utils;
 
 namespace Welririx.AssetManagement.Roadway
 {
@@ -154,7 +152,7 @@ namespace Welririx.AssetManagement.Roadway
 
 		public override string SystemLicense { get { return "Asset Roadway"; } }
 
-		[ClientVisibilityAttribute(ClientVisibility.VisibilityLevel.Framework)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Framework)]
 		public override IComponentData UnderlyingDataStore
 		{
 			get

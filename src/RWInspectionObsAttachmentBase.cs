@@ -7,10 +7,7 @@ using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
-using Welririx.Core.Security;
-using Welririx.Core.Queries;
 using Welririx.Core.Attachments;
-using Welririx.Core.Notes;
 using Welririx.AssetManagement.Roadway;
 
 namespace Welririx.AssetManagement.Roadway
@@ -60,7 +57,7 @@ namespace Welririx.AssetManagement.Roadway
                     _rWInspectionObsAttachmentBaseData.SetNotNull("ATTCHMTKEY");
                 }
                 oResult = GetChild("Welririx.Core.Attachments.Attachment", "Attachment", ref oRetValue, true);
-                if (oResult[0].Code == (long)Code.DataStoreObjectDoesNotExist)
+                if (oResult[0].Code == 30)
                 {
                     (oRetValue as Welririx.Core.Attachments.IAttachment).AttachmentKey = _rWInspectionObsAttachmentBaseData.ATTCHMTKEY;
                 }
@@ -161,7 +158,7 @@ namespace Welririx.AssetManagement.Roadway
                     _rWInspectionObsAttachmentBaseData.SetNotNull("OBSKEY");
                 }
                 oResult = GetChild("Welririx.AssetManagement.Roadway.RWServiceInspectionObservation", "Observation", ref oRetValue, true);
-                if (oResult[0].Code == (long)Code.DataStoreObjectDoesNotExist)
+                if (oResult[0].Code == 30)
                 {
                     (oRetValue as IRWServiceInspectionObservation).ObservationKey = _rWInspectionObsAttachmentBaseData.OBSKEY;
                 }
@@ -246,12 +243,12 @@ namespace Welririx.AssetManagement.Roadway
                 oChildResult = (Attachment as Welririx.Core.Business.IComponent).CheckInDatabase();
                 if (!oChildResult.IsSuccess)
                 {
-                    oReturn = oReturn.Add(new Result(8907001L, ResultSeverity.Error, LoadLocalString(StringResource.Component_ErrorInvalidRecord, "Attachment")));
+                    oReturn = oReturn.Add(new Result(8907001L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "Attachment")));
                     oReturn = oReturn.Add(oChildResult);
                 }
                 else if (IsDirty("ATTCHMTKEY") && !(Attachment as Welririx.Core.Business.IComponent).IsEffective && (Attachment as Welririx.Core.Business.IReadOnlyComponent).IsLoaded)
                 {
-                    oReturn = oReturn.Add(new Result(2029L, ResultSeverity.Error, LoadLocalString(StringResource.Component_ErrorNotEffective, "Attachment")));
+                    oReturn = oReturn.Add(new Result(2029L, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "Attachment")));
                 }
                 else
                 {
@@ -263,12 +260,12 @@ namespace Welririx.AssetManagement.Roadway
                 oChildResult = (Observation as Welririx.Core.Business.IComponent).CheckInDatabase();
                 if (!oChildResult.IsSuccess)
                 {
-                    oReturn = oReturn.Add(new Result(8907003L, ResultSeverity.Error, LoadLocalString(StringResource.Component_ErrorInvalidRecord, "Observation")));
+                    oReturn = oReturn.Add(new Result(8907003L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "Observation")));
                     oReturn = oReturn.Add(oChildResult);
                 }
                 else if (IsDirty("OBSKEY") && !(Observation as Welririx.Core.Business.IComponent).IsEffective && (Observation as Welririx.Core.Business.IReadOnlyComponent).IsLoaded)
                 {
-                    oReturn = oReturn.Add(new Result(2029L, ResultSeverity.Error, LoadLocalString(StringResource.Component_ErrorNotEffective, "Observation")));
+                    oReturn = oReturn.Add(new Result(2029L, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "Observation")));
                 }
                 else
                 {
@@ -529,7 +526,7 @@ namespace Welririx.AssetManagement.Roadway
                     }
                     else
                     {
-                        oReturn = new Result((long)Code.ComponentInvalidParameterValue, ResultSeverity.Warning, LoadLocalString(StringResource.Component_ErrorInvalidValue, name, "System.String", Convert.ToString(value)));
+                        oReturn = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
 
@@ -557,7 +554,7 @@ namespace Welririx.AssetManagement.Roadway
                     }
                     else
                     {
-                        oReturn = new Result((long)Code.ComponentInvalidParameterValue, ResultSeverity.Warning, LoadLocalString(StringResource.Component_ErrorInvalidValue, name, "System.DateTime", Convert.ToString(value)));
+                        oReturn = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     }
                     break;
 
@@ -584,7 +581,7 @@ namespace Welririx.AssetManagement.Roadway
                     }
                     else
                     {
-                        oReturn = new Result((long)Code.ComponentInvalidParameterValue, ResultSeverity.Warning, LoadLocalString(StringResource.Component_ErrorInvalidValue, name, "System.Int32", Convert.ToString(value)));
+                        oReturn = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
 
@@ -612,7 +609,7 @@ namespace Welririx.AssetManagement.Roadway
                     }
                     else
                     {
-                        oReturn = new Result((long)Code.ComponentInvalidParameterValue, ResultSeverity.Warning, LoadLocalString(StringResource.Component_ErrorInvalidValue, name, "System.String", Convert.ToString(value)));
+                        oReturn = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
 
@@ -640,7 +637,7 @@ namespace Welririx.AssetManagement.Roadway
                     }
                     else
                     {
-                        oReturn = new Result((long)Code.ComponentInvalidParameterValue, ResultSeverity.Warning, LoadLocalString(StringResource.Component_ErrorInvalidValue, name, "System.String", Convert.ToString(value)));
+                        oReturn = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
 
@@ -668,7 +665,7 @@ namespace Welririx.AssetManagement.Roadway
                     }
                     else
                     {
-                        oReturn = new Result((long)Code.ComponentInvalidParameterValue, ResultSeverity.Warning, LoadLocalString(StringResource.Component_ErrorInvalidValue, name, "System.DateTime", Convert.ToString(value)));
+                        oReturn = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     }
                     break;
 
@@ -695,7 +692,7 @@ namespace Welririx.AssetManagement.Roadway
                     }
                     else
                     {
-                        oReturn = new Result((long)Code.ComponentInvalidParameterValue, ResultSeverity.Warning, LoadLocalString(StringResource.Component_ErrorInvalidValue, name, "System.Int32", Convert.ToString(value)));
+                        oReturn = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
 

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Security;
 using Welririx.Core.Data;
 using Welririx.Core.Attachments;
 using Welririx.AssetManagement;

@@ -2,17 +2,14 @@ namespace Welririx.AssetManagement.Roadway
 {
 	using System;
 	using System.CodeDom.Compiler;
-	using System.ComponentModel;
 	using System.Xml.Serialization;
 	using System.Runtime.Serialization;
 	using Welririx.Core;
 	using Welririx.Core.Data;
-	using Welririx.Core.Security;
+	using Welririx.Core.Attributes;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data.Paging;
-	using Welririx.Core.Exceptions;
 	using Welririx.Core.Attachments;
-	using Welririx.Core.Lists;
 
     /// <summary>
 	/// The RWServiceInspectionAttachmentCollectionBase collection class is generated to manage the state and lifecycle of RWServiceInspectionAttachmentBase objects

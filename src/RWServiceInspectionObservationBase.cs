@@ -593,11 +593,11 @@ namespace Welririx.AssetManagement.Roadway
 		{
 			get
 			{
-				IComponent collection;                
+				IComponent collection = null;                
 
-				Welririx.Core.Result oResult = GetChild("Welririx.AssetManagement.Roadway.RWInspectionObsAttachmentCollection", "InspectionAttachments", out collection);
+				Welririx.Core.Result oResult = GetChild("Welririx.AssetManagement.Roadway.RWInspectionObsAttachmentCollection", "InspectionAttachments", ref collection);
 
-				if (oResult[0].Code == ResultSuccess.LoadByKeyStorageSuccessful)
+				if (oResult[0].Code == 30)
 				{
                   ((IRWInspectionObsAttachmentCollectionBase)collection).Observation = _rWServiceInspectionObservationBaseData.OBSKEY;
 				}
@@ -622,8 +622,8 @@ namespace Welririx.AssetManagement.Roadway
 					_rWServiceInspectionObservationBaseData.INSPKEY = 1;
 					_rWServiceInspectionObservationBaseData.SetNotNull("INSPKEY");
 				}
-				oResult = GetChild("Welririx.AssetManagement.Roadway.RoadwayServiceInspection", "InspectionKey", out oStore, true);
-				if (oResult[0].Code == ResultSuccess.LoadByKeyStorageSuccessful)
+				oResult = GetChild("Welririx.AssetManagement.Roadway.RoadwayServiceInspection", "InspectionKey", ref oStore, true);
+				if (oResult[0].Code == 30)
 				{
 					((IRoadwayServiceInspectionBase)oStore).InspectionNumber = _rWServiceInspectionObservationBaseData.INSPKEY;
 				}
@@ -802,8 +802,8 @@ namespace Welririx.AssetManagement.Roadway
 					_rWServiceInspectionObservationBaseData.OBKEY = 1;
 					_rWServiceInspectionObservationBaseData.SetNotNull("OBKEY");
 				}
-				oResult = GetChild("Welririx.AssetManagement.Roadway.RWServiceInspectionTypeObservation", "ObservationDefinition", out oStore, true);
-				if (oResult[0].Code == ResultSuccess.LoadByKeyStorageSuccessful)
+				oResult = GetChild("Welririx.AssetManagement.Roadway.RWServiceInspectionTypeObservation", "ObservationDefinition", ref oStore, true);
+				if (oResult[0].Code == 30)
 				{
 					((IRWServiceInspectionTypeObservationBase)oStore).ObservationDefinitionKey = _rWServiceInspectionObservationBaseData.OBKEY;
 				}
@@ -902,8 +902,8 @@ namespace Welririx.AssetManagement.Roadway
 					_rWServiceInspectionObservationBaseData.OBDEGREEKEY = 1;
 					_rWServiceInspectionObservationBaseData.SetNotNull("OBDEGREEKEY");
 				}
-				oResult = GetChild("Welririx.AssetManagement.Roadway.RWServiceInspectionTypeObSeverity", "ObservationSeverity", out oStore, true);
-				if (oResult[0].Code == ResultSuccess.LoadByKeyStorageSuccessful)
+				oResult = GetChild("Welririx.AssetManagement.Roadway.RWServiceInspectionTypeObSeverity", "ObservationSeverity", ref oStore, true);
+				if (oResult[0].Code == 30)
 				{
 					((IRWServiceInspectionTypeObSeverityBase)oStore).ObservationSeverityKey = _rWServiceInspectionObservationBaseData.OBDEGREEKEY;
 				}
@@ -1364,8 +1364,8 @@ namespace Welririx.AssetManagement.Roadway
 					_rWServiceInspectionObservationBaseData.ROWPKEY = 1;
 					_rWServiceInspectionObservationBaseData.SetNotNull("ROWPKEY");
 				}
-				oResult = GetChild("Welririx.AssetManagement.Roadway.RoadwayROWP", "ROWP", out oStore, true);
-				if (oResult[0].Code == ResultSuccess.LoadByKeyStorageSuccessful)
+				oResult = GetChild("Welririx.AssetManagement.Roadway.RoadwayROWP", "ROWP", ref oStore, true);
+				if (oResult[0].Code == 30)
 				{
 					((IRoadwayROWPBase)oStore).ROWPKey = _rWServiceInspectionObservationBaseData.ROWPKEY;
 				}
@@ -1422,8 +1422,8 @@ namespace Welririx.AssetManagement.Roadway
 					_rWServiceInspectionObservationBaseData.SAMPLEUNIT = 1;
 					_rWServiceInspectionObservationBaseData.SetNotNull("SAMPLEUNIT");
 				}
-				oResult = GetChild("Welririx.AssetManagement.Roadway.InspectionSampleUnit", "SampleUnit", out oStore, true);
-				if (oResult[0].Code == ResultSuccess.LoadByKeyStorageSuccessful)
+				oResult = GetChild("Welririx.AssetManagement.Roadway.InspectionSampleUnit", "SampleUnit", ref oStore, true);
+				if (oResult[0].Code == 30)
 				{
 					((IInspectionSampleUnitBase)oStore).InspectionSampleUnitKey = _rWServiceInspectionObservationBaseData.SAMPLEUNIT;
 				}
@@ -1602,8 +1602,8 @@ namespace Welririx.AssetManagement.Roadway
 					_rWServiceInspectionObservationBaseData.HISTKEY = 1;
 					_rWServiceInspectionObservationBaseData.SetNotNull("HISTKEY");
 				}
-				oResult = GetChild("Welririx.WorkManagement.WorkOrder", "WorkOrder", out oStore, true);
-				if (oResult[0].Code == ResultSuccess.LoadByKeyStorageSuccessful)
+				oResult = GetChild("Welririx.WorkManagement.WorkOrder", "WorkOrder", ref oStore, true);
+				if (oResult[0].Code == 30)
 				{
 					((IWorkOrderBase)oStore).WorkOrderNumber = _rWServiceInspectionObservationBaseData.HISTKEY;
 				}
@@ -1676,7 +1676,7 @@ namespace Welririx.AssetManagement.Roadway
 			if (IsNull("OBSKEY") && ComponentStatus != Welririx.Core.Data.ComponentProcessStatus.New)
 			{
 				oResult = oResult.Add(
-					new Welririx.Core.Result(SystemErrors.ComponentErrorRequired, 
+					new Welririx.Core.Result(8909000L, 
 					Welririx.Core.ResultSeverity.Error, 
 					LoadLocalString("Component_ErrorRequired", "ObservationKey", "RWServiceInspectionObservation")));
 			}
@@ -1708,7 +1708,7 @@ namespace Welririx.AssetManagement.Roadway
 				if (!oChildResult.IsSuccess)
 				{
 					oResult = oResult.Add(
-						new Welririx.Core.Result(SystemErrors.ComponentErrorChildInvalid, 
+						new Welririx.Core.Result(MsgCode.INVALIDCHILD, 
 						Welririx.Core.ResultSeverity.Error, 
 						LoadLocalString("Component_ErrorInvalidRecord", "InspectionKey")));
  
@@ -1717,7 +1717,7 @@ namespace Welririx.AssetManagement.Roadway
  				else if (IsDirty("INSPKEY") && !((IComponent)InspectionKey).IsEffective && ((IReadOnlyComponent)InspectionKey).IsLoaded)
  				{
  					oResult = oResult.Add(
-						new Welririx.Core.Result(BusinessRuleErrors.DateEffectiveNotEffective, 
+						new Welririx.Core.Result(2029, 
 						Welririx.Core.ResultSeverity.Error, 
 						LoadLocalString("Component_ErrorNotEffective", "InspectionKey")));
 			}
@@ -1732,7 +1732,7 @@ namespace Welririx.AssetManagement.Roadway
 				if (!oChildResult.IsSuccess)
 				{
 					oResult = oResult.Add(
-						new Welririx.Core.Result(SystemErrors.ComponentErrorChildInvalid, 
+						new Welririx.Core.Result(MsgCode.INVALIDCHILD, 
 						Welririx.Core.ResultSeverity.Error, 
 						LoadLocalString("Component_ErrorInvalidRecord", "ObservationDefinition")));
  
@@ -1741,7 +1741,7 @@ namespace Welririx.AssetManagement.Roadway
  				else if (IsDirty("OBKEY") && !((IComponent)ObservationDefinition).IsEffective && ((IReadOnlyComponent)ObservationDefinition).IsLoaded)
  				{
  					oResult = oResult.Add(
-						new Welririx.Core.Result(BusinessRuleErrors.DateEffectiveNotEffective, 
+						new Welririx.Core.Result(2029, 
 						Welririx.Core.ResultSeverity.Error, 
 						LoadLocalString("Component_ErrorNotEffective", "ObservationDefinition")));
 			}
@@ -1756,7 +1756,7 @@ namespace Welririx.AssetManagement.Roadway
 				if (!oChildResult.IsSuccess)
 				{
 					oResult = oResult.Add(
-						new Welririx.Core.Result(SystemErrors.ComponentErrorChildInvalid, 
+						new Welririx.Core.Result(MsgCode.INVALIDCHILD, 
 						Welririx.Core.ResultSeverity.Error, 
 						LoadLocalString("Component_ErrorInvalidRecord", "ObservationSeverity")));
  
@@ -1765,7 +1765,7 @@ namespace Welririx.AssetManagement.Roadway
  				else if (IsDirty("OBDEGREEKEY") && !((IComponent)ObservationSeverity).IsEffective && ((IReadOnlyComponent)ObservationSeverity).IsLoaded)
  				{
  					oResult = oResult.Add(
-						new Welririx.Core.Result(BusinessRuleErrors.DateEffectiveNotEffective, 
+						new Welririx.Core.Result(2029, 
 						Welririx.Core.ResultSeverity.Error, 
 						LoadLocalString("Component_ErrorNotEffective", "ObservationSeverity")));
 			}
@@ -1780,7 +1780,7 @@ namespace Welririx.AssetManagement.Roadway
 				if (!oChildResult.IsSuccess)
 				{
 					oResult = oResult.Add(
-						new Welririx.Core.Result(SystemErrors.ComponentErrorChildInvalid, 
+						new Welririx.Core.Result(MsgCode.INVALIDCHILD, 
 						Welririx.Core.ResultSeverity.Error, 
 						LoadLocalString("Component_ErrorInvalidRecord", "ROWP")));
  
@@ -1789,7 +1789,7 @@ namespace Welririx.AssetManagement.Roadway
  				else if (IsDirty("ROWPKEY") && !((IComponent)ROWP).IsEffective && ((IReadOnlyComponent)ROWP).IsLoaded)
  				{
  					oResult = oResult.Add(
-						new Welririx.Core.Result(BusinessRuleErrors.DateEffectiveNotEffective, 
+						new Welririx.Core.Result(2029, 
 						Welririx.Core.ResultSeverity.Error, 
 						LoadLocalString("Component_ErrorNotEffective", "ROWP")));
 			}
@@ -1804,7 +1804,7 @@ namespace Welririx.AssetManagement.Roadway
 				if (!oChildResult.IsSuccess)
 				{
 					oResult = oResult.Add(
-						new Welririx.Core.Result(SystemErrors.ComponentErrorChildInvalid, 
+						new Welririx.Core.Result(MsgCode.INVALIDCHILD, 
 						Welririx.Core.ResultSeverity.Error, 
 						LoadLocalString("Component_ErrorInvalidRecord", "SampleUnit")));
  
@@ -1813,7 +1813,7 @@ namespace Welririx.AssetManagement.Roadway
  				else if (IsDirty("SAMPLEUNIT") && !((IComponent)SampleUnit).IsEffective && ((IReadOnlyComponent)SampleUnit).IsLoaded)
  				{
  					oResult = oResult.Add(
-						new Welririx.Core.Result(BusinessRuleErrors.DateEffectiveNotEffective, 
+						new Welririx.Core.Result(2029, 
 						Welririx.Core.ResultSeverity.Error, 
 						LoadLocalString("Component_ErrorNotEffective", "SampleUnit")));
 			}
@@ -1828,7 +1828,7 @@ namespace Welririx.AssetManagement.Roadway
 				if (!oChildResult.IsSuccess)
 				{
 					oResult = oResult.Add(
-						new Welririx.Core.Result(SystemErrors.ComponentErrorChildInvalid, 
+						new Welririx.Core.Result(MsgCode.INVALIDCHILD, 
 						Welririx.Core.ResultSeverity.Error, 
 						LoadLocalString("Component_ErrorInvalidRecord", "WorkOrder")));
  
@@ -1837,7 +1837,7 @@ namespace Welririx.AssetManagement.Roadway
  				else if (IsDirty("HISTKEY") && !((IComponent)WorkOrder).IsEffective && ((IReadOnlyComponent)WorkOrder).IsLoaded)
  				{
  					oResult = oResult.Add(
-						new Welririx.Core.Result(BusinessRuleErrors.DateEffectiveNotEffective, 
+						new Welririx.Core.Result(2029, 
 						Welririx.Core.ResultSeverity.Error, 
 						LoadLocalString("Component_ErrorNotEffective", "WorkOrder")));
 			}
@@ -2555,7 +2555,7 @@ namespace Welririx.AssetManagement.Roadway
 							_rWServiceInspectionObservationBaseData.SetNotNull("ADDBY");
 					}
 					else
-						oResult = new Result(SystemErrors.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					break;
 				case "ADDDTTM":		// Date And Time Creation
 					if (CanAutoLoad(name))					LoadByKey();
@@ -2575,7 +2575,7 @@ namespace Welririx.AssetManagement.Roadway
 							_rWServiceInspectionObservationBaseData.SetNotNull("ADDDTTM");
 					}
 					else
-						oResult = new Result(SystemErrors.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					break;
 				case "COMMENTS":		// Comments
 					if (CanAutoLoad(name))					LoadByKey();
@@ -2595,7 +2595,7 @@ namespace Welririx.AssetManagement.Roadway
 							_rWServiceInspectionObservationBaseData.SetNotNull("COMMENTS");
 					}
 					else
-						oResult = new Result(SystemErrors.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					break;
 				case "COMMENTS_SEARCH":		// SearchComments
 					if(value is string)
@@ -2614,7 +2614,7 @@ namespace Welririx.AssetManagement.Roadway
 							_rWServiceInspectionObservationBaseData.SetNotNull("COMMENTS_SEARCH");
 					}
 					else
-						oResult = new Result(SystemErrors.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					break;
 				case "COMPONENTTYPE":		// Component Type
 					if (CanAutoLoad(name))					LoadByKey();
@@ -2634,7 +2634,7 @@ namespace Welririx.AssetManagement.Roadway
 							_rWServiceInspectionObservationBaseData.SetNotNull("COMPONENTTYPE");
 					}
 					else
-						oResult = new Result(SystemErrors.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					break;
 				case "DISTFROM":		// Distance From
 					if (CanAutoLoad(name))					LoadByKey();
@@ -2654,7 +2654,7 @@ namespace Welririx.AssetManagement.Roadway
 							_rWServiceInspectionObservationBaseData.SetNotNull("DISTFROM");
 					}
 					else
-						oResult = new Result(SystemErrors.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
+						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
 					break;
 				case "DISTFROMM":		// Distance From (m)
 					if (CanAutoLoad(name))					LoadByKey();
@@ -2674,7 +2674,7 @@ namespace Welririx.AssetManagement.Roadway
 							_rWServiceInspectionObservationBaseData.SetNotNull("DISTFROMM");
 					}
 					else
-						oResult = new Result(SystemErrors.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
+						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
 					break;
 				case "DISTTO":		// Distance To
 					if (CanAutoLoad(name))					LoadByKey();
@@ -2694,7 +2694,7 @@ namespace Welririx.AssetManagement.Roadway
 							_rWServiceInspectionObservationBaseData.SetNotNull("DISTTO");
 					}
 					else
-						oResult = new Result(SystemErrors.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
+						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
 					break;
 				case "DISTTOM":		// Distance To (m)
 					if (CanAutoLoad(name))					LoadByKey();
@@ -2714,7 +2714,7 @@ namespace Welririx.AssetManagement.Roadway
 							_rWServiceInspectionObservationBaseData.SetNotNull("DISTTOM");
 					}
 					else
-						oResult = new Result(SystemErrors.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
+						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
 					break;
 				case "HISTKEY":		// History Number
 					if (CanAutoLoad(name))					LoadByKey();
@@ -2734,7 +2734,7 @@ namespace Welririx.AssetManagement.Roadway
 							_rWServiceInspectionObservationBaseData.SetNotNull("HISTKEY");
 					}
 					else
-						oResult = new Result(SystemErrors.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					break;
 				case "INSPKEY":		// Inspection Key
 					if (CanAutoLoad(name))					LoadByKey();
@@ -2754,7 +2754,7 @@ namespace Welririx.AssetManagement.Roadway
 							_rWServiceInspectionObservationBaseData.SetNotNull("INSPKEY");
 					}
 					else
-						oResult = new Result(SystemErrors.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					break;
 				case "MEAS":		// Measurement
 					if (CanAutoLoad(name))					LoadByKey();
@@ -2774,7 +2774,7 @@ namespace Welririx.AssetManagement.Roadway
 							_rWServiceInspectionObservationBaseData.SetNotNull("MEAS");
 					}
 					else
-						oResult = new Result(SystemErrors.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
+						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
 					break;
 				case "MEASFROM":		// Measurement From
 					if (CanAutoLoad(name))					LoadByKey();
@@ -2794,7 +2794,7 @@ namespace Welririx.AssetManagement.Roadway
 							_rWServiceInspectionObservationBaseData.SetNotNull("MEASFROM");
 					}
 					else
-						oResult = new Result(SystemErrors.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					break;
 				case "MODBY":		// Account User Last Modified
 					if (CanAutoLoad(name))					LoadByKey();
@@ -2814,7 +2814,7 @@ namespace Welririx.AssetManagement.Roadway
 							_rWServiceInspectionObservationBaseData.SetNotNull("MODBY");
 					}
 					else
-						oResult = new Result(SystemErrors.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					break;
 				case "MODDTTM":		// Date And Time Last Modification
 					if (CanAutoLoad(name))					LoadByKey();
@@ -2834,7 +2834,7 @@ namespace Welririx.AssetManagement.Roadway
 							_rWServiceInspectionObservationBaseData.SetNotNull("MODDTTM");
 					}
 					else
-						oResult = new Result(SystemErrors.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					break;
 				case "OBDEGREEKEY":		// Observation Severity Key
 					if (CanAutoLoad(name))					LoadByKey();
@@ -2854,7 +2854,7 @@ namespace Welririx.AssetManagement.Roadway
 							_rWServiceInspectionObservationBaseData.SetNotNull("OBDEGREEKEY");
 					}
 					else
-						oResult = new Result(SystemErrors.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					break;
 				case "OBKEY":		// Observation Type Key
 					if (CanAutoLoad(name))					LoadByKey();
@@ -2874,7 +2874,7 @@ namespace Welririx.AssetManagement.Roadway
 							_rWServiceInspectionObservationBaseData.SetNotNull("OBKEY");
 					}
 					else
-						oResult = new Result(SystemErrors.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					break;
 				case "OBOFFSET":		// Offset
 					if (CanAutoLoad(name))					LoadByKey();
@@ -2894,7 +2894,7 @@ namespace Welririx.AssetManagement.Roadway
 							_rWServiceInspectionObservationBaseData.SetNotNull("OBOFFSET");
 					}
 					else
-						oResult = new Result(SystemErrors.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
+						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
 					break;
 				case "OBOFFSETUOM":		// Offset UOM
 					if (CanAutoLoad(name))					LoadByKey();
@@ -2914,7 +2914,7 @@ namespace Welririx.AssetManagement.Roadway
 							_rWServiceInspectionObservationBaseData.SetNotNull("OBOFFSETUOM");
 					}
 					else
-						oResult = new Result(SystemErrors.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					break;
 				case "OBRATING":		// Observation Rating
 					if (CanAutoLoad(name))					LoadByKey();
@@ -2934,7 +2934,7 @@ namespace Welririx.AssetManagement.Roadway
 							_rWServiceInspectionObservationBaseData.SetNotNull("OBRATING");
 					}
 					else
-						oResult = new Result(SystemErrors.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
+						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
 					break;
 				case "OBSKEY":		// Observation Key
 					if(value is int)
@@ -2955,7 +2955,7 @@ namespace Welririx.AssetManagement.Roadway
 							_rWServiceInspectionObservationBaseData.SetNotNull("OBSKEY");
 					}
 					else
-						oResult = new Result(SystemErrors.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					break;
 				case "OBWID":		// Width
 					if (CanAutoLoad(name))					LoadByKey();
@@ -2975,7 +2975,7 @@ namespace Welririx.AssetManagement.Roadway
 							_rWServiceInspectionObservationBaseData.SetNotNull("OBWID");
 					}
 					else
-						oResult = new Result(SystemErrors.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
+						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
 					break;
 				case "OBWIDUOM":		// Width UOM
 					if (CanAutoLoad(name))					LoadByKey();
@@ -2995,7 +2995,7 @@ namespace Welririx.AssetManagement.Roadway
 							_rWServiceInspectionObservationBaseData.SetNotNull("OBWIDUOM");
 					}
 					else
-						oResult = new Result(SystemErrors.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					break;
 				case "RELDISTFR":		// Relative Distance From Route
 					if (CanAutoLoad(name))					LoadByKey();
@@ -3015,7 +3015,7 @@ namespace Welririx.AssetManagement.Roadway
 							_rWServiceInspectionObservationBaseData.SetNotNull("RELDISTFR");
 					}
 					else
-						oResult = new Result(SystemErrors.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
+						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
 					break;
 				case "RELDISTFRM":		// Relative Distance From Route (m)
 					if (CanAutoLoad(name))					LoadByKey();
@@ -3035,7 +3035,7 @@ namespace Welririx.AssetManagement.Roadway
 							_rWServiceInspectionObservationBaseData.SetNotNull("RELDISTFRM");
 					}
 					else
-						oResult = new Result(SystemErrors.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
+						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
 					break;
 				case "RELDISTTO":		// Relative Distance To Route
 					if (CanAutoLoad(name))					LoadByKey();
@@ -3055,7 +3055,7 @@ namespace Welririx.AssetManagement.Roadway
 							_rWServiceInspectionObservationBaseData.SetNotNull("RELDISTTO");
 					}
 					else
-						oResult = new Result(SystemErrors.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
+						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
 					break;
 				case "RELDISTTOM":		// Relative Distance To Route (m)
 					if (CanAutoLoad(name))					LoadByKey();
@@ -3075,7 +3075,7 @@ namespace Welririx.AssetManagement.Roadway
 							_rWServiceInspectionObservationBaseData.SetNotNull("RELDISTTOM");
 					}
 					else
-						oResult = new Result(SystemErrors.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
+						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
 					break;
 				case "RESDATE":		// Resolved Date
 					if (CanAutoLoad(name))					LoadByKey();
@@ -3095,7 +3095,7 @@ namespace Welririx.AssetManagement.Roadway
 							_rWServiceInspectionObservationBaseData.SetNotNull("RESDATE");
 					}
 					else
-						oResult = new Result(SystemErrors.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					break;
 				case "RESFLAG":		// Resolved Flag
 					if (CanAutoLoad(name))					LoadByKey();
@@ -3115,7 +3115,7 @@ namespace Welririx.AssetManagement.Roadway
 							_rWServiceInspectionObservationBaseData.SetNotNull("RESFLAG");
 					}
 					else
-						oResult = new Result(SystemErrors.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					break;
 				case "ROWPKEY":		// Right-of-way Position Type Key
 					if (CanAutoLoad(name))					LoadByKey();
@@ -3135,7 +3135,7 @@ namespace Welririx.AssetManagement.Roadway
 							_rWServiceInspectionObservationBaseData.SetNotNull("ROWPKEY");
 					}
 					else
-						oResult = new Result(SystemErrors.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					break;
 				case "RWATTRKEY":		// Attribute Key
 					if (CanAutoLoad(name))					LoadByKey();
@@ -3155,7 +3155,7 @@ namespace Welririx.AssetManagement.Roadway
 							_rWServiceInspectionObservationBaseData.SetNotNull("RWATTRKEY");
 					}
 					else
-						oResult = new Result(SystemErrors.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					break;
 				case "RWATTRTYPE":		// Attribute Type
 					if (CanAutoLoad(name))					LoadByKey();
@@ -3175,7 +3175,7 @@ namespace Welririx.AssetManagement.Roadway
 							_rWServiceInspectionObservationBaseData.SetNotNull("RWATTRTYPE");
 					}
 					else
-						oResult = new Result(SystemErrors.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					break;
 				case "SAMPLEUNIT":		// Sample Unit
 					if (CanAutoLoad(name))					LoadByKey();
@@ -3195,7 +3195,7 @@ namespace Welririx.AssetManagement.Roadway
 							_rWServiceInspectionObservationBaseData.SetNotNull("SAMPLEUNIT");
 					}
 					else
-						oResult = new Result(SystemErrors.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					break;
 				default:
 					oResult = base.SetDataValue(name, value);

@@ -4,7 +4,6 @@ namespace Welririx.AssetManagement.Roadway
 	using Welririx.Core;
 	using Welririx.Core.Data;
 	using Welririx.Core.Business;
-	using Welririx.Core.Security;
 	using System.Runtime.Serialization;
 
 	/// <summary>

@@ -7,7 +7,6 @@ namespace Welririx.AssetManagement.Roadway
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Data;
 	using Welririx.Core.Business;
-	using Welririx.Core.Security;
 
 	/// <summary>
 	///  This class is generated from the pkg_rwserviceinspectionobservati_codegen.cg_business procedure.  Custom business logic is in subclass RWServiceInspectionObservationCollection.

@@ -171,8 +171,8 @@ namespace Welririx.AssetManagement.Roadway
         {
           get
           {
-            IComponent child;
-            Result result = GetChild("Welririx.AssetManagement.Roadway.RWServiceInspectionObservationCollection", "FeatureInspectionObservationDegree", out child);
+            IComponent child = null;
+            Result result = GetChild("Welririx.AssetManagement.Roadway.RWServiceInspectionObservationCollection", "FeatureInspectionObservationDegree", ref child);
             if (result.Exception is MissingChildKeyException)
             {
               IRWServiceInspectionObservationCollectionBase childobj = (IRWServiceInspectionObservationCollectionBase)child;
@@ -207,7 +207,7 @@ namespace Welririx.AssetManagement.Roadway
           _rWServiceInspectionTypeObSeverityBaseData.SetNotNull("OBKEY");  // protected fields should be in notnulled collection
         }
 
-        result = GetChild("Welririx.AssetManagement.Roadway.RWServiceInspectionTypeObservation", "ObservationDefinitionKey", out child, true);
+        result = GetChild("Welririx.AssetManagement.Roadway.RWServiceInspectionTypeObservation", "ObservationDefinitionKey", ref child, true);
 
         if (result.Exception is MissingChildKeyException)
         {

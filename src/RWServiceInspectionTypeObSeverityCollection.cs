@@ -56,11 +56,11 @@ namespace Welririx.AssetManagement.Roadway
             SchemaLoader loader = ServerApplication.GetSchemaLoader(this.GetProvider());
             // The schema is generated from the definition-key common ID, and each later step runs
             // only if every step before it succeeded.
-            oResult = loader.GenerateSchemaByCommonID("AssetManagement.Roadway", "RWServiceInspectionTypeObSeverity.ObservationDefinitionKey", ref oDBSchema);
+            oResult = loader.GenerateSchemaByCommonID("AssetManagement.Roadway", "RWServiceInspectionTypeObSeverity.ObservationDefinitionKey", out oDBSchema);
             if (oResult.IsSuccess)
                 oResult = source.Init(oDBSchema, this.GetProvider());
             if (oResult.IsSuccess)
-                oResult = source.Select_AsSingleTable(tempWhere, oWhere, ref oDataSetPager);
+                oResult = source.Select_AsSingleTable(tempWhere, oWhere, out oDataSetPager);
             if (oResult.IsSuccess)
             {
                 if (oDataSetPager.Tables[0].Rows.Count == 0)

@@ -5,10 +5,8 @@ using System.Runtime.Serialization;
 using Welririx.Core; 
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Classes;
 using Welririx.Core.Data; 
 using Welririx.Core.Data.Paging;
-using Welririx.Utility.Logging;
 #endregion
 
 

@@ -4,7 +4,6 @@ using System.Data;
 using System.Runtime.Serialization;
 
 using Welririx.Core;
-using Welririx.Core.Logging;
 using Welririx.Core.Business;
 
 using Welririx.Core.Data;

@@ -4,16 +4,9 @@ using System.Runtime.Serialization;
 using System.Resources;
 
 using Welririx.Core;
-using Welririx.Core.Logging;
-using Welririx.Core.Formula;
-using Welririx.Core.Utilities;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
-using Welririx.Core.Messaging;
-using Welririx.Core.ComponentModel;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
-using Welririx.Core.StateManager;
 
 using Welririx.Core.Data.Paging;
 

@@ -1,17 +1,12 @@
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.CDR.BusinessLicense;
-using Welririx.Core.Infrastructure;
-using Welririx.Core.Infrastructure.Processes;
-using Welririx.Core.Infrastructure.Rules;
 using CodeEnforcement = Welririx.CDR.CodeEnforcement;
 
 namespace Welririx.AssetManagement.Roadway
 {
 	public partial class Roadway : RoadwayBase, IRoadway
 	{
-		private const double ftToMeter = 0.3048;
-
 		/// <summary>
 		/// This moves associated properties and licence permits off the stretch from dStart to
 		/// dStart + dRemoveLength, measured in feet. It does nothing unless the user holds the "CDR

@@ -6,7 +6,6 @@ namespace Welririx.AssetManagement.Roadway
     using Welririx.CDR;
     using Welririx.CDR.CodeEnforcement;
     using Welririx.AssetManagement;
-    using Welririx.AssetManagement.Attachments;
 
     /// <summary>
     /// <para>Represents the Roadway business component.</para>

@@ -2,16 +2,8 @@ using System;
 using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Security;
-using Welririx.Security.Business;
-using Welririx.Core.Logging;
-using Welririx.Person.Business;
 using Welririx.CDR;
 using Welririx.AssetManagement;
-using Welririx.AssetManagement.Under_Ground;
-using Welririx.AssetManagement.Attachments.Business.MediaAttachment;
-using Welririx.AssetManagement.Attachments.Business.ReferenceAttachment;
-using Welririx.AssetManagement.Attachments.Business.TextAttachment;
 
 namespace Welririx.AssetManagement.Roadway
 {

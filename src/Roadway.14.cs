@@ -1,7 +1,6 @@
 using Welririx.AssetManagement;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Property;
 using System;
 using Welririx.CDR.Project;
 using Welririx.CDR;

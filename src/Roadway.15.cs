@@ -5,17 +5,14 @@ using Welririx.CDR;
 using Welririx.CDR.Use;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.ExceptionHandling;
 using Welririx.AssetManagement;
-using Welririx.AssetManagement.Building;
 
 namespace Welririx.AssetManagement.Roadway
 {
 	/// <summary>
 	/// Roadway Segment object.
 	/// </summary>
-	[Serializable()]
-	public class Roadway : RoadwayBase, IRoadway
+	public partial class Roadway : RoadwayBase, IRoadway
 	{
 		#region ctors
 
@@ -31,7 +28,6 @@ namespace Welririx.AssetManagement.Roadway
 
 		#region properties
 
-        public override DateTime ExpireDateTime { get; set; }
 
 		#endregion properties
 

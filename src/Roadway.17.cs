@@ -4,7 +4,6 @@ using Welririx.Core.Data;
 using Welririx.Core.Business;
 using Welririx.Core.AccessControl;
 using System.Data;
-using Welririx.Core.ExceptionHandling;
 
 
 namespace Welririx.AssetManagement.Roadway

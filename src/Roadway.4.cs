@@ -7,7 +7,6 @@ namespace Welririx.AssetManagement.Roadway
     using Welririx.Core.Business;
     using Welririx.Core.AccessControl;
     using Welririx.Resources;
-    using Welririx.Attachments;
 
     public partial class Roadway : Welririx.AssetManagement.Roadway.RoadwayBase
     {

@@ -3,10 +3,8 @@ using System;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.AccessControl;
-using Welririx.Core.Container;
 using Welririx.Core.Business;
 using Welririx.AssetManagement;
-using Welririx.AssetManagement.Attachments;
 
 namespace Welririx.AssetManagement.Roadway
 {

@@ -1,16 +1,9 @@
 namespace Welririx.AssetManagement.Roadway
 {
-    using Welririx.AssetManagement.Event;
     #region Imports
-    using Welririx.AssetManagement.Location;
-    using Welririx.AssetManagement.Utility;
     using Welririx.Core;
     using Welririx.Core.AccessControl;
     using Welririx.Core.Business;
-    using Welririx.Core.Collections.Generic;
-    using Welririx.Core.Data.MethodGeneration;
-    using Welririx.Core.Logging;
-    using Welririx.UnifiedLogistics.Attachments;
     using System;
     #endregion Imports
 

@@ -3,7 +3,6 @@ using Welririx.Core;
 using Welririx.Core.AccessControl;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Common;
 using Welririx.AssetManagement;
 using Welririx.AssetManagement.Roadway;
 using Welririx.WorkManagement;

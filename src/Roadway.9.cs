@@ -3,11 +3,8 @@ using System.Data.Common;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Constraints;
-using Welririx.Core.Search;
 using Welririx.AssetManagement;
 using Welririx.AssetManagement.Roadway;
-using Welririx.AssetManagement.Roadway.Implementation;
 using Welririx.CDR;
 using Welririx.CDR.Building;
 

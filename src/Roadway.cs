@@ -2,12 +2,8 @@ using System;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core;
-using Welririx.Core.Reporting.Content;
-using Welririx.Core.Reporting.Content.Data;
-using Welririx.Core.TextSubstitution;
 using Welririx.AssetManagement;
 using Welririx.AssetManagement.Roadway;
-using Welririx.Attachments;
 using Welririx.Core.AccessControl;
 
 namespace Welririx.AssetManagement.Roadway
@@ -20,9 +16,6 @@ namespace Welririx.AssetManagement.Roadway
 	[Serializable]
 	public partial class Roadway : RoadwayBase, IRoadway
 	{
-		#region Fields
-		private const double ftToMeter = 0.3048;
-		#endregion
 		#region Constructors/Destructors
 		public Roadway()
 		{

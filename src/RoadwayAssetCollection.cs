@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Runtime.Serialization;
-using System.Xml.Serialization.Advanced;
 using Welririx.AssetManagement;
 using Welririx.Core;
 using Welririx.Core.Data;

@@ -147,6 +147,17 @@ namespace Welririx.AssetManagement.Roadway
 
 		private RoadwayBaseData _roadwayBaseData = new RoadwayBaseData();
 
+		/// <summary>The table and the column names of a roadway.</summary>
+		public const string TABLE_NAME = "COMPRW";
+		public const string COLUMN_NAME_COMPKEY = "COMPKEY";
+		public const string COLUMN_NAME_UNITID = "UNITID";
+		public const string COLUMN_NAME_VERSION = "VERSION";
+		public const string COLUMN_NAME_BUDGETKEY = "BUDGETKEY";
+		public const string COLUMN_NAME_EXPBY = "EXPBY";
+		public const string COLUMN_NAME_FROMDIR = "FROMDIR";
+		public const string COLUMN_NAME_TODIR = "TODIR";
+		public const string COLUMN_NAME_UNITTYPE = "UNITTYPE";
+
 		/// <summary>
 		/// Basic constructor
 		/// </summary>

@@ -4,10 +4,7 @@ using System.Xml.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Collections;
 using Welririx.Core.Data;
-using Welririx.Core.Reflection;
-using Welririx.Core.Diagnostics;
 using Welririx.Core.Attributes;
 
 using Welririx.AssetManagement;

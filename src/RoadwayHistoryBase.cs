@@ -786,7 +786,7 @@ namespace Welririx.AssetManagement.Roadway
 				oResult = this.GetChild("Welririx.AssetManagement.Asset", "Roadway", ref oComp, true);
 
 
-				if (oResult[0].Code == UserNotificationCode.NoRecordsFound)
+				if (oResult[0].Code == 30)
 				{
 					((IAssetBase)oComp).AssetKey = _roadwayHistoryBaseData.COMPKEY;
 				}

@@ -2,7 +2,6 @@ using System;
 using System.Security.Permissions;
 using System.Runtime.Serialization;
 using System.Diagnostics;
-using System.ComponentModel;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;

@@ -68,7 +68,7 @@ namespace Welririx.AssetManagement.Roadway
                 IComponent oChild = null;
                 Result res = GetChild("Welririx.AssetManagement.Roadway.RWServiceInspectionObservationCollection",
                                       "FeatureRightofWayPosition", ref oChild);
-                if ( res[0].Code == (int)ResultCode.ERR_CHILDNOTFOUND_SUCCESS)
+                if ( res[0].Code == 30)
                 {
                     ((IRWServiceInspectionObservationCollectionBase)oChild).ROWP = _roadwayROWPBaseData.ROWPKEY;
                 }
@@ -147,7 +147,7 @@ namespace Welririx.AssetManagement.Roadway
                      _roadwayROWPBaseData.SetNotNull("RWTYPE");
                 }
                 res = GetChild("Welririx.AssetManagement.Roadway.RoadwayType", "RoadwayType", ref oChild, true);
-                if ( res[0].Code == (int)ResultCode.ERR_CHILDNOTFOUND_SUCCESS )
+                if ( res[0].Code == 30 )
                 {
                     ((IRoadwayTypeBase)oChild).RoadwayTypeKey = _roadwayROWPBaseData.RWTYPE;
                 }
@@ -393,7 +393,7 @@ namespace Welririx.AssetManagement.Roadway
                      _roadwayROWPBaseData.SetNotNull("ROWPPARENT");
                 }
                 res = GetChild("Welririx.AssetManagement.Roadway.RoadwayROWP", "ROWPParent", ref oChild, true);
-                if ( res[0].Code == (int)ResultCode.ERR_CHILDNOTFOUND_SUCCESS )
+                if ( res[0].Code == 30 )
                 {
                     ((IRoadwayROWPBase)oChild).ROWPKey = _roadwayROWPBaseData.ROWPPARENT;
                 }
@@ -517,7 +517,7 @@ namespace Welririx.AssetManagement.Roadway
                 }
                 else if (IsDirty("RWTYPE") && !this.RoadwayType.IsEffective && this.RoadwayType.IsLoaded)
                 {
-                    res = res.Add(new Result((int)ResultCode.ERR_BIZ_FIELDVALIDATION_NOTEFFECTIVE, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] { "RoadwayType" })));
+                    res = res.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] { "RoadwayType" })));
                 }
                 else
                 {
@@ -536,7 +536,7 @@ namespace Welririx.AssetManagement.Roadway
                 }
                 else if (IsDirty("ROWPPARENT") && !ROWPParent.IsEffective && ROWPParent.IsLoaded)
                 {
-                    res = res.Add(new Result((int)ResultCode.ERR_BIZ_FIELDVALIDATION_NOTEFFECTIVE, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] { "ROWPParent" })));
+                    res = res.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] { "ROWPParent" })));
                 }
                 else
                 {

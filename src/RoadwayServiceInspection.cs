@@ -2,12 +2,8 @@ using System;
 using Welririx;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.MetaData;
 using Welririx.AssetManagement;
 using Welririx.GISLib;
-using Welririx.Documents;
-using Welririx.Management;
-using Welririx.Notifications;
 using System.Text;
 
 namespace Welririx.AssetManagement.Roadway

@@ -4,14 +4,9 @@ using System;
 using System.Xml.Serialization;
 
 using Welririx.Core;
-using Welririx.Data;
 using Welririx.Core.Business;
-using Welririx.Core.ComponentModel;
-using Welririx.Core.Search;
-using Welririx.Xml;
 
 using Welririx.AssetManagement;
-using Welririx.Attachments;
 using Welririx.Planning;
 
 #endregion
@@ -724,7 +719,7 @@ namespace Welririx.AssetManagement.Roadway
             // An empty string means no setting. Any characters after the first are ignored.
             if (mapping.Length == 0)
             {
-                return InspectionObservation.NoSetting;
+                return InspectionObservation.None;
             }
             else
             {
@@ -756,7 +751,7 @@ namespace Welririx.AssetManagement.Roadway
 
             // NoSetting is not written as its character. It is stored as NullDefault.StringDefault
             // and flagged null.
-            if (value == InspectionObservation.NoSetting)
+            if (value == InspectionObservation.None)
             {
                 // set property value to default string
                 _roadwayServiceInspectionBaseData.SetNull("OBSERVATIONSETTING");

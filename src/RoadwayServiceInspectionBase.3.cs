@@ -3,8 +3,6 @@ using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Services;
-using Welririx.Core.Utils;
 using CORE = Welririx.Core;
 
 namespace Welririx.AssetManagement.Roadway

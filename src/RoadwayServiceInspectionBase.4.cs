@@ -1,16 +1,7 @@
 using System;
 using Welririx.Core;
-using Welririx.Core.DBPersist;
-using Welririx.Core.Reporting;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Helper;
-using Welririx.Core.Server.Queries;
-using Welririx.Core.Cache;
-using Welririx.Providers;
-using Welririx.ServiceProvider.Services;
-using Welririx.ServiceProvider.Services.Impl;
 using Welririx.AssetManagement;
 
 namespace Welririx.AssetManagement.Roadway

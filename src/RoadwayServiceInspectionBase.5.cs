@@ -1,16 +1,9 @@
-using Welririx.Security.Cryptography;
 using System;
 using System.Data.OleDb;
 using System.Data.SqlClient;
 using System.Xml.Serialization;
 using Welririx.Core.Business;
-using Welririx.Core.Framework;
-using Welririx.Core.DAL;
 using Welririx.Core.Data;
-using Welririx.Core.Language;
-using Welririx.Core.Properties;
-using Welririx.Core.Security;
-using Welririx.Core.Globalization;
 using Welririx.Core;
 
 namespace Welririx.AssetManagement.Roadway

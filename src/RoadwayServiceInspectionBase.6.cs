@@ -1,16 +1,9 @@
 using System;
 using Welririx;
 using Welririx.Core;
-using Welririx.Core.BusinessViews;
 using Welririx.Core.Business;
 using Welririx.Resources;
 using Welririx.AssetManagement;
-using Welririx.PlanExecution;
-using Welririx.Notifications;
-using Welririx.DeficiencyCharges;
-using Welririx.Management;
-using Welririx.Core.Clauses;
-using Welririx.Core.Expressions;
 
 namespace Welririx.AssetManagement.Roadway
 {

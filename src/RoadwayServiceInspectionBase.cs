@@ -2,18 +2,11 @@ using System;
 using System.Diagnostics.CodeAnalysis;
 using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
-using FSM = Welririx.AssetManagement.Fsm;
 
 using Welririx.Core;
-using Welririx.Core.Messages;
-using Welririx.Core.Message;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Search;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Search;
-using Welririx.Core.Reports;
 
-using Welririx.Core.Config;
 
 
 namespace Welririx.AssetManagement.Roadway

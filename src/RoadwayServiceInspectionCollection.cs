@@ -2,17 +2,8 @@ using System;
 using System.Runtime.Serialization;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using Welririx.Business;
-using Welririx.Business.Interfaces;
-using Welririx.Components.Collections;
 using Welririx.Core.Business;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.State;
-using Welririx.Core.Utilities;
-using Welririx.Data;
-using Welririx.Data.DataReader;
-using Welririx.Data.Interfaces;
-using Welririx.DataPaging;
 
 namespace Welririx.AssetManagement.Roadway
 {

@@ -9,9 +9,6 @@ using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Attributes;
-using SD = Welririx.Core.SystemData;
-using Welririx.Internationalization;
-using Welririx.Core.Messaging;
 
 namespace Welririx.AssetManagement.Roadway
 {

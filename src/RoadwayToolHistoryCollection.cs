@@ -2,14 +2,10 @@ using System;
 using System.Collections;
 using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Core.Threading;
-using Welririx.Core.Utilities;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data.Paging;
-using SD = Welririx.Core.SystemData;
-using Welririx.Internationalization;
 
 
 namespace Welririx.AssetManagement.Roadway

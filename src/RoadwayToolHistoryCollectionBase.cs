@@ -10,22 +10,13 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Diagnostics.CodeAnalysis;
 using Welririx.Core;
-using Welririx.Core.Collections;
-using Welririx.Core.Threading;
-using Welririx.Core.Messaging;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.SqlBuilder;
 using Welririx.Core.Data.Paging;
-using SD = Welririx.Core.SystemData;
-using Welririx.Core.Utilities;
-using Welririx.Core.Serialization.Xml;
 using Welririx.Core.Attributes;
-using Welririx.Internationalization;
 #pragma warning disable 1591
 
 // Below Namespaces are used for custom data
-using Welririx.Attachments;
 using Welririx.AssetManagement;
 
 namespace Welririx.AssetManagement.Roadway

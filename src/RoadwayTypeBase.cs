@@ -5,11 +5,8 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Classes;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Attachments;
 using Welririx.AssetManagement;
-using Welririx.AssetManagement.Business;
 
 namespace Welririx.AssetManagement.Roadway
 {
@@ -155,7 +152,7 @@ namespace Welririx.AssetManagement.Roadway
 				Result theResult = GetChild("Welririx.AssetManagement.Roadway.AttributeTypeCollection", "AttributeTypeForeignKey", ref child);
 				// If already in the database, set the Foreign Key and add the data to the collection
 				// If not, it will be done when the roadway is committed
-				if(theResult[0].Code == ResultSuccess.OBJECTLISTED)
+				if(theResult[0].Code == 30)
 				{
 					((IAttributeTypeCollectionBase)(IAttributeTypeCollection)child).RoadwayType = this._roadwayTypeBaseData.RWKEY;
 				}
@@ -211,7 +208,7 @@ namespace Welririx.AssetManagement.Roadway
 				Result theResult = GetChild("Welririx.AssetManagement.Roadway.DistanceMarkerTypeCollection", "FK_RWDMDF_", ref child);
 				// If already in the database, set the Foreign Key and add the data to the collection
 				// If not, it will be done when the roadway is committed
-				if(theResult[0].Code == ResultSuccess.OBJECTLISTED)
+				if(theResult[0].Code == 30)
 				{
 					((IDistanceMarkerTypeCollectionBase)(IDistanceMarkerTypeCollection)child).RoadwayType = this._roadwayTypeBaseData.RWKEY;
 				}
@@ -229,7 +226,7 @@ namespace Welririx.AssetManagement.Roadway
 				Result theResult = GetChild("Welririx.AssetManagement.Roadway.LaneTypeCollection", "LaneTypeForeignKey", ref child);
 				// If already in the database, set the Foreign Key and add the data to the collection
 				// If not, it will be done when the roadway is committed
-				if(theResult[0].Code == ResultSuccess.OBJECTLISTED)
+				if(theResult[0].Code == 30)
 				{
 					((ILaneTypeCollectionBase)(ILaneTypeCollection)child).RoadwayType = this._roadwayTypeBaseData.RWKEY;
 				}
@@ -247,7 +244,7 @@ namespace Welririx.AssetManagement.Roadway
 				Result theResult = GetChild("Welririx.AssetManagement.Roadway.MarkingTypeCollection", "MarkingTypeForeignKey", ref child);
 				// If already in the database, set the Foreign Key and add the data to the collection
 				// If not, it will be done when the roadway is committed
-				if(theResult[0].Code == ResultSuccess.OBJECTLISTED)
+				if(theResult[0].Code == 30)
 				{
 					((IMarkingTypeCollectionBase)(IMarkingTypeCollection)child).RoadwayType = this._roadwayTypeBaseData.RWKEY;
 				}
@@ -265,7 +262,7 @@ namespace Welririx.AssetManagement.Roadway
 				Result theResult = GetChild("Welririx.AssetManagement.Roadway.AssetTypeCollection", "RoadwayKeyFK", ref child);
 				// If already in the database, set the Foreign Key and add the data to the collection
 				// If not, it will be done when the roadway is committed
-				if(theResult[0].Code == ResultSuccess.OBJECTLISTED)
+				if(theResult[0].Code == 30)
 				{
 					((IAssetTypeCollectionBase)(IAssetTypeCollection)child).RoadwayType = this._roadwayTypeBaseData.RWKEY;
 				}
@@ -374,7 +371,7 @@ namespace Welririx.AssetManagement.Roadway
 				Result theResult = GetChild("Welririx.AssetManagement.Roadway.ElementTypeCollection", "RWTypeKey", ref child);
 				// If already in the database, set the Foreign Key and add the data to the collection
 				// If not, it will be done when the roadway is committed
-				if(theResult[0].Code == ResultSuccess.OBJECTLISTED)
+				if(theResult[0].Code == 30)
 				{
 					((IElementTypeCollectionBase)(IElementTypeCollection)child).RoadwayType = this._roadwayTypeBaseData.RWKEY;
 				}

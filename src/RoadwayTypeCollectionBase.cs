@@ -1,13 +1,9 @@
 using System;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Filtering;
-using Welririx.Core.Business.Events;
 using Welririx.Core.Data;
-using Welririx.Core.Data.SqlStatement;
 
 namespace Welririx.AssetManagement.Roadway
 {

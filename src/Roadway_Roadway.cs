@@ -1,11 +1,6 @@
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.DataSource;
-using Welririx.Core.Utilities;
-using Welririx.Core.Utilities.IO;
-using Welririx.Core.Utilities.Diagnostics;
 using Welririx.AssetManagement;
-using Welririx.AssetManagement.Attachments;
 
 namespace Welririx.AssetManagement.Roadway
 {

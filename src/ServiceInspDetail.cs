@@ -1,8 +1,6 @@
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Logging;
-using Welririx.Core.Security;
 using System;
 using System.Runtime.Serialization;
 

@@ -3,8 +3,6 @@ using System.Runtime.Serialization;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core;
-using Welririx.Core.Security;
-using Welririx.Core.Logging;
 using Welririx.Core.Business;
 
 namespace Welririx.AssetManagement.Roadway

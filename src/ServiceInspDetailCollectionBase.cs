@@ -1,10 +1,8 @@
 using System;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
 using Welririx.Core.Business;
 
 namespace Welririx.AssetManagement.Roadway
@@ -231,9 +229,9 @@ namespace Welririx.AssetManagement.Roadway
 					else
 					{
 						result = new Result(
-						(long) StatusCodes.ERR_COMPONENT_INVALIDVALUE,
+						28011,
 						ResultSeverity.Error,
-						LoadLocalString(Core.UI.CoreLocalStrings.Component_ErrorInvalidValue,name,"System.Int32",Convert.ToString(value)));
+						LoadLocalString("Component_ErrorInvalidValue",name,"System.Int32",Convert.ToString(value)));
 					}
 					break;
 				}

@@ -2,10 +2,10 @@ namespace Welririx.AssetManagement.Roadway
 {
     using System;
     using System.Runtime.Serialization;
+    using Welririx.Core;
     using Welririx.Core.Attributes;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using Welririx.Core.Packets.XmlSerialization;
 
     [System.CodeDom.Compiler.GeneratedCode("Contoso CodeGen - Asset Suite Rev 8.4.0.0", "8.4.0.0")]
     public abstract class ServiceInspTypeDetailLinkBase : Welririx.Core.Business.LinkComponent, IServiceInspTypeDetailLinkBase
@@ -50,7 +50,7 @@ namespace Welririx.AssetManagement.Roadway
                 }
 
 
-                res = GetChild("Welririx.AssetManagement.Roadway.ServiceInspectionType", "InspTypeKey", out o, true);
+                res = GetChild("Welririx.AssetManagement.Roadway.ServiceInspectionType", "InspTypeKey", ref o, true);
                 if (res[0].Code == MsgCode.RECORDNOTFOUND)
                 {
                     ((IServiceInspectionTypeBase)o).InspectionTypeKey = _serviceInspTypeDetailLinkBaseData.INSPTYPEKEY;
@@ -113,7 +113,7 @@ namespace Welririx.AssetManagement.Roadway
                 }
 
 
-                res = GetChild("Welririx.AssetManagement.Roadway.ServiceInspDetail", "ServiceInspDetailKey", out o, true);
+                res = GetChild("Welririx.AssetManagement.Roadway.ServiceInspDetail", "ServiceInspDetailKey", ref o, true);
                 if (res[0].Code == MsgCode.RECORDNOTFOUND)
                 {
                     ((IServiceInspDetailBase)o).ServiceInspDetailKey = _serviceInspTypeDetailLinkBaseData.INSPDETAILKEY;

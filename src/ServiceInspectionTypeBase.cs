@@ -8,7 +8,6 @@ namespace Welririx.AssetManagement.Roadway{
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Data;
 	using Welririx.Core.Business;
-	using Welririx.Core.Common;
 	using Welririx.AssetManagement;
 	/// <summary>
 	///Cyclic/Fixed Interval Inspection Type.

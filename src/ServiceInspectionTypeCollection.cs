@@ -56,7 +56,7 @@ namespace Welririx.AssetManagement.Roadway
 			SchemaLoader oSchemaLoader  = ServerApplication.GetSchemaLoader(GetProvider());
 			// If the schema cannot be generated, Init and the select are skipped and that failure
 			// is returned.
-			rsResult = oSchemaLoader.GenerateSchemaByCommonID("AssetManagement.Roadway", "ServiceInspectionType", ref  oSchema);
+			rsResult = oSchemaLoader.GenerateSchemaByCommonID("AssetManagement.Roadway", "ServiceInspectionType", out oSchema);
 			
 			if (rsResult.IsSuccess)
 			{
@@ -64,7 +64,7 @@ namespace Welririx.AssetManagement.Roadway
 			}
 			if (rsResult.IsSuccess)
 			{
-				rsResult = TheDataSource.Select_AsSingleTable(oFilterDBOperativeCollection, oProjectionDBOperativeCollection, ref oPager);
+				rsResult = TheDataSource.Select_AsSingleTable(oFilterDBOperativeCollection, oProjectionDBOperativeCollection, out oPager);
 			}
 			if (rsResult.IsSuccess)
 			{
@@ -128,7 +128,7 @@ namespace Welririx.AssetManagement.Roadway
 				// each other, while the group itself is joined to the rest of the filter by And.
 				oFilterDBOperativeCollection.Add(new IDOpNestCollection( oWhereDBOperativeCollection, Concatinator.And, Concatinator.Or));
 			}	
-			rsResult = oSchemaLoader.GenerateSchemaByCommonID("AssetManagement.Roadway", "ServiceInspectionType", ref oSchema);
+			rsResult = oSchemaLoader.GenerateSchemaByCommonID("AssetManagement.Roadway", "ServiceInspectionType", out oSchema);
 			
 			if (rsResult.IsSuccess)
 			{
@@ -136,7 +136,7 @@ namespace Welririx.AssetManagement.Roadway
 			}
 			if (rsResult.IsSuccess)
 			{
-				rsResult = TheDataSource.Select_AsSingleTable(oProjectionDBOperativeCollection, oFilterDBOperativeCollection, ref oPager);
+				rsResult = TheDataSource.Select_AsSingleTable(oProjectionDBOperativeCollection, oFilterDBOperativeCollection, out oPager);
 			}
 			if (rsResult.IsSuccess)
 			{

@@ -3,17 +3,8 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Application;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Utility;
-using Welririx.Core.Utility.TypeConversion;
-using Welririx.Core.Timing;
-using Welririx.Core.UndoRedo;
-using Welririx.Core.Logging;
-using Welririx.Core.ContentManager;
-using Welririx.Core.LocalizationManager;
-using Welririx.Core.CustomAttributes;
 using Welririx.AssetManagement.Roadway;
 
 namespace Welririx.AssetManagement.Roadway

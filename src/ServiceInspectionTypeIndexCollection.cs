@@ -1,5 +1,7 @@
 using System;
 using System.ComponentModel;
+using IComponent = Welririx.Core.Business.IComponent;
+using Component = Welririx.Core.Business.Component;
 using System.Xml.Serialization;
 using System.Data;
 using System.Collections;
@@ -8,10 +10,7 @@ using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Utility;
-using Welririx.Core.UndoRedo;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.CustomAttributes;
 
 namespace Welririx.AssetManagement.Roadway
 {
@@ -56,7 +55,7 @@ namespace Welririx.AssetManagement.Roadway
 			{
 	                // This call runs only if the first schema load succeeded, and each later step
 	                // also checks the result, so the first failure is the one returned.
-	                result = oSchemaLoader.AddToSchemaByCommonID("AssetManagement.Roadway", "ServiceInspectionTypeIndex.InspectionType", out oSchema);
+	                result = oSchemaLoader.AddToSchemaByCommonID("AssetManagement.Roadway", "ServiceInspectionTypeIndex.InspectionType", ref oSchema);
 
 			}
 			if (result.IsSuccess)

@@ -1,23 +1,15 @@
 using System;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
+using IComponent = Welririx.Core.Business.IComponent;
+using Component = Welririx.Core.Business.Component;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.Collections;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Application;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Utility;
-using Welririx.Core.Utility.TypeConversion;
-using Welririx.Core.Timing;
-using Welririx.Core.UndoRedo;
-using Welririx.Core.Logging;
-using Welririx.Core.ContentManager;
-using Welririx.Core.LocalizationManager;
-using Welririx.Core.CustomAttributes;
-using Welririx.Core.Company;
 using Welririx.Core.Data.Paging;
 using Welririx.AssetManagement.Roadway;
 

@@ -5,14 +5,9 @@ using System.CodeDom.Compiler;
 
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Collections;
 using Welririx.Core.Attributes;
-using Welririx.Core.Logging;
-using Welririx.Core.Transaction;
 using Welririx.AssetManagement.Roadway;
 using Welririx.Core.Business;
-using Welririx.Utility;
-using Welririx.Core.PerSecurity;
 
 
 

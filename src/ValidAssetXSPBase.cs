@@ -5,11 +5,7 @@ using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.BusinessRules;
-using Welririx.Core.Collections;
 using Welririx.Core.Attributes;
-using Welririx.Core.Logging;
-using Welririx.Core.Transaction;
 
 using Welririx.AssetManagement;
 
@@ -121,7 +117,7 @@ namespace Welririx.AssetManagement.Roadway
 		/// Has Null Rec: Yes
 		/// Is a key column
         /// </summary>
-		public virtual IAssetType AssetType_Reference
+		public virtual Welririx.AssetManagement.IAssetType AssetType_Reference
 		{
 			get
 			{
@@ -140,15 +136,15 @@ namespace Welririx.AssetManagement.Roadway
 
 				if (lResult[0].Code == 30)
 				{
-					((IAssetTypeBase)iChild).AssetType = _validAssetXSPBaseData.COMPTYPE;
+					((Welririx.AssetManagement.IAssetTypeBase)iChild).AssetType = _validAssetXSPBaseData.COMPTYPE;
 				}
 				else if (iChild != null)
 				{
-					_validAssetXSPBaseData.COMPTYPE = ((IAssetTypeBase)iChild).AssetType;
+					_validAssetXSPBaseData.COMPTYPE = ((Welririx.AssetManagement.IAssetTypeBase)iChild).AssetType;
 					InternalOnPropertyChanged("COMPTYPE",_validAssetXSPBaseData.COMPTYPE);
 				}
 
-				return (IAssetType)iChild;
+				return (Welririx.AssetManagement.IAssetType)iChild;
 			}
 			set
 			{
@@ -157,7 +153,7 @@ namespace Welririx.AssetManagement.Roadway
 				
 				// Check if the new child is different than the existing child.
 				if (   (value == null && _validAssetXSPBaseData.COMPTYPE != NullDefault.IntDefault) 
-					|| (value != null && _validAssetXSPBaseData.COMPTYPE != ((IAssetTypeBase)value).AssetType)) 
+					|| (value != null && _validAssetXSPBaseData.COMPTYPE != ((Welririx.AssetManagement.IAssetTypeBase)value).AssetType)) 
 				{
 					// Data value for column is dirty.
 					_validAssetXSPBaseData.SetDirty("COMPTYPE");
@@ -175,7 +171,7 @@ namespace Welririx.AssetManagement.Roadway
 				}
 				
 				// Set the new child
-				if (value == null || ((IAssetTypeBase)value).AssetType == 0)
+				if (value == null || ((Welririx.AssetManagement.IAssetTypeBase)value).AssetType == 0)
 				{
 					RemoveChild("Welririx.AssetManagement.AssetType", "AssetType_Reference");
 					_validAssetXSPBaseData.COMPTYPE = 1;
@@ -183,7 +179,7 @@ namespace Welririx.AssetManagement.Roadway
 				else 
 				{
 					SetChild("Welririx.AssetManagement.AssetType", "AssetType_Reference" ,(IComponent)value);
-					_validAssetXSPBaseData.COMPTYPE = ((IAssetTypeBase)value).AssetType;
+					_validAssetXSPBaseData.COMPTYPE = ((Welririx.AssetManagement.IAssetTypeBase)value).AssetType;
 				}
 				 _validAssetXSPBaseData.SetNotNull("COMPTYPE");
 				

@@ -7,7 +7,6 @@ namespace Welririx.AssetManagement.Roadway
 	using Welririx.Core.Business;
 	using System;
 	using System.Runtime.Serialization;
-	using System.ComponentModel;
 	using System.Data.OleDb;
 
 	/// <summary>

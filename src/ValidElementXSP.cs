@@ -4,11 +4,6 @@ using System.Runtime.Serialization.Formatters.Binary;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Globalization;
-using Welririx.Core.Notes;
-using Welririx.Core.Messages;
-using Welririx.Core.Settings;
-using Welririx.Core.Utility;
 using Welririx.AssetManagement.Roadway;
 
 namespace Welririx.AssetManagement.Roadway

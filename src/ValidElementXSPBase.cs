@@ -5,11 +5,6 @@ using System.Runtime.Serialization.Formatters.Binary;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Globalization;
-using Welririx.Core.Notes;
-using Welririx.Core.Messages;
-using Welririx.Core.Settings;
-using Welririx.Core.Utility;
 using Welririx.AssetManagement.Roadway;
 using System.CodeDom.Compiler;
 
@@ -361,7 +356,7 @@ namespace Welririx.AssetManagement.Roadway
 					_validElementXSPBaseData.SetNotNull("ELMKEY");
 				}
 				result = GetChild("Welririx.AssetManagement.Roadway.ElementType", "ElementKey_Reference", ref oInnerObject, true);
-				if (result[0].Code == ResultCode.ComponentNotFound)
+				if (result[0].Code == 30)
 				{
 					((IElementTypeBase)oInnerObject).ElementKey = _validElementXSPBaseData.ELMKEY;
 				}

@@ -2,7 +2,6 @@ using System;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Data.DBFactory;
 using Welririx.AssetManagement;
 
 namespace Welririx.AssetManagement.Roadway

@@ -6,7 +6,6 @@ using System.Resources;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Exceptions;
 
 namespace Welririx.AssetManagement.Roadway
 {
@@ -328,14 +327,14 @@ namespace Welririx.AssetManagement.Roadway
 				rValidate = ((IComponent)Lane_Reference).CheckInDatabase();
 				if(rValidate.IsSuccess == false)
 				{
-					r = r.Add(new Result((long) (ResultEnum.RWLNXP_MODEL_FILE_START + 0), ResultSeverity.SevereError, LoadLocalString("Component_ErrorInvalidRecord", "Lane_Reference")));
+					r = r.Add(new Result((long) (1760000 + 0), ResultSeverity.SevereError, LoadLocalString("Component_ErrorInvalidRecord", "Lane_Reference")));
 					r = r.Add(rValidate);
 				}
 				else
 				{
 					if (IsDirty("LANEKEY") && !((IComponent)Lane_Reference).IsEffective && ((IReadOnlyComponent)Lane_Reference).IsLoaded)
 					{
-						r = r.Add(new Result((long) (ResultEnum.RWLNXP_MODEL_FILE_START + 1), ResultSeverity.SevereError, LoadLocalString("Component_ErrorNotEffective", "Lane_Reference")));
+						r = r.Add(new Result((long) (1760000 + 1), ResultSeverity.SevereError, LoadLocalString("Component_ErrorNotEffective", "Lane_Reference")));
 					}
 					else
 					{
@@ -605,7 +604,7 @@ namespace Welririx.AssetManagement.Roadway
 					}
 					else
 					{
-						r = new Result((long) (ResultEnum.RWLNXP_MODEL_FILE_START + 7), ResultSeverity.SevereError, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+						r = new Result((long) (1760000 + 7), ResultSeverity.SevereError, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 					}
 					break;
 				case "ADDDTTM":
@@ -633,7 +632,7 @@ namespace Welririx.AssetManagement.Roadway
 					}
 					else
 					{
-						r = new Result((long) (ResultEnum.RWLNXP_MODEL_FILE_START + 7), ResultSeverity.SevereError, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
+						r = new Result((long) (1760000 + 7), ResultSeverity.SevereError, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
 					}
 					break;
 				case "LANEKEY":
@@ -661,7 +660,7 @@ namespace Welririx.AssetManagement.Roadway
 					}
 					else
 					{
-						r = new Result((long) (ResultEnum.RWLNXP_MODEL_FILE_START + 7), ResultSeverity.SevereError, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+						r = new Result((long) (1760000 + 7), ResultSeverity.SevereError, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
 					}
 					break;
 				case "MODBY":
@@ -689,7 +688,7 @@ namespace Welririx.AssetManagement.Roadway
 					}
 					else
 					{
-						r = new Result((long) (ResultEnum.RWLNXP_MODEL_FILE_START + 7), ResultSeverity.SevereError, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+						r = new Result((long) (1760000 + 7), ResultSeverity.SevereError, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 					}
 					break;
 				case "MODDTTM":
@@ -717,7 +716,7 @@ namespace Welririx.AssetManagement.Roadway
 					}
 					else
 					{
-						r = new Result((long) (ResultEnum.RWLNXP_MODEL_FILE_START + 7), ResultSeverity.SevereError, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
+						r = new Result((long) (1760000 + 7), ResultSeverity.SevereError, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
 					}
 					break;
 				case "XPCODE":
@@ -745,7 +744,7 @@ namespace Welririx.AssetManagement.Roadway
 					}
 					else
 					{
-						r = new Result((long) (ResultEnum.RWLNXP_MODEL_FILE_START + 7), ResultSeverity.SevereError, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+						r = new Result((long) (1760000 + 7), ResultSeverity.SevereError, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 					}
 					break;
 				default:

@@ -2,8 +2,6 @@ using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
-using Welririx.Core.Data.EnterpriseDataAccess;
-using Welririx.Core.Classification;
 
 namespace Welririx.AssetManagement.Roadway
 {

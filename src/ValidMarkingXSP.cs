@@ -4,8 +4,6 @@ using Welririx.Core ;
 using Welririx.Core.Attributes ;
 using Welririx.Core.Business ;
 using Welririx.Core.Data ;
-using Welririx.Core.Data.Sql ;
-using Welririx.Logging ;
 
 
 namespace Welririx.AssetManagement.Roadway
@@ -52,7 +50,7 @@ namespace Welririx.AssetManagement.Roadway
 					// reported; nothing is rethrown and the caller only gets a Result.
 					r += RollBackTransaction("A_1017_1764");
 					r += new Result(
-						(long)GlobalExceptions.GLOB_EXC_COMPONENT_ERRORADD,
+						2031,
 						ResultSeverity.Error,
 						eUncaught);
 				}
@@ -89,7 +87,7 @@ namespace Welririx.AssetManagement.Roadway
 				{
 					r += RollBackTransaction("U_1017_1764");
 					r += new Result(
-						(long)GlobalExceptions.GLOB_EXC_COMPONENT_ERRORUPDATE,
+						2032,
 						ResultSeverity.Error,
 						eUncaught);
 				}
@@ -126,7 +124,7 @@ namespace Welririx.AssetManagement.Roadway
 				{
 					r += RollBackTransaction("D_1017_1764");
 					r += new Result(
-						(long)GlobalExceptions.GLOB_EXC_COMPONENT_ERRORDELETE,
+						2033,
 						ResultSeverity.Error,
 						eUncaught);
 				}

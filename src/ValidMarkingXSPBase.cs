@@ -1,13 +1,10 @@
 using System ;
 using System.CodeDom.Compiler ;
-using System.ComponentModel ;
 using System.Runtime.Serialization ;
 using Welririx.Core ;
 using Welririx.Core.Attributes ;
 using Welririx.Core.Business ;
 using Welririx.Core.Data ;
-using Welririx.Core.Data.Sql ;
-using Welririx.Logging ;
 
 namespace Welririx.AssetManagement.Roadway
 {
@@ -154,8 +151,8 @@ namespace Welririx.AssetManagement.Roadway
 				}
 
 				r =
-					GetChild("Welririx.AssetManagement.Roadway.MarkingType", "Marking_Reference", out oChildComp, true);
-				if (r[0].Code == GlobalExceptions.GLOB_EXC_ENTRYNOTFOUND )
+					GetChild("Welririx.AssetManagement.Roadway.MarkingType", "Marking_Reference", ref oChildComp, true);
+				if (r[0].Code == 30 )
 				{
 					((IMarkingTypeBase)oChildComp).MarkingKey = _validMarkingXSPBaseData.MRKKEY;
 				}
@@ -246,12 +243,12 @@ namespace Welririx.AssetManagement.Roadway
 				result = Marking_Reference.CheckInDatabase();
 				if (!result.IsSuccess)
 				{
-					r = r.Add(new Result((long)GlobalExceptions.GLOB_EXC_COMPONENT_ERRORINVALIDRECORD, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord","Marking_Reference")));
+					r = r.Add(new Result(MsgCode.INVALIDCHILD, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord","Marking_Reference")));
 					r = r.Add(result);
 				}
 				else if (IsDirty("MRKKEY") && !Marking_Reference.IsEffective && ((IReadOnlyComponent)(Marking_Reference)).IsLoaded)
 				{
-					r = r.Add(new Result((long)GlobalExceptions.GLOB_EXC_COMPONENT_ERROR_NOTEFFECTIVE, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective","Marking_Reference")));
+					r = r.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective","Marking_Reference")));
 				}
 				else
 				{
@@ -480,7 +477,7 @@ namespace Welririx.AssetManagement.Roadway
 					else
 					{
 						r = new Result(
-							(long)GlobalExceptions.GLOB_EXC_COMPONENT_ERRORINVALIDVALUE,
+							28011,
 							ResultSeverity.Error,
 							LoadLocalString("Component_ErrorInvalidValue", name,"System.String", Convert.ToString(value)));
 					}
@@ -511,7 +508,7 @@ namespace Welririx.AssetManagement.Roadway
 					else
 					{
 						r = new Result(
-							(long)GlobalExceptions.GLOB_EXC_COMPONENT_ERRORINVALIDVALUE,
+							28011,
 							ResultSeverity.Error,
 							LoadLocalString("Component_ErrorInvalidValue", name,"System.DateTime", Convert.ToString(value)));
 					}
@@ -542,7 +539,7 @@ namespace Welririx.AssetManagement.Roadway
 					else
 					{
 						r = new Result(
-							(long)GlobalExceptions.GLOB_EXC_COMPONENT_ERRORINVALIDVALUE,
+							28011,
 							ResultSeverity.Error,
 							LoadLocalString("Component_ErrorInvalidValue", name,"System.String", Convert.ToString(value)));
 					}
@@ -573,7 +570,7 @@ namespace Welririx.AssetManagement.Roadway
 					else
 					{
 						r = new Result(
-							(long)GlobalExceptions.GLOB_EXC_COMPONENT_ERRORINVALIDVALUE,
+							28011,
 							ResultSeverity.Error,
 							LoadLocalString("Component_ErrorInvalidValue", name,"System.DateTime", Convert.ToString(value)));
 					}
@@ -603,7 +600,7 @@ namespace Welririx.AssetManagement.Roadway
 					else
 					{
 						r = new Result(
-							(long)GlobalExceptions.GLOB_EXC_COMPONENT_ERRORINVALIDVALUE,
+							28011,
 							ResultSeverity.Error,
 							LoadLocalString("Component_ErrorInvalidValue", name,"System.Int32", Convert.ToString(value)));
 					}
@@ -633,7 +630,7 @@ namespace Welririx.AssetManagement.Roadway
 					else
 					{
 						r = new Result(
-							(long)GlobalExceptions.GLOB_EXC_COMPONENT_ERRORINVALIDVALUE,
+							28011,
 							ResultSeverity.Error,
 							LoadLocalString("Component_ErrorInvalidValue", name,"System.String", Convert.ToString(value)));
 					}

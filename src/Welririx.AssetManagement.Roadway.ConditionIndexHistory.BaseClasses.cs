@@ -1,14 +1,12 @@
 using System;
+using Welririx.Core;
 using Welririx.Core.Attributes;
-using Welririx.Core.Configuration;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Transactions;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Runtime.Serialization;
 using Welririx.AssetManagement;
-using Welririx.Asset.Attachment;
 using Welririx.WorkManagement;
 
 namespace Welririx.AssetManagement.Roadway {

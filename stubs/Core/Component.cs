@@ -32,7 +32,7 @@ namespace Welririx.Core.Business
 	{
 		bool IsLoaded { get; }
 		Result Load();
-		void Clear();
+		Result Clear();
 	}
 
 	public interface INonValidateComponent
@@ -53,7 +53,12 @@ namespace Welririx.Core.Business
 		Result Update();
 		Result Delete();
 		Result CopyFrom(IComponent source);
+		Result CopyFrom(IComponent source, bool copyKeys, bool copyChildren, bool markDirty);
+		Result Load(DBOperativeCollection where);
+		Result Load(DBOperativeCollection select, DBOperativeCollection where, DBOperativeCollection order, bool distinct = false, bool autoLoad = true);
 		Result LoadByKey();
+		Result LoadByID();
+		Result LoadPersonalizedComponent(string moniker, ref IEnhancedComponent component);
 	}
 
 	public interface IComponentCode : IComponent
@@ -251,7 +256,14 @@ namespace Welririx.Core.Business
 			{
 				if (p.Name == name && p.GetIndexParameters().Length == 0 && (found == null || found.DeclaringType.IsAssignableFrom(p.DeclaringType))) found = p;
 			}
-			return found;
+			if (found != null) return found;
+			// A property implemented explicitly is found through the interface that declares it.
+			foreach (Type i in type.GetInterfaces())
+			{
+				PropertyInfo p = i.GetProperty(name);
+				if (p != null) return p;
+			}
+			return null;
 		}
 		#endregion
 
@@ -270,7 +282,7 @@ namespace Welririx.Core.Business
 			ComponentCollection coll = child as ComponentCollection;
 			if (coll != null) coll.AutoLoad = autoLoad;
 			_children[propertyName] = child;
-			return Result.Info(30);
+			return Result.Info(30, new MissingChildKeyException());
 		}
 
 		protected Result GetChild(string moniker, string propertyName, ref IComponent child)
@@ -299,17 +311,17 @@ namespace Welririx.Core.Business
 		#region messages
 		protected string LoadLocalString(string resourceId, params object[] args)
 		{
-			return Messages.Format(GetType(), resourceId, args);
+			return LocalStrings.Format(GetType(), resourceId, args);
 		}
 
 		protected string LoadLocalString(string resourceId, string[] args)
 		{
-			return Messages.Format(GetType(), resourceId, args);
+			return LocalStrings.Format(GetType(), resourceId, args);
 		}
 
 		protected Result LoadLocalString(ref string message, string resourceId, params string[] args)
 		{
-			message = Messages.Format(GetType(), resourceId, args);
+			message = LocalStrings.Format(GetType(), resourceId, args);
 			return Result.Success;
 		}
 		#endregion
@@ -415,7 +427,13 @@ namespace Welririx.Core.Business
 		/// <summary>Loads the first record that matches the filters.</summary>
 		public virtual Result Load(DBOperativeCollection where)
 		{
-			return Fill(new SqlBuilder(Schema).Run(null, where, null));
+			return Load(null, where, null);
+		}
+
+		/// <summary>Loads the first record that matches the filters, in the given order.</summary>
+		public virtual Result Load(DBOperativeCollection select, DBOperativeCollection where, DBOperativeCollection order, bool distinct = false, bool autoLoad = true)
+		{
+			return Fill(new SqlBuilder(Schema).Run(null, where, order));
 		}
 
 		public Result LoadPersonalizedComponent(string moniker, ref IEnhancedComponent component)
@@ -433,7 +451,7 @@ namespace Welririx.Core.Business
 			return new Result(MsgCode.INVALIDCHILD, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", GetType().Name));
 		}
 
-		public virtual void Clear()
+		public virtual Result Clear()
 		{
 			SetDefaultValues();
 			IDataAccess d = Data;
@@ -446,6 +464,7 @@ namespace Welririx.Core.Business
 			_isLoaded = false;
 			_loadTried = false;
 			_stored = false;
+			return Result.Success;
 		}
 
 		public virtual Result CopyFrom(IComponent source)
@@ -476,7 +495,7 @@ namespace Welririx.Core.Business
 			return Result.Success;
 		}
 
-		public Result CopyFrom(IComponent source, bool copyKeys, bool copyChildren, bool markDirty)
+		public virtual Result CopyFrom(IComponent source, bool copyKeys, bool copyChildren, bool markDirty)
 		{
 			return CopyFrom(source);
 		}

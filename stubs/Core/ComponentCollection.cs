@@ -13,13 +13,11 @@ namespace Welririx.Core.Business
 	{
 		int Count { get; }
 		IComponent this[int index] { get; }
-		Result Load(DBOperativeCollection where);
-		Result Load(DBOperativeCollection select, DBOperativeCollection where, DBOperativeCollection order, bool distinct, bool autoLoad);
 		Result Add(IComponent item);
 	}
 
 	[Serializable]
-	public abstract class ComponentCollection : Component, IComponentCollection
+	public abstract class ComponentCollection : Component, IComponentCollection, ICollection, System.ComponentModel.IListSource
 	{
 		private readonly List<IComponent> _items = new List<IComponent>();
 
@@ -63,16 +61,22 @@ namespace Welririx.Core.Business
 			return new List<IComponent>(_items).GetEnumerator();
 		}
 
+		void ICollection.CopyTo(Array array, int index) { EnsureLoaded(); ((ICollection)_items).CopyTo(array, index); }
+		bool ICollection.IsSynchronized { get { return false; } }
+		object ICollection.SyncRoot { get { return _items; } }
+		bool System.ComponentModel.IListSource.ContainsListCollection { get { return false; } }
+		IList System.ComponentModel.IListSource.GetList() { EnsureLoaded(); return _items; }
+
 		public Result Add(IComponent item)
 		{
 			_items.Add(item);
 			return Result.Success;
 		}
 
-		public override void Clear()
+		public override Result Clear()
 		{
 			_items.Clear();
-			base.Clear();
+			return base.Clear();
 		}
 
 		/// <summary>The filters: every column of the data store that has been given a value.</summary>
@@ -109,7 +113,7 @@ namespace Welririx.Core.Business
 		}
 
 		/// <summary>Loads the items matching the filters, in the given order; NoDataFound when there are none.</summary>
-		public Result Load(DBOperativeCollection select, DBOperativeCollection where, DBOperativeCollection order, bool distinct, bool autoLoad)
+		public override Result Load(DBOperativeCollection select, DBOperativeCollection where, DBOperativeCollection order, bool distinct = false, bool autoLoad = true)
 		{
 			_items.Clear();
 			SqlBuilder sql = new SqlBuilder(Schema);

@@ -29,6 +29,11 @@ namespace Welririx.Core
 			Code = code;
 		}
 
+		/// <summary>A success.</summary>
+		public Result() : this(true, 0)
+		{
+		}
+
 		public Result(long code, ResultSeverity severity, string message) : this(false, code)
 		{
 			Severity = severity;
@@ -47,9 +52,10 @@ namespace Welririx.Core
 		}
 
 		/// <summary>A success that carries an informational code, e.g. 30 when a child component was just created.</summary>
-		internal static Result Info(long code)
+		internal static Result Info(long code, Exception exception = null)
 		{
 			Result r = new Result(true, code);
+			r.Exception = exception;
 			r._items.Add(r);
 			return r;
 		}

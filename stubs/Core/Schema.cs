@@ -149,4 +149,18 @@ namespace Welririx.Core.Data
 	public class RelationPool : Dictionary<string, CRelation>
 	{
 	}
+
+	/// <summary>The FK relations of a table, as some generated components name the pool.</summary>
+	[Serializable]
+	public class ResourcePool : RelationPool
+	{
+	}
+
+	/// <summary>Tells that a child component was just created and has no key yet.</summary>
+	public class MissingChildKeyException : Exception
+	{
+		public MissingChildKeyException() : base("The child component was just created; its key is not set.")
+		{
+		}
+	}
 }

@@ -72,17 +72,17 @@ namespace Welririx.Core
 			}
 		}
 
-		private static object Make(Type type, IAccessUser user)
+		private static IComponent Make(Type type, IAccessUser user)
 		{
 			if (type == null) return null;
-			object o = Activator.CreateInstance(type);
+			IComponent o = (IComponent)Activator.CreateInstance(type);
 			Component c = o as Component;
 			if (c != null && user != null) c.UserInfo = user;
 			return o;
 		}
 
 		/// <summary>Makes the class with the moniker as its full name.</summary>
-		public static object NewComponent(string moniker, IAccessUser user)
+		public static IComponent NewComponent(string moniker, IAccessUser user)
 		{
 			Type type;
 			lock (_byName)
@@ -96,7 +96,7 @@ namespace Welririx.Core
 			return Make(type, user);
 		}
 
-		public static object NewComponent(string moniker, IComponent parent, IAccessUser user)
+		public static IComponent NewComponent(string moniker, IComponent parent, IAccessUser user)
 		{
 			return NewComponent(moniker, user);
 		}
@@ -118,6 +118,18 @@ namespace Welririx.Core
 				}
 			}
 			return (T)Make(type, null);
+		}
+
+		/// <summary>
+		/// Runs the product's configured event handler with the key. The stand-in for that engine knows one kind of
+		/// handler: a setting WELRIRIX_EVENT_&lt;key&gt; holding a number, which becomes the new value.
+		/// </summary>
+		public static Result InvokeSpecificEvent(int handlerKey, IAccessUser user, ref object newValue, object source, int inspection, IComponent asset)
+		{
+			string configured = Environment.GetEnvironmentVariable("WELRIRIX_EVENT_" + handlerKey);
+			if (configured == null) return new Result(2040, ResultSeverity.Error, "No event handler " + handlerKey + " is configured.");
+			newValue = double.Parse(configured, CultureInfo.InvariantCulture);
+			return Result.Success;
 		}
 
 		public static DateTime GetDateNow() { return DateTime.Now; }
@@ -153,7 +165,7 @@ namespace Welririx.Core
 	}
 
 	/// <summary>Messages: the framework's own, then the project's from the "*.strings" resource of the component's assembly.</summary>
-	internal static class Messages
+	internal static class LocalStrings
 	{
 		private static readonly Dictionary<string, string> _framework = new Dictionary<string, string>
 		{

@@ -2,7 +2,6 @@ using System;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.AssetManagement;
-using Welririx.Property;
 namespace Welririx.AssetManagement
 {
     namespace Roadway
