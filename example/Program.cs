@@ -23,6 +23,21 @@ public static class Program
 		Report("Update NB", north.Update());
 		Report("Delete SB", south.Delete());
 		PrintDirections();
+
+		RoadwayType urban = new RoadwayType();
+		urban.RoadwayType = "URBAN";
+		urban.Description = "Urban street";
+		Report("Add roadway type URBAN", urban.Add());
+		LaneType travel = new LaneType();
+		travel.Code = "TL";
+		travel.Description = "Travel lane";
+		travel.AttachmentMethod = "R";
+		travel.RoadwayType = urban;
+		Report("Add lane type TL", travel.Add());
+		foreach (LaneType lane in urban.LaneTypeForeignKey)
+		{
+			Console.WriteLine("  " + urban.RoadwayType + " lane type " + lane.Code + " (" + lane.HasDistanceToString + ")");
+		}
 		return 0;
 	}
 

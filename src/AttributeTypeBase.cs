@@ -1149,7 +1149,7 @@ namespace Welririx.AssetManagement.Roadway {
 			_attributeTypeBaseData.ATTRDESC = NullDefault.StringDefault;
 			_attributeTypeBaseData.ATTRKEY = NullDefault.IntDefault;
 			_attributeTypeBaseData.ATTRLEN = NullDefault.IntDefault;
-			_attributeTypeBaseData.ATTRTYPE = "'DATE'";
+			_attributeTypeBaseData.ATTRTYPE = "DATE";
 			_attributeTypeBaseData.DETAILPG = NullDefault.StringDefault;
 			_attributeTypeBaseData.MODBY = NullDefault.StringDefault;
 			_attributeTypeBaseData.MODDTTM = NullDefault.DateTimeDefault;

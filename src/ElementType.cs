@@ -8,7 +8,7 @@ namespace Welririx.AssetManagement.Roadway
 	/// Summary description for ElementType.
 	/// </summary>
 	[System.Serializable]
-	public class ElementType : ElementTypeBase
+	public class ElementType : ElementTypeBase, IElementType
 	{
 
 		#region Constructors

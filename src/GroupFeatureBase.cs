@@ -1047,9 +1047,7 @@ namespace Welririx.AssetManagement.Roadway
 			_groupFeatureBaseData.ADDBY = NullDefault.StringDefault;
 			_groupFeatureBaseData.ADDDTTM = NullDefault.DateTimeDefault;
 			_groupFeatureBaseData.FEATKEY = NullDefault.IntDefault;
-			// The default feature type is stored with its quotes, as "'ASSET'", while the schema
-			// default is ASSET without them; both strings are used as written.
-			_groupFeatureBaseData.FEATTYPE = "'ASSET'";
+			_groupFeatureBaseData.FEATTYPE = "ASSET";
 			_groupFeatureBaseData.FTTYPEKY = NullDefault.IntDefault;
 			_groupFeatureBaseData.GROUPKEY = NullDefault.IntDefault;
 			_groupFeatureBaseData.MODBY = NullDefault.StringDefault;

@@ -322,7 +322,7 @@ namespace Welririx.AssetManagement.Roadway
             m_oGroupFeatureBaseData.ADDBY = NullDefault.StringDefault;
             m_oGroupFeatureBaseData.ADDDTTM = NullDefault.DateTimeDefault;
             m_oGroupFeatureBaseData.FEATKEY = NullDefault.IntDefault;
-            m_oGroupFeatureBaseData.FEATTYPE = @"'ASSET'";
+            m_oGroupFeatureBaseData.FEATTYPE = @"ASSET";
             m_oGroupFeatureBaseData.FTTYPEKY = NullDefault.IntDefault;
             m_oGroupFeatureBaseData.GROUPKEY = NullDefault.IntDefault;
             m_oGroupFeatureBaseData.MODBY = NullDefault.StringDefault;

@@ -278,7 +278,7 @@ namespace Welririx.AssetManagement.Roadway
 					}
 					else
 					{
-						result = new Result(28079, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 
@@ -303,7 +303,7 @@ namespace Welririx.AssetManagement.Roadway
 					}
 					else
 					{
-						result = new Result(28079, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				

@@ -222,6 +222,13 @@ namespace Welririx.Core.Data
 		{
 			string fields = Fields(select, extra);
 			string whereText = Where(where);
+			// The null record is the row an unset reference points at, not a record of its own: selects leave it out.
+			List<SchemaColumn> keys = _root.KeyColumns();
+			if (_root.HasNullRec && keys.Count == 1)
+			{
+				string nullKey = "t0." + Store.Quote(keys[0].Name) + " <> " + Param(keys[0].DataType == "I" ? (object)1 : " ");
+				whereText = whereText.Length > 0 ? "(" + whereText + ") AND " + nullKey : nullKey;
+			}
 			string order = OrderBy(extra);
 			string sql = "SELECT " + fields + " FROM " + Store.Qualified(_root) + " t0" + string.Join("", _joins) +
 				(whereText.Length > 0 ? " WHERE " + whereText : "") + order;
