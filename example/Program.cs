@@ -38,12 +38,39 @@ public static class Program
 		{
 			Console.WriteLine("  " + urban.RoadwayType + " lane type " + lane.Code + " (" + lane.HasDistanceToString + ")");
 		}
+
+		Roadway main = new Roadway();
+		main.ID = "MAIN-ST";
+		main.RoadwayDefinition = urban;
+		main.FromDirection = north;
+		main.RoadwayLengthInFeet = 1000;
+		main.RoadwayLengthInMeters = 304.8;
+		Report("Add roadway MAIN-ST", main.Add());
+		Lane lane1 = new Lane();
+		lane1.LaneDefinition = travel;
+		lane1.Roadway.AssetKey = main.AssetKey;
+		lane1.FeetFromEntity = 0;
+		lane1.FeetToEntity = 600;
+		Report("Add lane 0..600 ft", lane1.Add());
+		PrintRoadway(main.ID);
 		return 0;
 	}
 
 	private static void Report(string what, Result result)
 	{
 		Console.WriteLine(what + ": " + result);
+	}
+
+	private static void PrintRoadway(string id)
+	{
+		Roadway rw = new Roadway();
+		rw.ID = id;
+		rw.LoadByID();
+		Console.WriteLine("Roadway " + rw.ID + " v" + rw.Version + ": " + rw.RoadwayLengthInFeet + " ft from " + rw.StartDistanceFeet + " ft");
+		foreach (Lane lane in rw.Lanes(true))
+		{
+			Console.WriteLine("  lane " + lane.LaneDefinition.LaneKey + " " + lane.FeetFromEntity + ".." + lane.FeetToEntity + " ft");
+		}
 	}
 
 	private static void PrintDirections()
@@ -53,7 +80,7 @@ public static class Program
 		Console.WriteLine("Directions:");
 		foreach (Direction d in directions)
 		{
-			if (d.Code.Trim().Length > 0) Console.WriteLine("  " + d.Code + " " + d.Description);
+			Console.WriteLine("  " + d.Code + " " + d.Description);
 		}
 	}
 }

@@ -316,6 +316,8 @@ namespace Welririx.AssetManagement.Roadway
                                 ComparisonOperator.Equal, AssetKey));
                             coWhere.Add(new IDOperativeByCommonID("AssetManagement.Roadway", "RWAttribute.ExpireDateTime", 
                                 ComparisonOperator.IsNull, true));
+                            coWhere.Add(new IDOperativeByCommonID("AssetManagement.Roadway", "RWAttribute.AttributeDefinition",
+                                ComparisonOperator.Equal, oRWAttrType.AttributeTypeKey));
 
                             // Ordering by start and then end is what the piece building below
                             // depends on. The gap test compares only neighbouring rows.
@@ -460,11 +462,10 @@ namespace Welririx.AssetManagement.Roadway
             int iToIndex = al_FromList.IndexOf(dToTarget);
             double dTotalLength = dToTarget - dFromTarget;
 
-            // For a zero-length target the value of the piece just before the matched start is
-            // returned, since dividing by dTotalLength would divide by zero. This reads index -1
-            // when the target matches the first entry.
+            // For a zero-length target the value of the piece starting there is returned, since
+            // dividing by dTotalLength would divide by zero.
             if (dFromTarget == dToTarget)
-                dRetVal = Convert.ToDouble(al_Values[iFromIndex - 1]);
+                dRetVal = Convert.ToDouble(al_Values[iFromIndex]);
             else
             {
                 // The pieces summed are the ones from the start of dFromTarget up to, but not
@@ -493,19 +494,19 @@ namespace Welririx.AssetManagement.Roadway
         {
             if (!al_FromList.Contains(dTarget))
             {
-                for (int Counter = 0; Counter < al_TempList.Count; Counter++)
+                for (int Counter = 0; Counter <= al_TempList.Count; Counter++)
                 {
                     // The first start at or beyond dTarget marks the piece to its left (Counter -
-                    // 1) as the one to split. If dTarget lies past the last start, no piece is
-                    // split. If the first start already qualifies, index -1 is read.
-                    if (dTarget <= Convert.ToDouble(al_FromList[Counter]))
+                    // 1) as the one to split; past the last start, the last piece is split. If the
+                    // first start already qualifies, index -1 is read.
+                    if (Counter == al_TempList.Count || dTarget <= Convert.ToDouble(al_FromList[Counter]))
                     {
                         double dLeftVal = 0.0;
                         double dRightVal = 0.0;
+                        object oldTo = al_ToList[Counter - 1];
 
-                        // The left and right values are the old value scaled by their share of the
-                        // piece between the two starts, not the old value repeated.
-                        this.CalculateTargetPoint(Convert.ToDouble(al_FromList[(Counter - 1)]), dTarget, Convert.ToDouble(al_FromList[Counter]),
+                        // Both halves keep the value of the piece they come from.
+                        this.CalculateTargetPoint(Convert.ToDouble(al_FromList[(Counter - 1)]), dTarget, Convert.ToDouble(oldTo),
                             Convert.ToDouble(al_Values[(Counter - 1)]), out dLeftVal, out dRightVal);
 
                         // Remove the old values first.
@@ -520,7 +521,7 @@ namespace Welririx.AssetManagement.Roadway
                         al_Values.Insert(Counter - 1, dLeftVal);
 
                         al_FromList.Insert(Counter, dTarget);
-                        al_ToList.Insert(Counter, al_TempList[Counter]);
+                        al_ToList.Insert(Counter, oldTo);
                         al_Values.Insert(Counter, dRightVal);
                         break;
                     }
@@ -549,16 +550,16 @@ namespace Welririx.AssetManagement.Roadway
         }
 
         /// <summary>
-        /// Splits dValue in proportion to where dCenter falls in dFrom..dTo. Example: 0..100 split
-        /// at 25 with value 8 gives 2 on the left and 6 on the right. When dFrom equals dTo, the
-        /// division by zero yields NaN or Infinity.
+        /// The values of the two pieces that dFrom..dTo is split into at dCenter: the value holds
+        /// along the whole piece, so both keep it. Example: 0..100 split at 25 with value 8 gives 8
+        /// on the left and 8 on the right.
         /// </summary>
         private void CalculateTargetPoint(double dFrom, double dCenter, double dTo, double dValue, out double dLeftVal, out double dRightVal)
         {
             dLeftVal = 0.0;
             dRightVal = 0.0;
-            dLeftVal = ((dCenter - dFrom) / (dTo - dFrom)) * dValue;
-            dRightVal = ((dTo - dCenter) / (dTo - dFrom)) * dValue;
+            dLeftVal = dValue;
+            dRightVal = dValue;
         }
 
         /// <summary>

@@ -30,7 +30,7 @@ namespace Welririx.AssetManagement.Roadway
             {
                 DBOperativeCollection ops2 = new DBOperativeCollection();
                 ops2.Add(new IDOperativeByCommonID("AssetManagement.Roadway", "RWAttribute.ExpireDateTime", ComparisonOperator.GreaterThanOperator, ServerApplication.GetDateToday()));
-                ops2.Add(new IDOperativeByCommonID("AssetManagement.Roadway", "RWAttribute.ExpireDateTime", ComparisonOperator.IsNotNullOperator, "null"));
+                ops2.Add(new IDOperativeByCommonID("AssetManagement.Roadway", "RWAttribute.ExpireDateTime", ComparisonOperator.IsNull, "null"));
 
                 // The expiry conditions are grouped into a nested set, combined with Or inside the
                 // group and joined to the roadway filter with And. This keeps them from widening
@@ -55,7 +55,7 @@ namespace Welririx.AssetManagement.Roadway
             {
                 DBOperativeCollection ops2 = new DBOperativeCollection();
                 ops2.Add(new IDOperativeByCommonID("AssetManagement.Roadway", "Element.ExpireDateTime", ComparisonOperator.GreaterThanOperator, ServerApplication.GetDateToday()));
-                ops2.Add(new IDOperativeByCommonID("AssetManagement.Roadway", "Element.ExpireDateTime", ComparisonOperator.IsNotNullOperator, "null"));
+                ops2.Add(new IDOperativeByCommonID("AssetManagement.Roadway", "Element.ExpireDateTime", ComparisonOperator.IsNull, "null"));
 
                 ops.Add(new IDOpNestCollection(ops2, Concatinator.OrOp, Concatinator.AndOp));
             }
@@ -77,7 +77,7 @@ namespace Welririx.AssetManagement.Roadway
             {
                 DBOperativeCollection ops2 = new DBOperativeCollection();
                 ops2.Add(new IDOperativeByCommonID("AssetManagement.Roadway", "Lane.ExpireDateTime", ComparisonOperator.GreaterThanOperator, ServerApplication.GetDateToday()));
-                ops2.Add(new IDOperativeByCommonID("AssetManagement.Roadway", "Lane.ExpireDateTime", ComparisonOperator.IsNotNullOperator, "null"));
+                ops2.Add(new IDOperativeByCommonID("AssetManagement.Roadway", "Lane.ExpireDateTime", ComparisonOperator.IsNull, "null"));
 
                 ops.Add(new IDOpNestCollection(ops2, Concatinator.OrOp, Concatinator.AndOp));
             }
@@ -99,7 +99,7 @@ namespace Welririx.AssetManagement.Roadway
             {
                 DBOperativeCollection ops2 = new DBOperativeCollection();
                 ops2.Add(new IDOperativeByCommonID("AssetManagement.Roadway", "Marking.ExpireDateTime", ComparisonOperator.GreaterThanOperator, ServerApplication.GetDateToday()));
-                ops2.Add(new IDOperativeByCommonID("AssetManagement.Roadway", "Marking.ExpireDateTime", ComparisonOperator.IsNotNullOperator, "null"));
+                ops2.Add(new IDOperativeByCommonID("AssetManagement.Roadway", "Marking.ExpireDateTime", ComparisonOperator.IsNull, "null"));
 
                 ops.Add(new IDOpNestCollection(ops2, Concatinator.OrOp, Concatinator.AndOp));
             }
@@ -121,7 +121,7 @@ namespace Welririx.AssetManagement.Roadway
             {
                 DBOperativeCollection ops2 = new DBOperativeCollection();
                 ops2.Add(new IDOperativeByCommonID("AssetManagement.Roadway", "AttachedDistanceMarker.ExpireDateTime", ComparisonOperator.GreaterThanOperator, ServerApplication.GetDateToday()));
-                ops2.Add(new IDOperativeByCommonID("AssetManagement.Roadway", "AttachedDistanceMarker.ExpireDateTime", ComparisonOperator.IsNotNullOperator, "null"));
+                ops2.Add(new IDOperativeByCommonID("AssetManagement.Roadway", "AttachedDistanceMarker.ExpireDateTime", ComparisonOperator.IsNull, "null"));
 
                 ops.Add(new IDOpNestCollection(ops2, Concatinator.OrOp, Concatinator.AndOp));
             }

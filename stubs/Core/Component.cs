@@ -78,6 +78,7 @@ namespace Welririx.Core.Business
 		private bool _loadTried;
 		private bool _loading;
 		private bool _stored;
+		private bool _syncing;
 		private IAccessUser _user;
 
 		protected Component()
@@ -202,8 +203,34 @@ namespace Welririx.Core.Business
 			return false;
 		}
 
+		/// <summary>A column's value has changed: it is written by the next update.</summary>
 		protected void InternalOnPropertyChanged(string column, object value)
 		{
+			if (Data == null || !Data.HasColumn(column)) return;
+			Data.SetDirty(column);
+			if (IsEmptyValue(value)) Data.SetNull(column); else Data.SetNotNull(column);
+		}
+
+		/// <summary>
+		/// Reads each cached reference through its property, whose getter takes the referenced component's key into
+		/// the column (a caller may have set the key on the component, e.g. x.RoadwayType.RoadwayTypeKey = 5).
+		/// </summary>
+		private void SyncChildren()
+		{
+			if (_syncing) return;
+			_syncing = true;
+			try
+			{
+				foreach (string name in new List<string>(_children.Keys))
+				{
+					PropertyInfo p = FindProperty(GetType(), name);
+					if (p != null && p.CanRead && !typeof(ComponentCollection).IsAssignableFrom(p.PropertyType) && !typeof(IComponentCollection).IsAssignableFrom(p.PropertyType)) p.GetValue(this);
+				}
+			}
+			finally
+			{
+				_syncing = false;
+			}
 		}
 
 		protected void NotifyParent()
@@ -401,11 +428,13 @@ namespace Welririx.Core.Business
 
 		public virtual Result LoadByKey()
 		{
+			SyncChildren();
 			return LoadWhere(Criteria(_keyColumns));
 		}
 
 		public virtual Result LoadByID()
 		{
+			SyncChildren();
 			if (_idColumns.Count == 0) return LoadByKey();
 			DBOperativeCollection where = new DBOperativeCollection();
 			AddUniquePropertiesToWhereClause(where);

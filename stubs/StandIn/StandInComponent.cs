@@ -121,10 +121,16 @@ namespace Welririx.Stubs
 		protected T Reference<T>(string moniker, string property, string column, string keyProperty) where T : class
 		{
 			IComponent child = null;
-			object key = GetDataValue(column);
-			if (IsEmptyValue(key)) key = _data.ColumnType(column) == typeof(int) ? (object)1 : " ";
-			GetChild(moniker, property, ref child, true);
-			if (!Equals(child.GetProperty(keyProperty), key)) child.SetProperty(keyProperty, key);
+			if (GetChild(moniker, property, ref child, true)[0].Code == 30)
+			{
+				object key = GetDataValue(column);
+				if (IsEmptyValue(key)) key = _data.ColumnType(column) == typeof(int) ? (object)1 : " ";
+				child.SetProperty(keyProperty, key);
+			}
+			else
+			{
+				Set(column, child.GetProperty(keyProperty));
+			}
 			return child as T;
 		}
 
