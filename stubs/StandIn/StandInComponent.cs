@@ -75,6 +75,7 @@ namespace Welririx.Stubs
 		internal static SchemaTable Table(string owner, string family, string name, string commonId, bool hasNullRecord, params string[] columns)
 		{
 			SchemaTable t = new SchemaTable { Owner = owner, ProductFamily = family, Name = name, CommonID = commonId, HasNullRec = hasNullRecord };
+			t.Moniker = "Welririx." + family + "." + commonId;
 			foreach (string spec in columns)
 			{
 				string[] p = spec.Split(' ');
@@ -138,6 +139,41 @@ namespace Welririx.Stubs
 		protected void TakeReference(IComponent child, string column, string keyProperty)
 		{
 			if (child != null) Set(column, child.GetProperty(keyProperty));
+		}
+	}
+}
+
+namespace Welririx.Stubs
+{
+	/// <summary>A collection of a stand-in's records, filtered by the columns given a value.</summary>
+	[Serializable]
+	public abstract class StandInCollection : ComponentCollection
+	{
+		private readonly SchemaTable _table;
+		private readonly RowData _data;
+
+		protected StandInCollection(SchemaTable table)
+		{
+			_table = table;
+			_data = new RowData(table);
+			m_sTableName = table.Name;
+		}
+
+		public override IComponentData UnderlyingDataStore { get { return _data; } }
+
+		protected override string ChildMoniker { get { return _table.Moniker; } }
+
+		protected override Result GetTheSchemaTable(out SchemaTable oTable)
+		{
+			oTable = _table;
+			return Result.Success;
+		}
+
+		/// <summary>Sets a filter column: the collection then loads anew.</summary>
+		protected void SetFilter(string column, object value)
+		{
+			SetDataValue(column, value);
+			IsLoaded = false;
 		}
 	}
 }
