@@ -102,7 +102,7 @@ namespace Welririx.AssetManagement.Roadway
 
         /// <summary>
         /// Work orders and service requests are restamped only when their license is present;
-        /// inspections are always restamped. dAssetLength is not read here.
+        /// inspections are always restamped. Their spans are mirrored about dAssetLength.
         /// </summary>
         private Result AddRoadwayHistory_Reverse(double dAssetLength, IRoadway oRoad, IAccessUser oUser)
         {
@@ -114,7 +114,7 @@ namespace Welririx.AssetManagement.Roadway
                 IWorkOrderCollection oWO = (IWorkOrderCollection)ServerApplication.NewComponent("Welririx.WorkManagement.WorkOrderCollection", oUser);
                 oWO.Asset = oRoad.AssetKey;
                 oResult += oWO.Load();
-                oResult += RoadwayHistoryUpdate_Reverse(oRoad, "WorkOrder", "WorkOrderNumber", oWO, "LinearToFeet", "LinearFromFeet", oUser);
+                oResult += RoadwayHistoryUpdate_Reverse(oRoad, "WorkOrder", "WorkOrderNumber", oWO, "LinearToFeet", "LinearFromFeet", dAssetLength, oUser);
             }
 
             // Then check if the service request is licensed
@@ -123,14 +123,14 @@ namespace Welririx.AssetManagement.Roadway
                 IServiceRequestCollection oCRM = (IServiceRequestCollection)ServerApplication.NewComponent("Welririx.CRM.ServiceRequestCollection", oUser);
                 oCRM.Asset = oRoad.AssetKey;
                 oResult += oCRM.Load();
-                oResult += RoadwayHistoryUpdate_Reverse(oRoad, "ServiceRequest", "ServiceRequestNumber", oCRM, "LinearToFeet", "LinearFromFeet", oUser);
+                oResult += RoadwayHistoryUpdate_Reverse(oRoad, "ServiceRequest", "ServiceRequestNumber", oCRM, "LinearToFeet", "LinearFromFeet", dAssetLength, oUser);
             }
 
             // Then the service inspection stamping, no license.
             IRoadwayServiceInspectionCollection oInspRoad = (IRoadwayServiceInspectionCollection)ServerApplication.NewComponent("Welririx.AssetManagement.Roadway.RoadwayServiceInspectionCollection", oUser);
             oInspRoad.Asset = oRoad.AssetKey;
             oResult += oInspRoad.Load();
-            oResult += RoadwayHistoryUpdate_Reverse(oRoad, "InspectionKey","InspectionNumber", oInspRoad, "LinearToFeet", "LinearFromFeet", oUser);
+            oResult += RoadwayHistoryUpdate_Reverse(oRoad, "InspectionKey","InspectionNumber", oInspRoad, "LinearToFeet", "LinearFromFeet", dAssetLength, oUser);
 
             return oResult;
         }
@@ -140,7 +140,7 @@ namespace Welririx.AssetManagement.Roadway
         /// "Reverse" row is added. When there is no history, the item's own linear From and To are
         /// mirrored and stored at 100 percent.
         /// </summary>
-        private Result RoadwayHistoryUpdate_Reverse(IRoadway oRoad, string sColumnName, string keyName, IComponentCollection oCC, string toName, string fromName, IAccessUser oUser)
+        private Result RoadwayHistoryUpdate_Reverse(IRoadway oRoad, string sColumnName, string keyName, IComponentCollection oCC, string toName, string fromName, double dLength, IAccessUser oUser)
         {
             Result oResult = Result.Success;
             DBOperativeCollection pcWhere = new DBOperativeCollection();
@@ -191,8 +191,8 @@ namespace Welririx.AssetManagement.Roadway
                     oResult += oRoadHist.SetProperty(sColumnName,iKey);
                     // Mirroring swaps the ends. Example: length 1000, old 200..450 becomes From
                     // 550, To 800.
-                    oRoadHist.FromLength = oRoad.RoadwayLengthInFeet - oRH.ToLength;
-                    oRoadHist.ToLength = oRoad.RoadwayLengthInFeet - oRH.FromLength ;
+                    oRoadHist.FromLength = dLength - oRH.ToLength;
+                    oRoadHist.ToLength = dLength - oRH.FromLength ;
                     oRoadHist.Percentage = oRH.Percentage;
                     oResult += oRoadHist.Add();
                 }
@@ -205,11 +205,10 @@ namespace Welririx.AssetManagement.Roadway
                     oRoadHist.OperationType = "Reverse";
                     oRoadHist.Roadway.AssetKey = oRoad.AssetKey;
                     oRoadHist.Percentage = 100;
-                    // Each end here is mirrored from the same end, not the opposite one, so From
-                    // ends up larger than To. Example: length 1000, From 200, To 450 gives From
-                    // 800, To 550.
-                    oRoadHist.FromLength = oRoad.RoadwayLengthInFeet - fromVariable;
-                    oRoadHist.ToLength = oRoad.RoadwayLengthInFeet - toVariable;
+                    // Each end is mirrored from the opposite one. Example: length 1000, From 200,
+                    // To 450 gives From 550, To 800.
+                    oRoadHist.FromLength = dLength - toVariable;
+                    oRoadHist.ToLength = dLength - fromVariable;
                     oRoadHist.RoadwayID = oRoad.ID;
                     oResult += oRoadHist.SetProperty(sColumnName, iKey);
                     oResult += oRoadHist.Add();

@@ -26,9 +26,10 @@ namespace Welririx.AssetManagement.Roadway
             IRoadwayHistory oHistory2 = (IRoadwayHistory)ServerApplication.NewComponent("Welririx.AssetManagement.Roadway.RoadwayHistory", oUser);
             int iAsset;
 
-            // The length after the cut, passed as RoadwayTo on every new history row. For example,
-            // a 1000 ft roadway with 200 ft removed gives 800.
-            double dNewRoadwayTo = dAssetLength - dRemoveLength;  //the new length 
+            // The length after the cut (the caller passes the roadway's reduced length), used as
+            // RoadwayTo on every new history row. For example, a 1000 ft roadway with 200 ft
+            // removed gives 800.
+            double dNewRoadwayTo = dAssetLength;  //the new length 
 
 
 
@@ -104,8 +105,8 @@ namespace Welririx.AssetManagement.Roadway
                         }
                         else if (oHistory.FromLength > dStart && oHistory.ToLength > dStart + dRemoveLength)
                         {
-                            oHistory2.FromLength = oHistory.FromLength - dRemoveLength;
-                            oHistory2.ToLength = oHistory.ToLength;
+                            oHistory2.FromLength = dStart;
+                            oHistory2.ToLength = oHistory.ToLength - dRemoveLength;
                         }
                         // The new row copies the percentage from the row that was just expired.
                         oHistory2.Percentage = oHistory.Percentage;
@@ -159,6 +160,7 @@ namespace Welririx.AssetManagement.Roadway
             Result result = Result.Success;
             IConditionIndexHistoryCollection oCIHC = (IConditionIndexHistoryCollection)ServerApplication.NewComponent("Welririx.AssetManagement.Roadway.ConditionIndexHistoryCollection", oUser);
             oCIHC.Asset = iRoadwayKey;
+            result += oCIHC.Load();
 
             result += ((IComponent)oCIHC).BeginTransaction("UpdateIndexHistory");
             
@@ -274,18 +276,18 @@ namespace Welririx.AssetManagement.Roadway
                     {
                         if (iFrom > dStart)
                         {
-                            iFrom += dLength;
-                            iTo += dLength;
+                            iFrom -= dLength;
+                            iTo -= dLength;
                         }
                     }
                     else if (iFrom > dStart)
                     {
-                        iFrom += dLength;
-                        iTo += dLength;
+                        iFrom -= dLength;
+                        iTo -= dLength;
                     }
                     else if (iTo > dStart)
                     {
-                        iTo += dLength;
+                        iTo -= dLength;
                     }
 
 
@@ -334,18 +336,18 @@ namespace Welririx.AssetManagement.Roadway
                     {
                         if (iFrom > dStart)
                         {
-                            iFrom += dLength;
-                            iTo += dLength;
+                            iFrom -= dLength;
+                            iTo -= dLength;
                         }
                     }
                     else if (iFrom > dStart)
                     {
-                        iFrom += dLength;
-                        iTo += dLength;
+                        iFrom -= dLength;
+                        iTo -= dLength;
                     }
                     else if (iTo > dStart)
                     {
-                        iTo += dLength;
+                        iTo -= dLength;
                     }
 
 

@@ -300,7 +300,7 @@ namespace Welririx.AssetManagement.Roadway
 		}
 
 		/// <summary>
-		/// For each item in oCC, the earliest current history row for this roadway and item key is
+		/// For each item in oCC, the latest history row for this roadway and item key is
 		/// expired, and a shifted copy is added. If no such row exists, a new full-length row is
 		/// written from the item's linear extents. sColumnName is the history column that holds the
 		/// item key, and keyName is the item property that supplies it.
@@ -318,9 +318,9 @@ namespace Welririx.AssetManagement.Roadway
 			string sComponent = "AssetManagement.Roadway";
 			string sKey = "RoadwayHistory.OperationDate";
 
-			// History rows are sorted ascending by operation date, so index 0 is the oldest
+			// History rows are sorted newest first by operation date, so index 0 is the latest
 			// matching row. That row is the one expired and copied.
-			oOrderBy.Add(new IDOperativeByCommonID(sComponent, sKey, OrderByDirection.Ascending));
+			oOrderBy.Add(new IDOperativeByCommonID(sComponent, sKey, OrderByDirection.Descending));
 
 			sKey = "RoadwayHistory";
 			oJoinCollection.Add(new IDOperativeByCommonID(sComponent, sKey));
@@ -552,6 +552,7 @@ namespace Welririx.AssetManagement.Roadway
 			ToDirection = oDirection;
 			// After a reverse the roadway always starts at 0, whatever its start was before.
 			StartDistanceFeet = 0;
+			StartDistanceMeters = 0;
 
 			//lastly set the new start point
 			//now perform the update 
@@ -596,11 +597,11 @@ namespace Welririx.AssetManagement.Roadway
 					oResult += UpdateAttachments_Reverse(dStart, dEnd, oAttributes, false, oUser);
 
 					//get all the old roadway history
-					oResult += AddRoadwayHistory_Reverse(dEnd, this, oUser);
+					oResult += AddRoadwayHistory_Reverse(dEnd + dStart, this, oUser);
 
-					oResult += UpdateConditionIndexHistory_Reverse(this.AssetKey, dEnd, oUser);
-					oResult += UpdateAssetGroup_Reverse(dEnd, AssetKey, oUser);
-					oResult += UpdateAddress_Reverse(dEnd, AssetKey, oUser);
+					oResult += UpdateConditionIndexHistory_Reverse(this.AssetKey, dEnd + dStart, oUser);
+					oResult += UpdateAssetGroup_Reverse(dEnd + dStart, AssetKey, oUser);
+					oResult += UpdateAddress_Reverse(dEnd + dStart, AssetKey, oUser);
 					oResult += UpdateUsePermits_Reverse(AssetKey, dEnd);
 					oResult += UpdateCDRBuilding_Reverse(AssetKey, dEnd);
 					oResult += UpdateCDRLicense_Reverse(AssetKey, dEnd);

@@ -265,6 +265,8 @@ namespace Welririx.Core.Business
 			try
 			{
 				object v = value;
+				// Flags are stored as Y/N: a "Y" or "N" sets a boolean property.
+				if (p.PropertyType == typeof(bool) && v is string) v = (string)v == "Y";
 				if (v != null && !p.PropertyType.IsInstanceOfType(v) && v is IConvertible && p.PropertyType.IsPrimitive)
 					v = Convert.ChangeType(v, p.PropertyType);
 				p.SetValue(target, v);

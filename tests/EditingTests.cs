@@ -1,0 +1,154 @@
+using System;
+using System.Collections.Generic;
+using Welririx.Core;
+using Xunit;
+using static Welririx.AssetManagement.Roadway.Tests.Fixture;
+
+namespace Welririx.AssetManagement.Roadway.Tests
+{
+	public class EditingTests : DataFolder
+	{
+		private readonly RoadwayType _type;
+
+		public EditingTests()
+		{
+			_type = DefinitionTests.NewRoadwayType("URBAN");
+		}
+
+		private static void Span(double from, double to, double feetFrom, double feetTo, string what)
+		{
+			Assert.True(Math.Abs(from - feetFrom) < 1e-6 && Math.Abs(to - feetTo) < 1e-6, what + ": " + feetFrom + ".." + feetTo + " instead of " + from + ".." + to);
+		}
+
+		private static void AllAt(Scenario s, double from, double to)
+		{
+			Span(from, to, Reload(s.Lane).FeetFromEntity, Reload(s.Lane).FeetToEntity, "lane");
+			Span(from * 0.3048, to * 0.3048, Reload(s.Lane).MetersFromEntity, Reload(s.Lane).MetersToEntity, "lane metres");
+			Span(from, to, Reload(s.Element).FeetFromEntity, Reload(s.Element).FeetToEntity, "element");
+			Span(from, to, Reload(s.Marking).FeetFromEntity, Reload(s.Marking).FeetToEntity, "marking");
+			Span(from, to, Reload(s.Attribute).FeetFromEntity, Reload(s.Attribute).FeetToEntity, "attribute");
+			Span(from, to, Reload(s.Asset).FeetFromEntity, Reload(s.Asset).FeetToEntity, "asset");
+			Span(from, to, Reload(s.Marker).FeetFromEntity, Reload(s.Marker).FeetToEntity, "marker");
+			Span(from, to, Reload(s.IndexHistory).DistanceFromFeet, Reload(s.IndexHistory).DistanceToFeet, "index history");
+			Span(from, to, Reload(s.GroupItem).FeetFromEntity, Reload(s.GroupItem).FeetToEntity, "group item");
+			Span(from * 0.3048, to * 0.3048, Reload(s.GroupItem).MetersFromEntity, Reload(s.GroupItem).MetersToEntity, "group item metres");
+			Span(from, to, Reload(s.Address).FeetFromEntity, Reload(s.Address).FeetToEntity, "address");
+		}
+
+		private static List<RoadwayHistory> History(Roadway rw)
+		{
+			RoadwayHistoryCollection c = new RoadwayHistoryCollection();
+			c.Roadway = rw.AssetKey;
+			c.Load();
+			List<RoadwayHistory> rows = new List<RoadwayHistory>();
+			foreach (RoadwayHistory h in c) rows.Add(h);
+			return rows;
+		}
+
+		private static List<string> ToolHistory(Roadway rw)
+		{
+			RoadwayToolHistoryCollection c = new RoadwayToolHistoryCollection();
+			c.Roadway = rw.AssetKey;
+			c.Load();
+			List<string> rows = new List<string>();
+			foreach (RoadwayToolHistory h in c) rows.Add(h.DistanceFrom + ".." + h.DistanceTo + " " + h.Message);
+			return rows;
+		}
+
+		[Fact]
+		public void AlterRoadwayStartShiftsEveryRecord()
+		{
+			Scenario s = NewScenario(_type, "RW1", 1000, 100, 300, 400);
+			Ok(s.Roadway.AlterRoadwayStart(true, null, 250));
+			Roadway rw = Reload(s.Roadway);
+			Assert.Equal(250, rw.StartDistanceFeet);
+			Assert.Equal(76.2, rw.StartDistanceMeters, 6);
+			AllAt(s, 450, 550);
+			List<RoadwayHistory> history = History(rw);
+			Assert.Contains(history, h => h.OperationType == "Add" && h.FromLength == 450 && h.ToLength == 550 && h.RoadwayFrom == 250 && h.RoadwayTo == 1250 && h.Percentage == 100);
+			Assert.Equal(new List<string> { "250..1250 The start of roadway RW1 was moved to 250 ft." }, ToolHistory(rw));
+		}
+
+		[Fact]
+		public void AlterRoadwayStartCarriesTheLatestHistoryRowOn()
+		{
+			Scenario s = NewScenario(_type, "RW1", 1000, 100, 300, 400);
+			Ok(s.Roadway.AlterRoadwayStart(false, null, 250));
+			Ok(s.Roadway.AlterRoadwayStart(false, null, 300));
+			Ok(s.Roadway.AlterRoadwayStart(false, null, 320));
+			List<RoadwayHistory> history = History(s.Roadway);
+			Assert.Equal(3, history.Count);
+			RoadwayHistory current = history.Find(h => Welririx.Core.Business.Component.IsEmptyValue(h.ExpireDate));
+			Assert.Equal(520, current.FromLength);
+			Assert.Equal(620, current.ToLength);
+			Assert.Empty(ToolHistory(s.Roadway));
+		}
+	
+		[Fact]
+		public void ReverseRoadwayMirrorsEveryRecord()
+		{
+			Scenario s = NewScenario(_type, "RW1", 1000, 100, 300, 400);
+			Ok(s.Roadway.ReverseRoadway(true, null));
+			Roadway rw = Reload(s.Roadway);
+			Assert.Equal("SB", rw.FromDirection.Code);
+			Assert.Equal("NB", rw.ToDirection.Code);
+			Assert.Equal(0, rw.StartDistanceFeet);
+			Assert.Equal(0, rw.StartDistanceMeters);
+			AllAt(s, 700, 800);
+			Assert.Equal(s.Right.ROWPKey, Reload(s.Lane).RightOfWayPosition.ROWPKey);
+			Assert.Equal(s.Right.ROWPKey, Reload(s.Element).RightOfWayPosition.ROWPKey);
+			Assert.Equal("R", Reload(s.GroupItem).RightOfWayPosition);
+			RoadwayHistory history = Assert.Single(History(rw));
+			Assert.Equal("Reverse", history.OperationType);
+			Assert.Equal(700, history.FromLength);
+			Assert.Equal(800, history.ToLength);
+			Assert.Equal(new List<string> { "0..1000 The direction of roadway RW1 was reversed." }, ToolHistory(rw));
+		}
+	
+		[Fact]
+		public void AddRoadwayLengthMovesRecordsAfterTheInsertion()
+		{
+			Scenario s = NewScenario(_type, "RW1", 1000, 0, 600, 800);
+			Lane across = NewLane(s.Roadway, (LaneType)s.Lane.LaneDefinition, 400, 600);
+			Ok(s.Roadway.AddRoadwayLength(true, null, 100, 500));
+			Roadway rw = Reload(s.Roadway);
+			Assert.Equal(1100, rw.RoadwayLengthInFeet);
+			AllAt(s, 700, 900);
+			Span(400, 700, Reload(across).FeetFromEntity, Reload(across).FeetToEntity, "lane across");
+			RoadwayHistory history = Assert.Single(History(rw));
+			Assert.Equal("Add", history.OperationType);
+			Span(700, 900, history.FromLength, history.ToLength, "history");
+			Assert.Equal(1100, history.RoadwayTo);
+			Assert.Single(ToolHistory(rw));
+		}
+
+		[Fact]
+		public void RemoveRoadwayLengthMovesCutsAndExpires()
+		{
+			Scenario s = NewScenario(_type, "RW1", 1000, 0, 200, 300);
+			LaneType laneType = (LaneType)s.Lane.LaneDefinition;
+			Lane across = NewLane(s.Roadway, laneType, 0, 400);
+			Lane inside = NewLane(s.Roadway, laneType, 120, 140);
+			Ok(s.Roadway.RemoveRoadwayLength(true, null, 50, 100));
+			Roadway rw = Reload(s.Roadway);
+			Assert.Equal(950, rw.RoadwayLengthInFeet);
+			AllAt(s, 150, 250);
+			Span(0, 350, Reload(across).FeetFromEntity, Reload(across).FeetToEntity, "lane across");
+			Assert.True(Reload(inside).IsExpired);
+			RoadwayHistory history = Assert.Single(History(rw));
+			Assert.Equal("Remove", history.OperationType);
+			Assert.Equal(950, history.RoadwayTo);
+			Assert.Equal(new List<string> { "0..1000 Roadway RW1 lost 50 ft; roadway RW1 now ends at 950 ft." }, ToolHistory(rw));
+		}
+
+		[Fact]
+		public void RemoveRoadwayLengthCarriesAHistoryRowStartingInTheCut()
+		{
+			Scenario s = NewScenario(_type, "RW1", 1000, 0, 120, 300);
+			Ok(s.Roadway.AlterRoadwayStart(false, null, 0));
+			Ok(s.Roadway.RemoveRoadwayLength(false, null, 50, 100));
+			RoadwayHistory current = History(s.Roadway).Find(h => h.OperationType == "Remove");
+			Span(100, 250, current.FromLength, current.ToLength, "history");
+		}
+	}
+}
