@@ -156,7 +156,7 @@ namespace Welririx.AssetManagement.Roadway
                             oResult += oNewFirst_LRM.SetProperty("FeetToEntity", dSplitAt);
                             oResult += oNewFirst_LRM.SetProperty("MetersFromEntity", dFeetFromEntity * ftToMeter);
                             oResult += oNewFirst_LRM.SetProperty("MetersToEntity", dSplitAt * ftToMeter);
-                            oResult += oNewFirst_LRM.SetProperty("Roadway.AssetKey", iAssetKey_Section2);
+                            oResult += oNewFirst_LRM.SetProperty("Roadway.AssetKey", iAssetKey_Section1);
                             oResult += oNewFirst_LRM.Add();
 
                             // Set after the new record is added, because the copy above still
@@ -164,9 +164,8 @@ namespace Welririx.AssetManagement.Roadway
                             dFeetFromEntity = 0.0;
                             dFeetToEntity -= dSplitAt;
 
-                            // This branch sets bInvalidated, so the original is expired below and
-                            // the shifted values computed here are never written back to it.
-                            bInvalidated = true;
+                            // bInvalidated stays false, so the write-back below keeps the original
+                            // row on the second section from 0 up to its old end minus the split.
                         }
                         else
                         {
@@ -446,6 +445,8 @@ namespace Welririx.AssetManagement.Roadway
                             oResult += oAddAssetGroup.Add();
                         }
                     }
+                    oAssetGroup.MetersFromEntity = oAssetGroup.FeetFromEntity * ftToMeter;
+                    oAssetGroup.MetersToEntity = oAssetGroup.FeetToEntity * ftToMeter;
                     oResult += oAssetGroup.Update();
                 }
 
@@ -489,11 +490,13 @@ namespace Welririx.AssetManagement.Roadway
                     }
                     else
                     {
-                        // Addresses wholly past the split are moved to section 2, but their
-                        // distances are not shifted the way the other record types shift theirs.
+                        // Addresses wholly past the split are moved to section 2 and measured from
+                        // the split, as the other record types are.
                         if (oAssetAddress.FeetFromEntity > dSplit)
                         {
                             //Update to target key
+                            oAssetAddress.FeetFromEntity -= dSplit;
+                            oAssetAddress.FeetToEntity -= dSplit;
                             oAssetAddress.Asset.AssetKey = iAssetKey_Section2;
                         }
                         else

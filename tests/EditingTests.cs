@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Welririx.Core;
+using Welririx.Core.Business;
 using Xunit;
 using static Welririx.AssetManagement.Roadway.Tests.Fixture;
 
@@ -149,6 +150,94 @@ namespace Welririx.AssetManagement.Roadway.Tests
 			Ok(s.Roadway.RemoveRoadwayLength(false, null, 50, 100));
 			RoadwayHistory current = History(s.Roadway).Find(h => h.OperationType == "Remove");
 			Span(100, 250, current.FromLength, current.ToLength, "history");
+		}
+	
+		private static Roadway ByID(string id)
+		{
+			Roadway rw = new Roadway { ID = id };
+			Ok(rw.LoadByID());
+			return rw;
+		}
+
+		/// <summary>The spans of the records of a kind on a roadway, unexpired ones only.</summary>
+		private static List<string> Spans<T>(Roadway rw, Func<T, bool> onRoadway, Func<T, string> span) where T : Welririx.Core.Business.Component, new()
+		{
+			List<string> spans = new List<string>();
+			dynamic all = Activator.CreateInstance(Type.GetType(typeof(T).AssemblyQualifiedName.Replace(typeof(T).Name + ",", typeof(T).Name + "Collection,")));
+			all.Load();
+			foreach (T record in all) if (onRoadway(record)) spans.Add(span(record));
+			spans.Sort();
+			return spans;
+		}
+
+		private static List<string> LaneSpans(Roadway rw)
+		{
+			return Spans<Lane>(rw, l => l.Roadway.AssetKey == rw.AssetKey && !l.IsExpired, l => l.FeetFromEntity + ".." + l.FeetToEntity);
+		}
+
+		[Fact]
+		public void SplitRoadwayIntoTwoNewRoadways()
+		{
+			Scenario s = NewScenario(_type, "RW1", 1000, 100, 300, 500);
+			Ok(s.Roadway.SplitRoadway(true, null, 400, false, false, "RW1A", "RW1B"));
+			Roadway original = Reload(s.Roadway);
+			Assert.NotEqual(NullDefault.DateTimeDefault, original.ExpireDateTime);
+			Roadway first = ByID("RW1A"), second = ByID("RW1B");
+			Assert.Equal(300, first.RoadwayLengthInFeet);
+			Assert.Equal(100, first.StartDistanceFeet);
+			Assert.Equal(700, second.RoadwayLengthInFeet);
+			Assert.Equal(0, second.StartDistanceFeet);
+			Assert.Equal(new List<string> { "300..400" }, LaneSpans(first));
+			Assert.Equal(new List<string> { "0..100" }, LaneSpans(second));
+			Assert.True(Reload(s.Lane).IsExpired);
+			Assert.Equal(new List<string> { "300..400" }, Spans<RWAttribute>(first, a => a.Roadway.AssetKey == first.AssetKey, a => a.FeetFromEntity + ".." + a.FeetToEntity));
+			Assert.Equal(new List<string> { "0..100 0..30.48" }, Spans<AssetGroupItem>(second, g => g.Asset.AssetKey == second.AssetKey, g => g.FeetFromEntity + ".." + g.FeetToEntity + " " + g.MetersFromEntity + ".." + Math.Round(g.MetersToEntity, 2)));
+			Assert.Equal(new List<string> { "300..400 91.44..121.92" }, Spans<AssetGroupItem>(first, g => g.Asset.AssetKey == first.AssetKey, g => g.FeetFromEntity + ".." + g.FeetToEntity + " " + Math.Round(g.MetersFromEntity, 2) + ".." + Math.Round(g.MetersToEntity, 2)));
+			Assert.Equal(new List<string> { "0..100" }, Spans<InspectionSchedule>(second, x => x.Asset.AssetKey == second.AssetKey, x => x.LinearFromFeet + ".." + x.LinearToFeet));
+			Assert.Equal(new List<string> { "300..400" }, Spans<UnitMaintenanceSchedule>(first, x => x.Asset.AssetKey == first.AssetKey, x => x.LinearFromFeet + ".." + x.LinearToFeet));
+			Assert.NotEmpty(History(first));
+			Assert.NotEmpty(History(second));
+			Assert.Equal(2, ToolHistory(original).Count);
+			Assert.Single(ToolHistory(first));
+			Assert.Single(ToolHistory(second));
+		}
+
+		[Fact]
+		public void SplitRoadwayKeepingTheOldIDForTheFirstHalf()
+		{
+			Scenario s = NewScenario(_type, "RW1", 1000, 100, 300, 500);
+			Ok(s.Roadway.SplitRoadway(false, null, 400, true, false, "RW1", "RW1B"));
+			Roadway kept = Reload(s.Roadway), second = ByID("RW1B");
+			Assert.Equal(300, kept.RoadwayLengthInFeet);
+			Assert.True(kept.IsCurrent);
+			Assert.Equal(new List<string> { "300..400" }, LaneSpans(kept));
+			Assert.Equal(new List<string> { "0..100" }, LaneSpans(second));
+		}
+
+		[Fact]
+		public void SplitRoadwayKeepingTheOldIDForTheSecondHalf()
+		{
+			Scenario s = NewScenario(_type, "RW1", 1000, 100, 300, 500);
+			AssetAddress past = new AssetAddress { FeetFromEntity = 600, FeetToEntity = 700 };
+			past.Asset.AssetKey = s.Roadway.AssetKey;
+			Ok(past.Add());
+			Ok(s.Roadway.SplitRoadway(false, null, 400, false, true, "RW1A", "RW1"));
+			Roadway kept = Reload(s.Roadway), first = ByID("RW1A");
+			Assert.Equal(700, kept.RoadwayLengthInFeet);
+			Assert.Equal(new List<string> { "300..400" }, LaneSpans(first));
+			Assert.Equal(new List<string> { "0..100" }, LaneSpans(kept));
+			Assert.Equal(new List<string> { "0..100", "200..300" }, Spans<AssetAddress>(kept, a => a.Asset.AssetKey == kept.AssetKey, a => a.FeetFromEntity + ".." + a.FeetToEntity));
+		}
+
+		[Fact]
+		public void SplitRoadwayToAnIDInUseIsRefusedAndLeavesTheRoadway()
+		{
+			Scenario s = NewScenario(_type, "RW1", 1000, 0, 300, 500);
+			NewRoadway(_type, "RW2", 100);
+			Result r = s.Roadway.SplitRoadway(false, null, 400, true, false, "RW1", "RW2");
+			Assert.Equal(589714125129999, r[0].Code);
+			Assert.Equal(1000, Reload(s.Roadway).RoadwayLengthInFeet);
+			Assert.Equal(new List<string> { "300..500" }, LaneSpans(s.Roadway));
 		}
 	}
 }
