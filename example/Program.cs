@@ -53,6 +53,10 @@ public static class Program
 		lane1.FeetToEntity = 600;
 		Report("Add lane 0..600 ft", lane1.Add());
 		PrintRoadway(main.ID);
+
+		Report("Split MAIN-ST at 400 ft", main.SplitRoadway(true, null, 400, true, false, "MAIN-ST", "MAIN-ST-B"));
+		PrintRoadway("MAIN-ST");
+		PrintRoadway("MAIN-ST-B");
 		return 0;
 	}
 

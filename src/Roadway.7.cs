@@ -338,12 +338,12 @@ namespace Welririx.AssetManagement.Roadway
                                             oExpire2RW.AssetKey,
                                             iNewAssetKey);
 
-            // This runs only on request and is given the roadway lengths as they stand after the
-            // branches above changed one of them.
+            // This runs only on request and is given each roadway's own length, as captured
+            // before the merge.
             if (bMaintainRoadwayHistory)
             {
-                result += MaintainRoadwayToolHistory_Merge(oExpire1RW.RoadwayLengthInFeet,
-                                                            oExpire2RW.RoadwayLengthInFeet,
+                result += MaintainRoadwayToolHistory_Merge(dE1Dist,
+                                                            dE2Dist,
                                                             oExpire1RW.AssetKey,
                                                             oExpire2RW.AssetKey,
                                                             iNewAssetKey,

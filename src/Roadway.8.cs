@@ -49,6 +49,7 @@ namespace Welririx.AssetManagement.Roadway
                 //offset location linear from and linear to for the merged asset
                 foreach (IAssetAddress _oAX in _oAXCollection2)
                 {
+                    bool bJoined = false;
                     // Check if Zero Entity
                     if (_oAX.FeetFromEntity == 0)
                     {
@@ -59,9 +60,9 @@ namespace Welririx.AssetManagement.Roadway
                             // has common address keys
                             if (_oAX.Address.AddressKey == _oAX1.Address.AddressKey)
                             {
-                                // Reads the first section's length from the asset of the
-                                // first-section address row.
-                                double dLength = Converter.CastToDouble(_oAX1.Asset.GetProperty("RoadwayLengthInFeet"));
+                                // The first section ends where the second section's records are
+                                // moved to: dOffset.
+                                double dLength = dOffset;
 
                                 // found matching address key adjacent and continuous record
                                 // 1. update the To-Feet in the previous record
@@ -73,13 +74,16 @@ namespace Welririx.AssetManagement.Roadway
                                     _oAX1.FeetToEntity += _oAX.FeetToEntity;
                                     _oAX1.MetersToEntity = _oAX1.FeetToEntity * ftToMeter;
                                     oResult += _oAX1.Update();
+                                    bJoined = true;
                                     //break out of the inner foreach loop
                                     break;
                                 }
                             }
                         }
                     }
-                    else
+                    // A second-section address not joined to a first-section one moves onto the
+                    // merged road.
+                    if (!bJoined)
                     {
                         // Second-section positions move up by dOffset, normally the first
                         // section's length, so they follow the first section on the new road.

@@ -239,5 +239,62 @@ namespace Welririx.AssetManagement.Roadway.Tests
 			Assert.Equal(1000, Reload(s.Roadway).RoadwayLengthInFeet);
 			Assert.Equal(new List<string> { "300..500" }, LaneSpans(s.Roadway));
 		}
+	
+		[Fact]
+		public void MergeRoadwayKeepingTheFirstID()
+		{
+			Scenario one = NewScenario(_type, "RW1", 500, 0, 100, 200);
+			Scenario two = NewScenario(_type, "RW2", 300, 0, 100, 200);
+			Ok(one.Roadway.MergeRoadway(true, null, one.Roadway, two.Roadway, true, false, ""));
+			Roadway merged = Reload(one.Roadway);
+			Assert.Equal(800, merged.RoadwayLengthInFeet);
+			Assert.NotEqual(NullDefault.DateTimeDefault, Reload(two.Roadway).ExpireDateTime);
+			Assert.Equal(new List<string> { "100..200", "600..700" }, LaneSpans(merged));
+			Assert.Equal(new List<string> { "100..200", "600..700" }, Spans<AssetGroupItem>(merged, g => g.Asset.AssetKey == merged.AssetKey, g => g.FeetFromEntity + ".." + g.FeetToEntity));
+			Assert.Equal(new List<string> { "100..200", "600..700" }, Spans<ConditionIndexHistory>(merged, c => c.Asset.AssetKey == merged.AssetKey, c => c.DistanceFromFeet + ".." + c.DistanceToFeet));
+			Assert.Contains(History(merged), h => h.OperationType == "Merge" && h.RoadwayTo == 800);
+			List<string> tools = ToolHistory(merged);
+			tools.Sort();
+			Assert.Equal(new List<string> { "0..500 Roadway RW1 (500 ft) was merged at the start of roadway RW2 into RW1.", "0..800 Roadway RW1 was made from roadways RW1 and RW2." }, tools);
+			Assert.Equal(new List<string> { "0..300 Roadway RW2 (300 ft) was merged at the end of roadway RW1 into RW1." }, ToolHistory(two.Roadway));
+		}
+
+		[Fact]
+		public void MergeRoadwayIntoANewRoadwayJoinsAdjacentAddresses()
+		{
+			Scenario one = NewScenario(_type, "RW1", 500, 0, 100, 200);
+			Scenario two = NewScenario(_type, "RW2", 300, 0, 100, 200);
+			Address street = new Address();
+			Ok(street.Add());
+			AssetAddress end = new AssetAddress { FeetFromEntity = 200, FeetToEntity = 500 };
+			end.Asset.AssetKey = one.Roadway.AssetKey;
+			end.Address.AddressKey = street.AddressKey;
+			AssetAddress start = new AssetAddress { FeetFromEntity = 0, FeetToEntity = 120 };
+			start.Asset.AssetKey = two.Roadway.AssetKey;
+			start.Address.AddressKey = street.AddressKey;
+			AssetAddress other = new AssetAddress { FeetFromEntity = 0, FeetToEntity = 50 };
+			other.Asset.AssetKey = two.Roadway.AssetKey;
+			foreach (AssetAddress a in new[] { end, start, other }) Ok(a.Add());
+
+			Ok(one.Roadway.MergeRoadway(false, null, one.Roadway, two.Roadway, false, false, "RW3"));
+			Roadway merged = ByID("RW3");
+			Assert.Equal(800, merged.RoadwayLengthInFeet);
+			Assert.NotEqual(NullDefault.DateTimeDefault, Reload(one.Roadway).ExpireDateTime);
+			Assert.Equal(new List<string> { "100..200", "600..700" }, LaneSpans(merged));
+			Assert.Equal(new List<string> { "100..200", "200..620", "500..550", "600..700" }, Spans<AssetAddress>(merged, a => a.Asset.AssetKey == merged.AssetKey, a => a.FeetFromEntity + ".." + a.FeetToEntity));
+		}
+
+		[Fact]
+		public void MergeRoadwayToAnIDInUseIsRefused()
+		{
+			Scenario one = NewScenario(_type, "RW1", 500, 0, 100, 200);
+			Scenario two = NewScenario(_type, "RW2", 300, 0, 100, 200);
+			Result r = one.Roadway.MergeRoadway(false, null, one.Roadway, two.Roadway, false, false, "RW2");
+			Assert.Equal(589714125129999, r[0].Code);
+			Assert.Equal(NullDefault.DateTimeDefault, Reload(one.Roadway).ExpireDateTime);
+			Assert.Equal(new List<string> { "100..200" }, LaneSpans(one.Roadway));
+			Assert.Equal(new List<string> { "100..200" }, LaneSpans(two.Roadway));
+			Assert.Empty(History(one.Roadway));
+		}
 	}
 }
