@@ -604,9 +604,10 @@ namespace Welririx.AssetManagement.Roadway
                 if (result.IsSuccess)
                 {
                     result += ExpireRoadwaysInSeries();
-                    // The expiry result is overwritten here by plain assignment, so only the
-                    // insert decides commit or rollback.
-                    result = base.Add();
+                    // The insert runs only when every older version was expired, so a failure of
+                    // either rolls both back.
+                    if (result.IsSuccess)
+                        result = base.Add();
                 }
 
                 if (result.IsSuccess)

@@ -47,6 +47,20 @@ namespace Welririx.AssetManagement.Roadway.Tests
 		}
 
 		[Fact]
+		public void ANewVersionIsNotAddedWhenAnOlderOneCannotBeExpired()
+		{
+			RoadwayType gone = DefinitionTests.NewRoadwayType("GONE");
+			Roadway v1 = NewRoadway(gone, "RW1", 1000);
+			Ok(new RoadwayType { RoadwayTypeKey = gone.RoadwayTypeKey }.Delete());
+			Roadway v2 = new Roadway { ID = "RW1", Version = 2, RoadwayDefinition = _type };
+			Assert.False(v2.Add().IsSuccess);
+			Assert.True(new Roadway { AssetKey = v1.AssetKey }.IsCurrent);
+			Roadway current = new Roadway { ID = "RW1" };
+			Ok(current.LoadByID());
+			Assert.Equal(v1.AssetKey, current.AssetKey);
+		}
+
+		[Fact]
 		public void UpdateRefusesAnIDInUseAndRevivesAnExpiredVersion()
 		{
 			Roadway first = NewRoadway(_type, "RW1", 1000);

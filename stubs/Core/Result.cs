@@ -111,10 +111,12 @@ namespace Welririx.Core
 			return sum;
 		}
 
+		/// <summary>The codes and messages of the items that are not successes, else "Success".</summary>
 		public override string ToString()
 		{
-			if (_items.Count == 0) return "Success";
-			return string.Join("; ", _items.ConvertAll(i => i.Code + (string.IsNullOrEmpty(i.Message) ? "" : " " + i.Message)));
+			List<Result> failures = _items.FindAll(i => !i._success);
+			if (failures.Count == 0) return IsNoDataFound ? "NoDataFound" : "Success";
+			return string.Join("; ", failures.ConvertAll(i => i.Code + (string.IsNullOrEmpty(i.Message) ? "" : " " + i.Message)));
 		}
 	}
 
