@@ -137,9 +137,9 @@ namespace Welririx.AssetManagement.Roadway.Tests
 		}
 
 		/// <summary>The record as stored now.</summary>
-		internal static T Reload<T>(T record) where T : Welririx.Core.Business.Component, new()
+		internal static T Reload<T>(T record) where T : Welririx.Core.Business.Component
 		{
-			T fresh = new T();
+			T fresh = (T)Activator.CreateInstance(record.GetType());
 			foreach (Welririx.Core.Data.DBRef key in record.KeyColumns) fresh.SetDataValue(key.ColumnName, record.GetDataValue(key.ColumnName));
 			return fresh;
 		}

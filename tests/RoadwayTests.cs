@@ -307,18 +307,37 @@ namespace Welririx.AssetManagement.Roadway.Tests
 		}
 
 		[Fact]
-		public void AttachedRecordsUpdateAndDelete()
+		public void AttachedRecordsLoadUpdateAndDelete()
+		{
+			Scenario s = NewScenario(_type, "RW1", 1000, 0, 100, 200);
+			foreach (dynamic record in new Component[] { s.Lane, s.Element, s.Marking, s.Attribute, s.Asset, s.Marker })
+			{
+				string kind = record.GetType().Name;
+				dynamic read = Reload((Component)record);
+				Assert.Equal(200, read.FeetToEntity);
+				read.FeetToEntity = 250;
+				Assert.True(read.Update().IsSuccess, kind);
+				Assert.Equal(250.0, ((dynamic)Reload((Component)record)).FeetToEntity);
+				Assert.True(read.Delete().IsSuccess, kind);
+				Assert.True(Reload((Component)record).LoadByKey().IsNoDataFound, kind);
+			}
+		}
+
+		[Fact]
+		public void AttachedRecordsNeedAStoredRoadwayAndDefinition()
 		{
 			Roadway rw = NewRoadway(_type, "RW1", 1000);
-			Lane lane = NewLane(rw, DefinitionTests.NewLaneType(_type, "TL"), 0, 100);
-			lane.FeetToEntity = 150;
-			Ok(lane.Update());
-			Assert.Equal(150, new Lane { RoadwayLaneKey = lane.RoadwayLaneKey }.FeetToEntity);
-			Ok(lane.Delete());
-			Assert.Empty(Keys(rw.Lanes(false), o => 0));
-
-			Lane noRoadway = new Lane { LaneDefinition = new LaneType { LaneKey = 99 } };
+			Lane noType = new Lane { LaneDefinition = new LaneType { LaneKey = 99 } };
+			noType.Roadway.AssetKey = rw.AssetKey;
+			Assert.False(noType.Add().IsSuccess);
+			Element noRoadway = new Element { ElementDefinition = new ElementType { Code = "SW", RoadwayType = _type } };
+			Ok(((ElementType)noRoadway.ElementDefinition).Add());
+			noRoadway.Roadway.AssetKey = 99;
 			Assert.False(noRoadway.Add().IsSuccess);
+			RoadwayAsset noAsset = new RoadwayAsset();
+			noAsset.AssociatedAsset.AssetKey = 99;
+			noAsset.Roadway.AssetKey = rw.AssetKey;
+			Assert.False(noAsset.Add().IsSuccess);
 		}
 
 		[Fact]
