@@ -20,320 +20,167 @@ namespace Welririx.CDR
 	public interface IPropertyOccupancy : IComponent { int PropertyOccupancyKey { get; set; } }
 	public interface ISiteStatus : IComponentCode { }
 	public interface ISiteRelationship : IComponentCode { }
+
+	/// <summary>What the associated properties, applications and cases of every CDR module share: a stretch of an asset at a location.</summary>
+	public interface ISiteLocation : IComponent
+	{
+		IAsset Asset { get; }
+		double LinearFromFeet { get; set; }
+		double LinearToFeet { get; set; }
+		double LinearFromMeters { get; set; }
+		double LinearToMeters { get; set; }
+		IAddress Address { get; }
+		IBuildingFloor BuildingFloor { get; }
+		IBuildingRoom BuildingRoom { get; }
+	}
+
+	/// <summary>What the associated properties of every CDR module share.</summary>
+	public interface IAssociatedPropertyBase : ISiteLocation
+	{
+		int AssociatedPropertyKey { get; set; }
+		ApplicationSiteOption Type { get; set; }
+		IParcel Parcel { get; }
+		IProperty Property { get; }
+		ISiteStatus SiteStatus { get; }
+		ISiteRelationship SiteRelationship { get; }
+		string Comments { get; set; }
+		DateTime StartDateTime { get; set; }
+		DateTime EndDateTime { get; set; }
+	}
+
+	/// <summary>The records of a CDR module kept against an asset.</summary>
+	public interface ISiteCollection : IComponentCollection
+	{
+		int Asset { get; set; }
+	}
 }
 
 // Licence "CDR Building Permits".
 namespace Welririx.CDR.Building
 {
-	public interface IAssociatedProperty : IComponent
+	public interface IAssociatedProperty : IAssociatedPropertyBase
 	{
-		int AssociatedPropertyKey { get; set; }
-		IAsset Asset { get; }
-		double LinearFromFeet { get; set; }
-		double LinearToFeet { get; set; }
-		double LinearFromMeters { get; set; }
-		double LinearToMeters { get; set; }
-		ApplicationSiteOption Type { get; set; }
-		IAddress Address { get; }
-		IBuildingFloor BuildingFloor { get; }
-		IBuildingRoom BuildingRoom { get; }
-		IParcel Parcel { get; }
-		IProperty Property { get; }
 		IPropertyGroup PropertyGroup { get; }
 		IPropertyOccupancy PropertyOccupancy { get; }
-		ISiteStatus SiteStatus { get; }
-		ISiteRelationship SiteRelationship { get; }
-		string Comments { get; set; }
-		DateTime StartDateTime { get; set; }
-		DateTime EndDateTime { get; set; }
 		IBuildingApplication BuildingApplication { get; }
 	}
 
-	public interface IAssociatedPropertyCollection : IComponentCollection
-	{
-		int Asset { get; set; }
-	}
+	public interface IAssociatedPropertyCollection : ISiteCollection { }
 
-	public interface IBuildingApplication : IComponent
+	public interface IBuildingApplication : ISiteLocation
 	{
 		int BuildingApplicationKey { get; set; }
-		IAsset Asset { get; }
-		double LinearFromFeet { get; set; }
-		double LinearToFeet { get; set; }
-		double LinearFromMeters { get; set; }
-		double LinearToMeters { get; set; }
-		IAddress Address { get; }
-		IBuildingFloor BuildingFloor { get; }
-		IBuildingRoom BuildingRoom { get; }
 		IParcel Parcel { get; }
 		IProperty Property { get; }
 		IPropertyOccupancy PropertyOccupancyKey { get; }
 		DateTime ExpireDateTime { get; set; }
 	}
 
-	public interface IBuildingApplicationCollection : IComponentCollection
-	{
-		int Asset { get; set; }
-	}
+	public interface IBuildingApplicationCollection : ISiteCollection { }
 }
 
 // Licence "CDR Licensing".
 namespace Welririx.CDR.BusinessLicense
 {
-	public interface IAssociatedProperty : IComponent
+	public interface IAssociatedProperty : IAssociatedPropertyBase
 	{
-		int AssociatedPropertyKey { get; set; }
-		IAsset Asset { get; }
-		double LinearFromFeet { get; set; }
-		double LinearToFeet { get; set; }
-		double LinearFromMeters { get; set; }
-		double LinearToMeters { get; set; }
-		ApplicationSiteOption Type { get; set; }
-		IAddress Address { get; }
-		IBuildingFloor BuildingFloor { get; }
-		IBuildingRoom BuildingRoom { get; }
-		IParcel Parcel { get; }
-		IProperty Property { get; }
-		ISiteStatus SiteStatus { get; }
-		ISiteRelationship SiteRelationship { get; }
-		string Comments { get; set; }
-		DateTime StartDateTime { get; set; }
-		DateTime EndDateTime { get; set; }
 		ILicenseApplication LicenseApplication { get; }
 	}
 
-	public interface IAssociatedPropertyCollection : IComponentCollection
-	{
-		int Asset { get; set; }
-	}
+	public interface IAssociatedPropertyCollection : ISiteCollection { }
 
-	public interface ILicenseApplication : IComponent
+	public interface ILicenseApplication : ISiteLocation
 	{
 		int LicenseKey { get; set; }
-		IAsset Asset { get; }
-		double LinearFromFeet { get; set; }
-		double LinearToFeet { get; set; }
-		double LinearFromMeters { get; set; }
-		double LinearToMeters { get; set; }
-		IAddress Address { get; }
-		IBuildingFloor BuildingFloor { get; }
-		IBuildingRoom BuildingRoom { get; }
 		DateTime InactiveDateTime { get; set; }
 	}
 
-	public interface ILicenseApplicationCollection : IComponentCollection
-	{
-		int Asset { get; set; }
-	}
+	public interface ILicenseApplicationCollection : ISiteCollection { }
 }
 
 // Licence "CDR Code Enforcement".
 namespace Welririx.CDR.CodeEnforcement
 {
-	public interface IAssociatedProperty : IComponent
+	public interface IAssociatedProperty : IAssociatedPropertyBase
 	{
-		int AssociatedPropertyKey { get; set; }
-		IAsset Asset { get; }
-		double LinearFromFeet { get; set; }
-		double LinearToFeet { get; set; }
-		double LinearFromMeters { get; set; }
-		double LinearToMeters { get; set; }
-		ApplicationSiteOption Type { get; set; }
-		IAddress Address { get; }
-		IBuildingFloor BuildingFloor { get; }
-		IBuildingRoom BuildingRoom { get; }
-		IParcel Parcel { get; }
-		IProperty Property { get; }
-		ISiteStatus SiteStatus { get; }
-		ISiteRelationship SiteRelationship { get; }
-		string Comments { get; set; }
-		DateTime StartDateTime { get; set; }
-		DateTime EndDateTime { get; set; }
 		ICase Case { get; }
 	}
 
-	public interface IAssociatedPropertyCollection : IComponentCollection
-	{
-		int Asset { get; set; }
-	}
+	public interface IAssociatedPropertyCollection : ISiteCollection { }
 
-	public interface ICase : IComponent
+	public interface ICase : ISiteLocation
 	{
 		int CaseKey { get; set; }
-		IAsset Asset { get; }
-		double LinearFromFeet { get; set; }
-		double LinearToFeet { get; set; }
-		double LinearFromMeters { get; set; }
-		double LinearToMeters { get; set; }
-		IAddress Address { get; }
-		IBuildingFloor BuildingFloor { get; }
-		IBuildingRoom BuildingRoom { get; }
 		IParcel Parcel { get; }
 		IProperty Property { get; }
 		DateTime ExpireDateTime { get; set; }
 	}
 
-	public interface ICaseCollection : IComponentCollection
-	{
-		int Asset { get; set; }
-	}
+	public interface ICaseCollection : ISiteCollection { }
 }
 
 // Licence "CDR Planning".
 namespace Welririx.CDR.Planning
 {
-	public interface IAssociatedProperty : IComponent
+	public interface IAssociatedProperty : IAssociatedPropertyBase
 	{
-		int AssociatedPropertyKey { get; set; }
-		IAsset Asset { get; }
-		double LinearFromFeet { get; set; }
-		double LinearToFeet { get; set; }
-		double LinearFromMeters { get; set; }
-		double LinearToMeters { get; set; }
-		ApplicationSiteOption Type { get; set; }
-		IAddress Address { get; }
-		IBuildingFloor BuildingFloor { get; }
-		IBuildingRoom BuildingRoom { get; }
-		IParcel Parcel { get; }
-		IProperty Property { get; }
-		ISiteStatus SiteStatus { get; }
-		ISiteRelationship SiteRelationship { get; }
-		string Comments { get; set; }
-		DateTime StartDateTime { get; set; }
-		DateTime EndDateTime { get; set; }
 		IPlanningApplication PlanningApplication { get; }
 	}
 
-	public interface IAssociatedPropertyCollection : IComponentCollection
-	{
-		int Asset { get; set; }
-	}
+	public interface IAssociatedPropertyCollection : ISiteCollection { }
 
-	public interface IPlanningApplication : IComponent
+	public interface IPlanningApplication : ISiteLocation
 	{
 		int PlanningApplicationKey { get; set; }
-		IAsset Asset { get; }
-		double LinearFromFeet { get; set; }
-		double LinearToFeet { get; set; }
-		double LinearFromMeters { get; set; }
-		double LinearToMeters { get; set; }
-		IAddress Address { get; }
-		IBuildingFloor BuildingFloor { get; }
-		IBuildingRoom BuildingRoom { get; }
 		IParcel Parcel { get; }
 		IProperty Property { get; }
 		DateTime ExpireDateTime { get; set; }
 	}
 
-	public interface IPlanningApplicationCollection : IComponentCollection
-	{
-		int Asset { get; set; }
-	}
+	public interface IPlanningApplicationCollection : ISiteCollection { }
 }
 
 // Licence "CDR Project".
 namespace Welririx.CDR.Project
 {
-	public interface IAssociatedProperty : IComponent
+	public interface IAssociatedProperty : IAssociatedPropertyBase
 	{
-		int AssociatedPropertyKey { get; set; }
-		IAsset Asset { get; }
-		double LinearFromFeet { get; set; }
-		double LinearToFeet { get; set; }
-		double LinearFromMeters { get; set; }
-		double LinearToMeters { get; set; }
-		ApplicationSiteOption Type { get; set; }
-		IAddress Address { get; }
-		IBuildingFloor BuildingFloor { get; }
-		IBuildingRoom BuildingRoom { get; }
-		IParcel Parcel { get; }
-		IProperty Property { get; }
-		ISiteStatus SiteStatus { get; }
-		ISiteRelationship SiteRelationship { get; }
-		string Comments { get; set; }
-		DateTime StartDateTime { get; set; }
-		DateTime EndDateTime { get; set; }
 		IProjectApplication ProjectApplication { get; }
 	}
 
-	public interface IAssociatedPropertyCollection : IComponentCollection
-	{
-		int Asset { get; set; }
-	}
+	public interface IAssociatedPropertyCollection : ISiteCollection { }
 
-	public interface IProjectApplication : IComponent
+	public interface IProjectApplication : ISiteLocation
 	{
 		int ProjectApplicationKey { get; set; }
-		IAsset Asset { get; }
-		double LinearFromFeet { get; set; }
-		double LinearToFeet { get; set; }
-		double LinearFromMeters { get; set; }
-		double LinearToMeters { get; set; }
-		IAddress Address { get; }
-		IBuildingFloor BuildingFloor { get; }
-		IBuildingRoom BuildingRoom { get; }
 		IParcel Parcel { get; }
 		IProperty Property { get; }
 		DateTime ExpireDateTime { get; set; }
 	}
 
-	public interface IProjectApplicationCollection : IComponentCollection
-	{
-		int Asset { get; set; }
-	}
+	public interface IProjectApplicationCollection : ISiteCollection { }
 }
 
 // Licence "CDR Use".
 namespace Welririx.CDR.Use
 {
-	public interface IAssociatedProperty : IComponent
+	public interface IAssociatedProperty : IAssociatedPropertyBase
 	{
-		int AssociatedPropertyKey { get; set; }
-		IAsset Asset { get; }
-		double LinearFromFeet { get; set; }
-		double LinearToFeet { get; set; }
-		double LinearFromMeters { get; set; }
-		double LinearToMeters { get; set; }
-		ApplicationSiteOption Type { get; set; }
-		IAddress Address { get; }
-		IBuildingFloor BuildingFloor { get; }
-		IBuildingRoom BuildingRoom { get; }
-		IParcel Parcel { get; }
-		IProperty Property { get; }
 		IPropertyGroup PropertyGroup { get; }
 		IPropertyOccupancy PropertyOccupancy { get; }
-		ISiteStatus SiteStatus { get; }
-		ISiteRelationship SiteRelationship { get; }
-		string Comments { get; set; }
-		DateTime StartDateTime { get; set; }
-		DateTime EndDateTime { get; set; }
 		IUseApplication UseApplication { get; }
 	}
 
-	public interface IAssociatedPropertyCollection : IComponentCollection
-	{
-		int Asset { get; set; }
-	}
+	public interface IAssociatedPropertyCollection : ISiteCollection { }
 
-	public interface IUseApplication : IComponent
+	public interface IUseApplication : ISiteLocation
 	{
 		int UseApplicationKey { get; set; }
-		IAsset Asset { get; }
-		double LinearFromFeet { get; set; }
-		double LinearToFeet { get; set; }
-		double LinearFromMeters { get; set; }
-		double LinearToMeters { get; set; }
-		IAddress Address { get; }
-		IBuildingFloor BuildingFloor { get; }
-		IBuildingRoom BuildingRoom { get; }
 		IParcel Parcel { get; }
 		IProperty Property { get; }
 		IPropertyOccupancy PropertyOccupancyKey { get; }
 		DateTime ExpireDateTime { get; set; }
 	}
 
-	public interface IUseApplicationCollection : IComponentCollection
-	{
-		int Asset { get; set; }
-	}
+	public interface IUseApplicationCollection : ISiteCollection { }
 }
