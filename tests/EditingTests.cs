@@ -296,5 +296,20 @@ namespace Welririx.AssetManagement.Roadway.Tests
 			Assert.Equal(new List<string> { "100..200" }, LaneSpans(two.Roadway));
 			Assert.Empty(History(one.Roadway));
 		}
+	
+		[Fact]
+		public void EditsOfARoadwayThatIsNotStoredEndInAnError()
+		{
+			Scenario s = NewScenario(_type, "RW1", 1000, 0, 100, 200);
+			Func<Roadway> ghost = () => new Roadway { AssetKey = 99, ID = "GHOST", RoadwayDefinition = _type, RoadwayLengthInFeet = 1000 };
+			Assert.False(ghost().AlterRoadwayStart(true, null, 50).IsSuccess);
+			Assert.False(ghost().ReverseRoadway(true, null).IsSuccess);
+			Assert.False(ghost().AddRoadwayLength(true, null, 100, 0).IsSuccess);
+			Assert.False(ghost().RemoveRoadwayLength(true, null, 100, 0).IsSuccess);
+			Assert.False(ghost().SplitRoadway(true, null, 500, false, false, "A", "B").IsSuccess);
+			Span(100, 200, Reload(s.Lane).FeetFromEntity, Reload(s.Lane).FeetToEntity, "lane");
+			Span(100, 200, Reload(s.GroupItem).FeetFromEntity, Reload(s.GroupItem).FeetToEntity, "group item");
+			Assert.Empty(History(s.Roadway));
+		}
 	}
 }
