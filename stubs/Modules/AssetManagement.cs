@@ -268,33 +268,3 @@ namespace Welririx.AssetManagement
 		protected LinearAssetCollection(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) { }
 	}
 }
-
-namespace Welririx.AssetManagement
-{
-	/// <summary>The general module's index calculation for a condition-index history record.</summary>
-	public static class AssetIndex
-	{
-		public static Result Add(IComponent indexHistory, string inspectionMoniker, string assetMoniker)
-		{
-			throw new NotImplementedException();
-		}
-	}
-
-	/// <summary>The general module's checks of an observation's distances.</summary>
-	public static class AssetInspectionCommon
-	{
-		public static Result ValidateAndCalculateObservationDistances(IComponent observation)
-		{
-			throw new NotImplementedException();
-		}
-	}
-
-	/// <summary>The general module's inspection-schedule upkeep for a service inspection.</summary>
-	public static class AssetServiceInspectionUtils
-	{
-		public static Result UpdateInspectionSchedules(IComponent serviceInspection)
-		{
-			throw new NotImplementedException();
-		}
-	}
-}
