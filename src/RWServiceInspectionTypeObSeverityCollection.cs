@@ -72,7 +72,7 @@ namespace Welririx.AssetManagement.Roadway
                 else
                 {
                     foreach (DataRow row in oDataSetPager.Tables[0].Rows)
-                        myCollects.Add(row["OBSEVKEY"], row["SEVERITY"]);
+                        myCollects.Add(row["OBDEGKEY"], row["DEGREE"]);
 
 
                 }

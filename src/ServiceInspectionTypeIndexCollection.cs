@@ -50,7 +50,7 @@ namespace Welririx.AssetManagement.Roadway
             #endregion
 			DataSource oSource = new DataSource();
 			SchemaLoader oSchemaLoader = ServerApplication.GetSchemaLoader(GetProvider());
-			result = oSchemaLoader.GenerateSchemaByCommonID("AssetManagement.Roadway", "SServiceInspectionTypeIndex.Index", out oSchema);
+			result = oSchemaLoader.GenerateSchemaByCommonID("AssetManagement.Roadway", "ServiceInspectionTypeIndex.Index", out oSchema);
 			if (result.IsSuccess)
 			{
 	                // This call runs only if the first schema load succeeded, and each later step
@@ -80,9 +80,9 @@ namespace Welririx.AssetManagement.Roadway
 				{
 					foreach (DataRow myRow in dataSetPager.Tables[0].Rows)
 					{
-                        // Keys are INDEXKEY values mapped to INSPNDX; Hashtable.Add throws if the
-                        // same INDEXKEY appears in two rows.
-                        myCollects.Add(myRow["INDEXKEY"], myRow["INSPNDX"]);
+                        // Keys are INSPNDXKEY values mapped to INSPNDX; Hashtable.Add throws if the
+                        // same INSPNDXKEY appears in two rows.
+                        myCollects.Add(myRow["INSPNDXKEY"], myRow["INSPNDX"]);
 					}	
 				}
 			}
