@@ -120,13 +120,13 @@ namespace Welririx.AssetManagement.Roadway
 			{
 				DBOperativeCollection oWhereDBOperativeCollection = new DBOperativeCollection();
 				
-				// A type counts as unexpired when its expire date is after today or it has no
-				// expire date. A type whose expire date is today or earlier is left out.
-				oWhereDBOperativeCollection.Add(new IDOperativeByCommonID("AssetManagement.Roadway", "ServiceInspectionType.ExpireDate", ComparisonOperator.Greater, ServerApplication.GetDateToday()));
+				// A type counts as unexpired when its expire date is today or later or it has no
+				// expire date. A type whose expire date is before today is left out.
+				oWhereDBOperativeCollection.Add(new IDOperativeByCommonID("AssetManagement.Roadway", "ServiceInspectionType.ExpireDate", ComparisonOperator.GreaterThanEqual, ServerApplication.GetDateToday()));
 				oWhereDBOperativeCollection.Add(new IDOperativeByCommonID("AssetManagement.Roadway", "ServiceInspectionType.ExpireDate", ComparisonOperator.Null, true));
 				// The two conditions are nested as one group so that they are joined by Or with
 				// each other, while the group itself is joined to the rest of the filter by And.
-				oFilterDBOperativeCollection.Add(new IDOpNestCollection( oWhereDBOperativeCollection, Concatinator.And, Concatinator.Or));
+				oFilterDBOperativeCollection.Add(new IDOpNestCollection( oWhereDBOperativeCollection, Concatinator.Or, Concatinator.And));
 			}	
 			rsResult = oSchemaLoader.GenerateSchemaByCommonID("AssetManagement.Roadway", "ServiceInspectionType", out oSchema);
 			
