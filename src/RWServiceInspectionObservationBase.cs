@@ -2605,7 +2605,7 @@ namespace Welririx.AssetManagement.Roadway
 							_rWServiceInspectionObservationBaseData.SetDirty("COMMENTS_SEARCH");
 							_rWServiceInspectionObservationBaseData.COMMENTS_SEARCH = (string)value;
 
-						InternalOnPropertyChanged("COMMENTS", _rWServiceInspectionObservationBaseData.COMMENTS);
+						InternalOnPropertyChanged("COMMENTS_SEARCH", _rWServiceInspectionObservationBaseData.COMMENTS_SEARCH);
 						}
 
 						if (Component.IsEmptyValue(value))

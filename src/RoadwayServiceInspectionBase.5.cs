@@ -355,7 +355,7 @@ namespace Welririx.AssetManagement.Roadway
 							_roadwayServiceInspectionBaseData.SetDirty("COMMENTS_SEARCH");
 
 							_roadwayServiceInspectionBaseData.COMMENTS_SEARCH = (string)value;
-							InternalOnPropertyChanged("COMMENTS", _roadwayServiceInspectionBaseData.COMMENTS);
+							InternalOnPropertyChanged("COMMENTS_SEARCH", _roadwayServiceInspectionBaseData.COMMENTS_SEARCH);
 						}
 						if (Component.IsEmptyValue(value))
 							_roadwayServiceInspectionBaseData.SetNull("COMMENTS_SEARCH");
