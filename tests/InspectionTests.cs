@@ -366,6 +366,7 @@ namespace Welririx.AssetManagement.Roadway.Tests
 			RoadwayServiceInspection insp = new RoadwayServiceInspection();
 			insp.InspectionType = noType;
 			Assert.Equal(589714989728131, insp.Add()[0].Code);
+			Assert.Equal(4443002, new ServiceInspectionType { InspectionType = "X", UnitOfWork = new AssetUnitOfMeasure { Code = "ZZ" } }.Add()[0].Code);
 			Assert.Equal(4614001, new RWServiceInspectionTypeObservation { ObservationCode = "X", InspectionType = noType }.Add()[0].Code);
 			RWServiceInspectionTypeObSeverity severity = new RWServiceInspectionTypeObSeverity { ObservationSeverity = "X" };
 			severity.ObservationDefinitionKey = new RWServiceInspectionTypeObservation { ObservationDefinitionKey = 99 };
