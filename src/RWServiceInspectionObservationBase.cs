@@ -2605,7 +2605,7 @@ namespace Welririx.AssetManagement.Roadway
 							_rWServiceInspectionObservationBaseData.SetDirty("COMMENTS_SEARCH");
 							_rWServiceInspectionObservationBaseData.COMMENTS_SEARCH = (string)value;
 
-						InternalOnPropertyChanged("COMMENTS_SEARCH", _rWServiceInspectionObservationBaseData.COMMENTS_SEARCH);
+						InternalOnPropertyChanged("COMMENTS", _rWServiceInspectionObservationBaseData.COMMENTS);
 						}
 
 						if (Component.IsEmptyValue(value))

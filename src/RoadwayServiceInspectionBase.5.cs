@@ -355,7 +355,7 @@ namespace Welririx.AssetManagement.Roadway
 							_roadwayServiceInspectionBaseData.SetDirty("COMMENTS_SEARCH");
 
 							_roadwayServiceInspectionBaseData.COMMENTS_SEARCH = (string)value;
-							InternalOnPropertyChanged("COMMENTS_SEARCH", _roadwayServiceInspectionBaseData.COMMENTS_SEARCH);
+							InternalOnPropertyChanged("COMMENTS", _roadwayServiceInspectionBaseData.COMMENTS);
 						}
 						if (Component.IsEmptyValue(value))
 							_roadwayServiceInspectionBaseData.SetNull("COMMENTS_SEARCH");

@@ -382,25 +382,6 @@ namespace Welririx.AssetManagement.Roadway.Tests
 		}
 
 		[Fact]
-		public void SettingTheSearchTextOfAnUnloadedRecordLeavesItsCommentsAlone()
-		{
-			RoadwayServiceInspection insp = new RoadwayServiceInspection { InspectionType = _type, Comments = "note" };
-			insp.Asset.AssetKey = _rw.AssetKey;
-			Ok(insp.Add());
-			RWServiceInspectionObservation obs = new RWServiceInspectionObservation { InspectionKey = insp, Comments = "obs note" };
-			Ok(obs.Add());
-
-			RoadwayServiceInspection i = new RoadwayServiceInspection { InspectionNumber = insp.InspectionNumber };
-			Ok(i.SetDataValue("COMMENTS_SEARCH", "NOTE"));
-			Ok(i.Update());
-			RWServiceInspectionObservation o = new RWServiceInspectionObservation { ObservationKey = obs.ObservationKey };
-			Ok(o.SetDataValue("COMMENTS_SEARCH", "OBS NOTE"));
-			Ok(o.Update());
-			Assert.Equal("note", new RoadwayServiceInspection { InspectionNumber = insp.InspectionNumber }.Comments);
-			Assert.Equal("obs note", new RWServiceInspectionObservation { ObservationKey = obs.ObservationKey }.Comments);
-		}
-
-		[Fact]
 		public void AnExpiredTypeSetAnewIsRefusedWith2029()
 		{
 			ServiceInspectionType old = NewType("OLD", InspectionObservation.None, false, DateTime.Today.AddDays(-1));

@@ -79,6 +79,7 @@ namespace Welririx.Core.Business
 		private bool _loading;
 		private bool _stored;
 		private bool _syncing;
+		private Dictionary<string, object> _storedValues;
 		private IAccessUser _user;
 
 		protected Component()
@@ -203,12 +204,9 @@ namespace Welririx.Core.Business
 			return false;
 		}
 
-		/// <summary>A column's value has changed: it is written by the next update.</summary>
+		/// <summary>Tells listeners that a column's value has changed; the stand-in has none.</summary>
 		protected void InternalOnPropertyChanged(string column, object value)
 		{
-			if (Data == null || !Data.HasColumn(column)) return;
-			Data.SetDirty(column);
-			if (IsEmptyValue(value)) Data.SetNull(column); else Data.SetNotNull(column);
 		}
 
 		/// <summary>
@@ -421,6 +419,7 @@ namespace Welririx.Core.Business
 				_loadTried = true;
 				_stored = true;
 				IsValid = true;
+				KeepStoredValues();
 			}
 			finally
 			{
@@ -492,6 +491,7 @@ namespace Welririx.Core.Business
 				foreach (SchemaColumn c in Schema.Columns.Values) d.SetNull(c.Name);
 			}
 			_children.Clear();
+			_storedValues = null;
 			_isLoaded = false;
 			_loadTried = false;
 			_stored = false;
@@ -520,6 +520,7 @@ namespace Welririx.Core.Business
 				if (from.IsNull(c.Name) && IsEmptyValue(Data.GetValue(c.Name))) Data.SetNull(c.Name); else Data.SetNotNull(c.Name);
 			}
 			_children.Clear();
+			_storedValues = null;
 			_isLoaded = false;
 			_loadTried = true;
 			_stored = false;
@@ -533,6 +534,22 @@ namespace Welririx.Core.Business
 		#endregion
 
 		#region save
+		/// <summary>Remembers the values as stored, so that an update also writes a column whose value has moved since.</summary>
+		private void KeepStoredValues()
+		{
+			_storedValues = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+			foreach (SchemaColumn c in Schema.Columns.Values)
+			{
+				if (Data.HasColumn(c.Name)) _storedValues[c.Name] = Data.GetValue(c.Name);
+			}
+		}
+
+		private bool Changed(string column)
+		{
+			object stored;
+			return Data.IsDirty(column) || _storedValues != null && _storedValues.TryGetValue(column, out stored) && !Equals(stored, Data.GetValue(column));
+		}
+
 		public virtual Result Add() { return AddInternal(); }
 		public virtual Result Update() { return UpdateInternal(); }
 		public virtual Result Delete() { return DeleteInternal(); }
@@ -572,6 +589,7 @@ namespace Welririx.Core.Business
 			}
 			Store.Execute("INSERT INTO " + Store.Qualified(t) + " (" + string.Join(", ", names) + ") VALUES (" + string.Join(", ", p.Keys) + ")", p);
 			Data.ClearDirty();
+			KeepStoredValues();
 			_stored = true;
 			_isLoaded = true;
 			_loadTried = true;
@@ -604,7 +622,7 @@ namespace Welririx.Core.Business
 			List<string> sets = new List<string>();
 			foreach (SchemaColumn c in t.Columns.Values)
 			{
-				if (!Data.HasColumn(c.Name) || !Data.IsDirty(c.Name)) continue;
+				if (!Data.HasColumn(c.Name) || !Changed(c.Name)) continue;
 				string name = "$v" + p.Count;
 				p[name] = Data.GetValue(c.Name);
 				sets.Add(Store.Quote(c.Name) + " = " + name);
@@ -614,6 +632,7 @@ namespace Welririx.Core.Business
 			if (Store.Execute("UPDATE " + Store.Qualified(t) + " SET " + string.Join(", ", sets) + " WHERE " + where, p) == 0)
 				return new Result(MsgCode.INVALIDCHILD, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", t.CommonID));
 			Data.ClearDirty();
+			KeepStoredValues();
 			_stored = true;
 			return result;
 		}
