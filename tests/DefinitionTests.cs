@@ -107,6 +107,15 @@ namespace Welririx.AssetManagement.Roadway.Tests
 			Assert.True(readAttribute.LoadByID().IsSuccess);
 			Assert.Equal("NUMBER", readAttribute.AttributeType);
 			Assert.Equal("MI", new DistanceMarkerType { DistMarkTypeKey = markerType.DistMarkTypeKey }.UnitOfMeasure);
+			marking.Description = "centre line";
+			element.Description = "sidewalk";
+			readAttribute.Description = "speed limit";
+			markerType.Description = "mile post";
+			foreach (IComponent c in new IComponent[] { marking, element, readAttribute, markerType }) Assert.True(c.Update().IsSuccess, c.GetType().Name);
+			Assert.Equal("centre line", new MarkingType { MarkingKey = marking.MarkingKey }.Description);
+			Assert.Equal("sidewalk", new ElementType { ElementKey = element.ElementKey }.Description);
+			Assert.Equal("speed limit", new AttributeType { AttributeTypeKey = attribute.AttributeTypeKey }.Description);
+			Assert.Equal("mile post", new DistanceMarkerType { DistMarkTypeKey = markerType.DistMarkTypeKey }.Description);
 
 			DistanceMarker marker = new DistanceMarker { Name = "MP 1", DistMarkTypeKey = markerType };
 			Assert.True(marker.Add().IsSuccess);
@@ -298,6 +307,13 @@ namespace Welririx.AssetManagement.Roadway.Tests
 			Assert.Equal(new List<string> { "PL", "TL" }, Codes(Items(read.LaneTypeForeignKey), o => ((LaneType)o).Code));
 			Assert.Equal(new List<string> { "CL" }, Codes(Items(read.MarkingTypeForeignKey), o => ((MarkingType)o).Code));
 			Assert.Equal(t.RoadwayTypeKey, ((LaneTypeCollection)read.LaneTypeForeignKey).RoadwayType);
+
+			GeneralAssetType sign = new GeneralAssetType();
+			((Welririx.AssetManagement.IAssetTypeBase)sign).AssetType = 5;
+			Assert.True(sign.Add().IsSuccess);
+			Assert.True(new AssetType { AssetTypeKey = 5, RoadwayType = t.RoadwayTypeKey }.Add().IsSuccess);
+			Assert.Equal(1, new RoadwayType { RoadwayTypeKey = t.RoadwayTypeKey }.RoadwayKeyFK.Count);
+			Assert.Equal(0, new RoadwayType { RoadwayTypeKey = other.RoadwayTypeKey }.RoadwayKeyFK.Count);
 		}
 
 		[Fact]
