@@ -19,7 +19,6 @@ namespace Welririx.AssetManagement.Roadway
 
 	public interface ILane : ILaneBase
 	{
-		int RoadwayLaneKey { get; set; }
 	}
 
 	public interface ILaneCollectionBase : IComponentCollection

@@ -30,7 +30,6 @@ namespace Welririx.AssetManagement.Roadway
 		IRoadwayServiceInspectionCollection ServiceInspections { get; }
 		IRoadwayAssetCollection RoadwayAssets(bool EffectiveOnly);
 		IMarkingCollection Markings(bool EffectiveOnly);
-		Result LoadByID();
 		ILaneCollection Lanes(bool EffectiveOnly);
 		DateTime ExpireDateTime { get; set; }
 		IElementCollection Elements(bool EffectiveOnly);

@@ -19,7 +19,6 @@ namespace Welririx.AssetManagement.Roadway
 
 	public interface IRoadwayROWP : IRoadwayROWPBase
 	{
-		int ROWPKey { get; set; }
 	}
 
 	public interface IRoadwayROWPCollectionBase : IComponentCollection

@@ -16,7 +16,6 @@ namespace Welririx.AssetManagement.Roadway
 
 	public interface IRoadwayType : IRoadwayTypeBase
 	{
-		int RoadwayTypeKey { get; set; }
 		string RoadwayType { get; set; }
 	}
 
