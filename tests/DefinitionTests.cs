@@ -283,6 +283,17 @@ namespace Welririx.AssetManagement.Roadway.Tests
 		}
 
 		[Fact]
+		public void DefaultsAreStoredAsValuesAndWrongTypesRefused()
+		{
+			RoadwayType t = NewRoadwayType("URBAN");
+			AttributeType attribute = new AttributeType { Code = "SPEED", RoadwayType = t };
+			Assert.True(attribute.Add().IsSuccess);
+			Assert.Equal("DATE", new AttributeType { AttributeTypeKey = attribute.AttributeTypeKey }.AttributeType);
+			Assert.Equal("ASSET", new GroupFeature().FeatureType);
+			Assert.Equal(28011, new LaneTypeCollection().SetDataValue("LANEKEY", "TL")[0].Code);
+		}
+
+		[Fact]
 		public void ClearingACodeClearsTheKey()
 		{
 			LaneType lane = NewLaneType(NewRoadwayType("URBAN"), "TL");
