@@ -609,11 +609,12 @@ namespace Welririx.Core.Business
 			return string.Join(" AND ", terms);
 		}
 
-		/// <summary>Checks the record and writes its changed columns, by key.</summary>
+		/// <summary>Checks the record and writes its changed columns, by key; a record not read yet is read first, keeping its changes.</summary>
 		protected Result UpdateInternal()
 		{
 			SchemaTable t = Schema;
 			Store.Ensure(t);
+			if (!_stored) LoadByKey();
 			Result result = CheckAllRequired();
 			result += CheckChildrenInDatabase();
 			if (!result.IsSuccess) return result;
