@@ -62,7 +62,7 @@ public static class Program
 
 	private static void Report(string what, Result result)
 	{
-		Console.WriteLine(what + ": " + result);
+		Console.WriteLine(what + ": " + (result.IsSuccess ? "Success" : result.ToString()));
 	}
 
 	private static void PrintRoadway(string id)
