@@ -328,11 +328,6 @@ namespace Welririx.Core.Business
 			_children.Remove(propertyName);
 			return Result.Success;
 		}
-
-		internal void ForgetChildren()
-		{
-			_children.Clear();
-		}
 		#endregion
 
 		#region messages

@@ -101,12 +101,11 @@ namespace Welririx.Core.Data
 		}
 	}
 
-	/// <summary>The root of a query: the table a CommonID path starts from.</summary>
+	/// <summary>The product family a query's CommonID paths are read in.</summary>
 	[Serializable]
 	public class CDBSchema
 	{
 		internal string Family;
-		internal List<string> Paths = new List<string>();
 	}
 
 	public class SchemaLoader
@@ -127,7 +126,6 @@ namespace Welririx.Core.Data
 			}
 			string error = SqlBuilder.CheckPath(family, path);
 			if (error != null) return new Result(28050, ResultSeverity.Error, error);
-			schema.Paths.Add(path);
 			return Result.Success;
 		}
 	}

@@ -23,8 +23,6 @@ namespace Welririx.Core.Data
 			_aliases[""] = "t0";
 		}
 
-		internal SchemaTable Root { get { return _root; } }
-
 		/// <summary>The root table of a path: its first part is a table CommonID (or name) in the family.</summary>
 		internal static SchemaTable RootOf(string family, string path)
 		{
