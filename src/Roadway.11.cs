@@ -28,7 +28,10 @@ namespace Welririx.AssetManagement.Roadway
                 IAssociatedPropertyCollection oPermitAssoc = ServerApplication.NewComponent<IAssociatedPropertyCollection>();
                 oPermitAssoc.Asset = iOriginalAssetKey;
                 oResult = oResult + oPermitAssoc.Load();
-                oResult = oResult + oPermitAssoc.BeginTransaction("UpdateCasePermit");
+                if (oResult.IsSuccess)
+                {
+                    oResult = oResult + oPermitAssoc.BeginTransaction("UpdateCasePermit");
+                }
                 if (oResult.IsSuccess)
                 {
                     double dFrom;
@@ -70,10 +73,11 @@ namespace Welririx.AssetManagement.Roadway
 
                             // These fields are set again explicitly after CopyFrom, so the copy
                             // carries the same links as the original whatever CopyFrom transfers.
-                            // The copy also takes the original's AssociatedPropertyKey before Add.
+                            // The copy takes the AssociatedPropertyKey of a freshly created record,
+                            // so Add gives it a key of its own.
                             oPermit_new.Asset.AssetKey = iAssetKey_Section2;
                             oPermit_new.Address.AddressKey = oPermit.Address.AddressKey;
-                            oPermit_new.AssociatedPropertyKey = oPermit.AssociatedPropertyKey;
+                            oPermit_new.AssociatedPropertyKey = ServerApplication.NewComponent<IAssociatedProperty>().AssociatedPropertyKey;
                             oPermit_new.BuildingFloor.FloorID = oPermit.BuildingFloor.FloorID;
                             oPermit_new.BuildingRoom.RoomID = oPermit.BuildingRoom.RoomID;
                             oPermit_new.Parcel.ParcelKey = oPermit.Parcel.ParcelKey;
@@ -113,7 +117,10 @@ namespace Welririx.AssetManagement.Roadway
                 ICaseCollection oCases = ServerApplication.NewComponent<ICaseCollection>();
                 oCases.Asset = iOriginalAssetKey;
                 oResult = oResult + oCases.Load();
-                oResult = oResult + oCases.BeginTransaction("UpdateCasePermit");
+                if (oResult.IsSuccess)
+                {
+                    oResult = oResult + oCases.BeginTransaction("UpdateCasePermit");
+                }
                 if (oResult.IsSuccess)
                 {
                     double dFrom;
@@ -220,7 +227,14 @@ namespace Welririx.AssetManagement.Roadway
                 IAssociatedPropertyCollection oPermitAssoc = ServerApplication.NewComponent<IAssociatedPropertyCollection>();
                 oPermitAssoc.Asset = iAssetKey;
                 oResult = oResult + oPermitAssoc.Load();
-                oResult = oResult + oPermitAssoc.BeginTransaction("UpdateCasePermits");
+                if (oResult.IsSuccess)
+                {
+                    oResult = oResult + oPermitAssoc.BeginTransaction("UpdateCasePermits");
+                }
+                if (!oResult.IsSuccess)
+                {
+                    return oResult;
+                }
                 double dFrom;
 
                 foreach (IAssociatedProperty oPermit in oPermitAssoc)
@@ -279,7 +293,14 @@ namespace Welririx.AssetManagement.Roadway
                 IAssociatedPropertyCollection oPermitAssoc = ServerApplication.NewComponent<IAssociatedPropertyCollection>();
                 oPermitAssoc.Asset = iAssetKey;
                 oResult = oResult + oPermitAssoc.Load();
-                oResult = oResult + oPermitAssoc.BeginTransaction("UpdateCasePermits");
+                if (oResult.IsSuccess)
+                {
+                    oResult = oResult + oPermitAssoc.BeginTransaction("UpdateCasePermits");
+                }
+                if (!oResult.IsSuccess)
+                {
+                    return oResult;
+                }
                 foreach (IAssociatedProperty oPermit in oPermitAssoc)
                 {
                     // Records that end at or before the removed span are left alone. Their meter
@@ -301,11 +322,10 @@ namespace Welririx.AssetManagement.Roadway
                         // 200–500 becomes 200–400.
                         oPermit.LinearToFeet -= dRemoveLength;
                     }
-                    else if (oPermit.LinearFromFeet <= dStart && oPermit.LinearToFeet < dStart + dRemoveLength)
+                    else if (oPermit.LinearFromFeet <= dStart && oPermit.LinearToFeet <= dStart + dRemoveLength)
                     {
-                        // Records that start before the span and end inside it are cut at dStart.
-                        // A To exactly equal to dStart + dRemoveLength matches none of these
-                        // branches and is left unchanged.
+                        // Records that start before the span and end inside it, or at its end, are
+                        // cut at dStart.
                         oPermit.LinearToFeet = dStart;
                     }
                     else if (oPermit.LinearFromFeet > dStart && oPermit.LinearToFeet > dStart + dRemoveLength)
@@ -340,7 +360,7 @@ namespace Welririx.AssetManagement.Roadway
                     {
                         oCase.LinearToFeet -= dRemoveLength;
                     }
-                    else if (oCase.LinearFromFeet <= dStart && oCase.LinearToFeet < dStart + dRemoveLength)
+                    else if (oCase.LinearFromFeet <= dStart && oCase.LinearToFeet <= dStart + dRemoveLength)
                     {
                         oCase.LinearToFeet = dStart;
                     }
