@@ -20,7 +20,10 @@ namespace Welririx.AssetManagement.Roadway
                 CDR.CodeEnforcement.IAssociatedPropertyCollection propertyCollection = Welririx.Core.ServerApplication.NewComponent<CDR.CodeEnforcement.IAssociatedPropertyCollection>();
                 propertyCollection.Asset = iAssetKey_Section1;
                 success += propertyCollection.Load();
-                success += propertyCollection.BeginTransaction("UpdateCasePermit");
+                if (success.IsSuccess)
+                {
+                    success += propertyCollection.BeginTransaction("UpdateCasePermit");
+                }
                 // Nothing is touched unless the load and the transaction start both succeeded.
                 // success accumulates, so a failed item update later forces a rollback of the
                 // whole batch.
@@ -62,7 +65,10 @@ namespace Welririx.AssetManagement.Roadway
                     }
                 }
                 CDR.CodeEnforcement.ICaseCollection caseCollection = Welririx.Core.ServerApplication.NewComponent<CDR.CodeEnforcement.ICaseCollection>();
-                success += propertyCollection.BeginTransaction("UpdateCasePermit");
+                if (success.IsSuccess)
+                {
+                    success += propertyCollection.BeginTransaction("UpdateCasePermit");
+                }
                 if (success.IsSuccess)
                 {
                     caseCollection.Asset = iAssetKey_Section1;
@@ -112,7 +118,10 @@ namespace Welririx.AssetManagement.Roadway
                 CDR.CodeEnforcement.IAssociatedPropertyCollection propertyCollection = Welririx.Core.ServerApplication.NewComponent<CDR.CodeEnforcement.IAssociatedPropertyCollection>();
                 propertyCollection.Asset = iAssetKey;
                 success += propertyCollection.Load();
-                success += propertyCollection.BeginTransaction("UpdateCasePermit");
+                if (success.IsSuccess)
+                {
+                    success += propertyCollection.BeginTransaction("UpdateCasePermit");
+                }
                 if (success.IsSuccess)
                 {
                     foreach (CDR.CodeEnforcement.IAssociatedProperty property in propertyCollection)
@@ -138,7 +147,10 @@ namespace Welririx.AssetManagement.Roadway
                 success += caseCollection.Clear();
                 caseCollection.Asset = iAssetKey;
                 success += caseCollection.Load();
-                success += caseCollection.BeginTransaction("UpdateCasePermit");
+                if (success.IsSuccess)
+                {
+                    success += caseCollection.BeginTransaction("UpdateCasePermit");
+                }
                 if (success.IsSuccess)
                 {
                     foreach (CDR.CodeEnforcement.ICase caseItem in caseCollection)
@@ -176,7 +188,14 @@ namespace Welririx.AssetManagement.Roadway
                 CDR.Planning.IAssociatedPropertyCollection propertyCollection = Welririx.Core.ServerApplication.NewComponent<CDR.Planning.IAssociatedPropertyCollection>();
                 propertyCollection.Asset = iAssetKey;
                 success += propertyCollection.Load();
-                success += propertyCollection.BeginTransaction("UpdatePlanningPermits");
+                if (success.IsSuccess)
+                {
+                    success += propertyCollection.BeginTransaction("UpdatePlanningPermits");
+                }
+                if (!success.IsSuccess)
+                {
+                    return success;
+                }
                 foreach (CDR.Planning.IAssociatedProperty property in propertyCollection)
                 {
                     // Records ending before dStart lie wholly upstream of the inserted length and
