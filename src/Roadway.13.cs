@@ -30,7 +30,10 @@ namespace Welririx.AssetManagement.Roadway
 
                 associatedPropertyCollection.Asset = iOriginalAssetKey;
                 theResult += associatedPropertyCollection.Load();
-                theResult += associatedPropertyCollection.BeginTransaction("UpdatePlanningPermit");
+                if (theResult.IsSuccess)
+                {
+                    theResult += associatedPropertyCollection.BeginTransaction("UpdatePlanningPermit");
+                }
 
                 if (theResult.IsSuccess)
                 {
@@ -77,7 +80,7 @@ namespace Welririx.AssetManagement.Roadway
                             theResult += newAssociatedProperty.CopyFrom(associatedProperty);
                             newAssociatedProperty.Asset.AssetKey = iAssetKey_Section2;
                             newAssociatedProperty.Address.AddressKey = associatedProperty.Address.AddressKey;
-                            newAssociatedProperty.AssociatedPropertyKey = associatedProperty.AssociatedPropertyKey;
+                            newAssociatedProperty.AssociatedPropertyKey = ServerApplication.NewComponent<Welririx.CDR.Planning.IAssociatedProperty>().AssociatedPropertyKey;
                             newAssociatedProperty.BuildingFloor.FloorID = associatedProperty.BuildingFloor.FloorID;
                             newAssociatedProperty.BuildingRoom.RoomID = associatedProperty.BuildingRoom.RoomID;
                             newAssociatedProperty.Parcel.ParcelKey = associatedProperty.Parcel.ParcelKey;
@@ -126,7 +129,10 @@ namespace Welririx.AssetManagement.Roadway
 
                 planningApplicationCollection.Asset = iOriginalAssetKey;
                 theResult += planningApplicationCollection.Load();
-                theResult += planningApplicationCollection.BeginTransaction("UpdatePlanningPermit");
+                if (theResult.IsSuccess)
+                {
+                    theResult += planningApplicationCollection.BeginTransaction("UpdatePlanningPermit");
+                }
 
                 // theResult still carries any failure from the associated-property pass, so a
                 // failure there also keeps the planning applications unchanged.
@@ -238,7 +244,14 @@ namespace Welririx.AssetManagement.Roadway
 
                 associatedPropertyCollection.Asset = iAssetKey;
                 theResult += associatedPropertyCollection.Load();
-                theResult += associatedPropertyCollection.BeginTransaction("UpdatePlanningPermits");
+                if (theResult.IsSuccess)
+                {
+                    theResult += associatedPropertyCollection.BeginTransaction("UpdatePlanningPermits");
+                }
+                if (!theResult.IsSuccess)
+                {
+                    return theResult;
+                }
 
                 foreach (Welririx.CDR.Planning.IAssociatedProperty associatedProperty in associatedPropertyCollection)
                 {
@@ -297,7 +310,14 @@ namespace Welririx.AssetManagement.Roadway
                     <Welririx.CDR.Planning.IAssociatedPropertyCollection>();
                 associatedPropertyCollection.Asset = iAssetKey;
                 theResult += associatedPropertyCollection.Load();
-                theResult += associatedPropertyCollection.BeginTransaction("UpdatePlanningPermits");
+                if (theResult.IsSuccess)
+                {
+                    theResult += associatedPropertyCollection.BeginTransaction("UpdatePlanningPermits");
+                }
+                if (!theResult.IsSuccess)
+                {
+                    return theResult;
+                }
 
                 foreach (Welririx.CDR.Planning.IAssociatedProperty associatedProperty in associatedPropertyCollection)
                 {
@@ -318,7 +338,7 @@ namespace Welririx.AssetManagement.Roadway
                             // For example, 80-200 becomes 80-150.
                             associatedProperty.LinearToFeet -= dRemoveLength;
                         }
-                        else if (associatedProperty.LinearFromFeet <= dStart && associatedProperty.LinearToFeet < dStart + dRemoveLength)
+                        else if (associatedProperty.LinearFromFeet <= dStart && associatedProperty.LinearToFeet <= dStart + dRemoveLength)
                         {
                             // This record ends inside the removed range and is cut at dStart. For
                             // example, 80-120 becomes 80-100.
@@ -360,7 +380,7 @@ namespace Welririx.AssetManagement.Roadway
                         {
                             planningApplication.LinearToFeet -= dRemoveLength;
                         }
-                        else if (planningApplication.LinearFromFeet <= dStart && planningApplication.LinearToFeet < dStart + dRemoveLength)
+                        else if (planningApplication.LinearFromFeet <= dStart && (planningApplication.LinearToFeet < dStart + dRemoveLength || planningApplication.LinearFromFeet < dStart))
                         {
                             planningApplication.LinearToFeet = dStart;
                         }
