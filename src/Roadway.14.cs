@@ -28,7 +28,10 @@ namespace Welririx.AssetManagement.Roadway
 
                 // This transaction is only begun after the load has been added into the result, so
                 // a failed load stops all the updates in this block.
-                oResult += oSection1_APrecords.BeginTransaction("UpdatePlanningPermit");
+                if (oResult.IsSuccess)
+                {
+                    oResult += oSection1_APrecords.BeginTransaction("UpdatePlanningPermit");
+                }
                 if (oResult.IsSuccess)
                 {
                     foreach (Welririx.CDR.Planning.IAssociatedProperty oAPrecord in oSection1_APrecords)
@@ -67,7 +70,10 @@ namespace Welririx.AssetManagement.Roadway
                 // associated property collection, which was already committed or rolled back
                 // above. Any earlier failure that is still in the result means this whole block is
                 // skipped.
-                oResult += oSection1_APrecords.BeginTransaction("UpdatePlanningPermit");
+                if (oResult.IsSuccess)
+                {
+                    oResult += oSection1_APrecords.BeginTransaction("UpdatePlanningPermit");
+                }
                 if (oResult.IsSuccess)
                 {
 
@@ -119,7 +125,10 @@ namespace Welririx.AssetManagement.Roadway
                 Welririx.CDR.Planning.IAssociatedPropertyCollection oAssocPropCol = ServerApplication.NewComponent<Welririx.CDR.Planning.IAssociatedPropertyCollection>();
                 oAssocPropCol.Asset = iAssetKey;
                 oResult2 += oAssocPropCol.Load();
-                oResult2 += oAssocPropCol.BeginTransaction("UpdatePlanningPermit");
+                if (oResult2.IsSuccess)
+                {
+                    oResult2 += oAssocPropCol.BeginTransaction("UpdatePlanningPermit");
+                }
                 if (oResult2.IsSuccess)
                 {
                     foreach (Welririx.CDR.Planning.IAssociatedProperty oAssocProp in oAssocPropCol)
@@ -150,7 +159,10 @@ namespace Welririx.AssetManagement.Roadway
                 PAs.Asset = iAssetKey;
                 oResult2 += PAs.Load();
 
-                oResult2 += PAs.BeginTransaction("UpdatePlanningPermit");
+                if (oResult2.IsSuccess)
+                {
+                    oResult2 += PAs.BeginTransaction("UpdatePlanningPermit");
+                }
                 if (oResult2.IsSuccess)
                 {
                     foreach (IPlanningApplication PA in PAs)
@@ -186,7 +198,14 @@ namespace Welririx.AssetManagement.Roadway
                 Welririx.CDR.Project.IAssociatedPropertyCollection oAssocPropCol = ServerApplication.NewComponent<Welririx.CDR.Project.IAssociatedPropertyCollection>();
                 oAssocPropCol.Asset = iAssetKey;
                 oResult += oAssocPropCol.Load();
-                oResult += oAssocPropCol.BeginTransaction("UpdateProjectPermits");
+                if (oResult.IsSuccess)
+                {
+                    oResult += oAssocPropCol.BeginTransaction("UpdateProjectPermits");
+                }
+                if (!oResult.IsSuccess)
+                {
+                    return oResult;
+                }
                 foreach (Welririx.CDR.Project.IAssociatedProperty oAssocProp in oAssocPropCol)
                 {
                     // Records that end before the insertion point are left as they are. A record
@@ -263,7 +282,10 @@ namespace Welririx.AssetManagement.Roadway
                 Welririx.CDR.Project.IAssociatedPropertyCollection oAssocPropCol = ServerApplication.NewComponent<Welririx.CDR.Project.IAssociatedPropertyCollection>();
                 oAssocPropCol.Asset = iOriginalAssetKey;
                 oResult += oAssocPropCol.Load();
-                oResult += oAssocPropCol.BeginTransaction("UpdateProjectPermit");
+                if (oResult.IsSuccess)
+                {
+                    oResult += oAssocPropCol.BeginTransaction("UpdateProjectPermit");
+                }
                 if (oResult.IsSuccess)
                 {
                     foreach (Welririx.CDR.Project.IAssociatedProperty oAssocProp in oAssocPropCol)
@@ -306,9 +328,9 @@ namespace Welririx.AssetManagement.Roadway
 
                             newAP.Asset.AssetKey = iAssetKey_Section2;
                             newAP.Address.AddressKey = oAssocProp.Address.AddressKey;
-                            // The new record takes the same AssociatedPropertyKey as the record it
-                            // was cut from, so both parts carry that key.
-                            newAP.AssociatedPropertyKey = oAssocProp.AssociatedPropertyKey;
+                            // The new record takes the AssociatedPropertyKey of a freshly created
+                            // record, so Add gives it a key of its own.
+                            newAP.AssociatedPropertyKey = ServerApplication.NewComponent<Welririx.CDR.Project.IAssociatedProperty>().AssociatedPropertyKey;
                             newAP.BuildingFloor.FloorID = oAssocProp.BuildingFloor.FloorID;
                             newAP.BuildingRoom.RoomID = oAssocProp.BuildingRoom.RoomID;
                             newAP.Parcel.ParcelKey = oAssocProp.Parcel.ParcelKey;
@@ -345,7 +367,10 @@ namespace Welririx.AssetManagement.Roadway
                 IProjectApplicationCollection oProjApplCol = ServerApplication.NewComponent<IProjectApplicationCollection>();
                 oProjApplCol.Asset = iOriginalAssetKey;
                 oResult += oProjApplCol.Load();
-                oResult += oProjApplCol.BeginTransaction("UpdateProjectPermit");
+                if (oResult.IsSuccess)
+                {
+                    oResult += oProjApplCol.BeginTransaction("UpdateProjectPermit");
+                }
                 if (oResult.IsSuccess)
                 {
                     foreach (IProjectApplication oProjAppl in oProjApplCol)
