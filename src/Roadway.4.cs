@@ -33,6 +33,10 @@ namespace Welririx.AssetManagement.Roadway
 
             // BEGIN Transaction
             result += oCC.BeginTransaction("RoadwayHistory");
+            if (!result.IsSuccess)
+            {
+                return result;
+            }
 
             // Each item gets its own lookup, and all the rows for the items share the single
             // transaction opened above.
@@ -154,6 +158,10 @@ namespace Welririx.AssetManagement.Roadway
                     // The transaction is opened only after a successful load, so no transaction is
                     // left open when the load fails.
                     result += oCIHs.BeginTransaction("UpdateIndexHistory");
+                    if (!result.IsSuccess)
+                    {
+                        return result;
+                    }
                     foreach (IConditionIndexHistory oCIH in oCIHs)
                     {
                         // A rating that starts exactly at dStart is treated as before the
@@ -165,7 +173,7 @@ namespace Welririx.AssetManagement.Roadway
                             oCIH.DistanceFromFeet = oCIH.DistanceFromFeet + dLength;
                             oCIH.DistanceToFeet = oCIH.DistanceToFeet + dLength;
                         }
-                        else
+                        else if (oCIH.DistanceToFeet > dStart)
                         {
                             oCIH.DistanceToFeet = oCIH.DistanceToFeet + dLength;
                         }
@@ -205,7 +213,10 @@ namespace Welririx.AssetManagement.Roadway
             oHist.OperationDate = ServerApplication.GetDateNow();
             oHist.Message = sMessage;
             
-            result += oHist.BeginTransaction("AddRoadwayToolHist");
+            if (result.IsSuccess)
+            {
+                result += oHist.BeginTransaction("AddRoadwayToolHist");
+            }
             if (result.IsSuccess)
             {
                 result += oHist.Add();
@@ -230,9 +241,12 @@ namespace Welririx.AssetManagement.Roadway
             oRes = oRes + oIACs.Load();
 
             
-            // The transaction is opened even when the load failed; that failure is already in
+            // The transaction is opened only after a successful load; a failed load is already in
             // oRes, so nothing else runs and no commit or rollback is attempted.
-            oRes = oRes + oIACs.BeginTransaction("UpdateAssetGroup");
+            if (oRes.IsSuccess)
+            {
+                oRes = oRes + oIACs.BeginTransaction("UpdateAssetGroup");
+            }
             if (oRes.IsSuccess)
             {
                 Double dFeetFrom, dFeetTo;
@@ -287,7 +301,10 @@ namespace Welririx.AssetManagement.Roadway
 
             // As above, a failed load leaves oRes unsuccessful, so the loop and the commit are
             // skipped.
-            oRes = oRes + oIAACs.BeginTransaction("UpdateAddress");
+            if (oRes.IsSuccess)
+            {
+                oRes = oRes + oIAACs.BeginTransaction("UpdateAddress");
+            }
             if (oRes.IsSuccess)
             {
                 Double dFeetFrom, dFeetTo;
@@ -409,7 +426,10 @@ namespace Welririx.AssetManagement.Roadway
             newSecondHalf.RoadwayLengthInMeters = newSecondHalf.RoadwayLengthInFeet * ftToMeter;
 
             // perform updates and save changes
-            result += BeginTransaction("SplitRoadway");
+            if (result.IsSuccess)
+            {
+                result += BeginTransaction("SplitRoadway");
+            }
             if (result.IsSuccess)
             {   
                 // This record is always updated, either with its new length or with its expiry,
