@@ -417,7 +417,7 @@ namespace Welririx.AssetManagement.Roadway
                 double dDistTo;
                 // Road 2 keeps its key here, so its records are shifted in place and no copies are
                 // made.
-                if (bUseOldIDFromRoad2)
+                if (bUseOldIDFromRoad2 && !bUseOldIDFromRoad1)
                 {
                     foreach (IComponent oC in oCC)
                     {
@@ -513,7 +513,10 @@ namespace Welririx.AssetManagement.Roadway
             oCC.Asset = iAssetKey1;
             result += oCC.Load();
 
-            result += oCC.BeginTransaction("UpdateRWSIC");
+            if (result.IsSuccess)
+            {
+                result += oCC.BeginTransaction("UpdateRWSIC");
+            }
 
             if (result.IsSuccess)
             {
@@ -592,7 +595,10 @@ namespace Welririx.AssetManagement.Roadway
             oCC.Asset = iAssetKey1;
             result += oCC.Load();
 
-            result += oCC.BeginTransaction("UpdateUMS");
+            if (result.IsSuccess)
+            {
+                result += oCC.BeginTransaction("UpdateUMS");
+            }
 
             if (result.IsSuccess)
             {
@@ -669,7 +675,10 @@ namespace Welririx.AssetManagement.Roadway
             oCC.Asset = iAssetKey1;
             result += oCC.Load();
 
-            result += oCC.BeginTransaction("UpdateAssetGroup");
+            if (result.IsSuccess)
+            {
+                result += oCC.BeginTransaction("UpdateAssetGroup");
+            }
 
             if (result.IsSuccess)
             {
