@@ -25,7 +25,10 @@ namespace Welririx.AssetManagement.Roadway
                 theAssocPropColl.Asset = iOriginalAssetKey;
                 theResult += theAssocPropColl.Load();
 
-                theResult += theAssocPropColl.BeginTransaction("UpdateBuildingPermit");
+                if (theResult.IsSuccess)
+                {
+                    theResult += theAssocPropColl.BeginTransaction("UpdateBuildingPermit");
+                }
 
                 // When the load or BeginTransaction failed, no site is touched and no commit or
                 // rollback is attempted.
@@ -73,7 +76,7 @@ namespace Welririx.AssetManagement.Roadway
                             theResult += newAssocProp.CopyFrom(theAssocProp);
                             newAssocProp.Asset.AssetKey = iAssetKey_Section2;
                             newAssocProp.Address.AddressKey = theAssocProp.Address.AddressKey;
-                            newAssocProp.AssociatedPropertyKey = theAssocProp.AssociatedPropertyKey;
+                            newAssocProp.AssociatedPropertyKey = Welririx.Core.ServerApplication.NewComponent<IAssociatedProperty>().AssociatedPropertyKey;
                             newAssocProp.BuildingFloor.FloorID = theAssocProp.BuildingFloor.FloorID;
                             newAssocProp.BuildingRoom.RoomID = theAssocProp.BuildingRoom.RoomID;
                             newAssocProp.Parcel.ParcelKey = theAssocProp.Parcel.ParcelKey;
@@ -120,7 +123,10 @@ namespace Welririx.AssetManagement.Roadway
                 theBPColl.Asset = iOriginalAssetKey;
                 theResult += theBPColl.Load();
 
-                theResult += theBPColl.BeginTransaction("UpdateBuildingPermit");
+                if (theResult.IsSuccess)
+                {
+                    theResult += theBPColl.BeginTransaction("UpdateBuildingPermit");
+                }
 
                 if (theResult.IsSuccess)
                 {
@@ -235,7 +241,14 @@ namespace Welririx.AssetManagement.Roadway
                 IAssociatedPropertyCollection theAssocColl = Welririx.Core.ServerApplication.NewComponent<IAssociatedPropertyCollection>();
                 theAssocColl.Asset = iAssetKey;
                 theResult += theAssocColl.Load();
-                theResult += theAssocColl.BeginTransaction("UpdateBuildingPermits");
+                if (theResult.IsSuccess)
+                {
+                    theResult += theAssocColl.BeginTransaction("UpdateBuildingPermits");
+                }
+                if (!theResult.IsSuccess)
+                {
+                    return theResult;
+                }
 
                 foreach (IAssociatedProperty theAssoc in theAssocColl)
                 {
@@ -285,7 +298,14 @@ namespace Welririx.AssetManagement.Roadway
                 IAssociatedPropertyCollection theAssocColl = Welririx.Core.ServerApplication.NewComponent<IAssociatedPropertyCollection>();
                 theAssocColl.Asset = iAssetKey;
                 theResult += theAssocColl.Load();
-                theResult += theAssocColl.BeginTransaction("UpdateBuildingPermits");
+                if (theResult.IsSuccess)
+                {
+                    theResult += theAssocColl.BeginTransaction("UpdateBuildingPermits");
+                }
+                if (!theResult.IsSuccess)
+                {
+                    return theResult;
+                }
 
                 foreach (IAssociatedProperty theAssoc in theAssocColl)
                 {
@@ -303,7 +323,7 @@ namespace Welririx.AssetManagement.Roadway
                         {
                             theAssoc.LinearToFeet -= dRemoveLength;
                         }
-                        else if (theAssoc.LinearFromFeet <= dStart && theAssoc.LinearToFeet < (dStart + dRemoveLength))
+                        else if (theAssoc.LinearFromFeet <= dStart && theAssoc.LinearToFeet <= (dStart + dRemoveLength))
                         {
                             theAssoc.LinearToFeet = dStart;
                         }
@@ -337,7 +357,7 @@ namespace Welririx.AssetManagement.Roadway
                         {
                             theItem.LinearToFeet -= dRemoveLength;
                         }
-                        else if (theItem.LinearFromFeet <= dStart && theItem.LinearToFeet < (dStart + dRemoveLength))
+                        else if (theItem.LinearFromFeet <= dStart && theItem.LinearToFeet <= (dStart + dRemoveLength))
                         {
                             theItem.LinearToFeet = dStart;
                         }
