@@ -121,6 +121,8 @@ namespace Welririx.AssetManagement.Roadway
 				// The asset inspection is only built and added when the inner insert succeeded. If
 				// NewComponent returns null, no mirror is written, yet the outer transaction still
 				// commits.
+				try
+				{
 				IAssetInspection assetInsp = (IAssetInspection)ServerApplication.NewComponent("Welririx.AssetManagement.AssetInspection", UserInfo);
 				if (assetInsp != null && result.IsSuccess)
 				{
@@ -160,6 +162,11 @@ namespace Welririx.AssetManagement.Roadway
 					// as their source. Both results are appended, so either failure causes the
 					// outer rollback.
 					result += assetInsp.CalculateInspectionIndexes(this);
+				}
+				}
+				catch (Exception ex)
+				{
+					result += new Result(2031, ResultSeverity.Error, ex);
 				}
 
 
@@ -213,6 +220,8 @@ namespace Welririx.AssetManagement.Roadway
 				}
 
 				#region This calls the asset update... 
+				try
+				{
 				IAssetInspection assetInsp = (IAssetInspection)ServerApplication.NewComponent("Welririx.AssetManagement.AssetInspection", UserInfo);
 				if (assetInsp != null && result.IsSuccess)
 				{
@@ -253,6 +262,11 @@ namespace Welririx.AssetManagement.Roadway
 						result += assetInsp.CalculateInspectionIndexes(this);
 					}
 
+				}
+				}
+				catch (Exception ex)
+				{
+					result += new Result(2032, ResultSeverity.Error, ex);
 				}
 				#endregion
 				if (result.IsSuccess)
