@@ -15,8 +15,8 @@ namespace Welririx.AssetManagement.Roadway
         /// </summary>
         private Core.Result UpdateCDRProject_Reverse(int iAssetKey, double dLength)
         {
-            // Results are accumulated with +=, so a single failed Load, Update or BeginTransaction
-            // leaves oResult unsuccessful and the changes are rolled back.
+            // Results are accumulated with +=. A failed Load or BeginTransaction returns before
+            // anything is changed, and a failed Update rolls the changes back.
             Core.Result oResult = Core.Result.Success;
             if (UserInfo.HasLicense("CDR Project"))
             {
@@ -27,7 +27,14 @@ namespace Welririx.AssetManagement.Roadway
 
                 // One transaction is opened on this collection and covers both loops. Nothing is
                 // committed unless every update in both succeeded.
-                oResult += ApplicationProperties.BeginTransaction("UpdateProjectPermits");
+                if (oResult.IsSuccess)
+                {
+                    oResult += ApplicationProperties.BeginTransaction("UpdateProjectPermits");
+                }
+                if (!oResult.IsSuccess)
+                {
+                    return oResult;
+                }
                 foreach (CDR.Project.IAssociatedProperty component in ApplicationProperties)
                 {
                     // The old To is held because To is overwritten first. The new From comes from
@@ -81,7 +88,14 @@ namespace Welririx.AssetManagement.Roadway
                 ApplicationProperties.Asset = iAssetKey;
                 oResult += ApplicationProperties.Load();
 
-                oResult += ApplicationProperties.BeginTransaction("UpdateProjectPermits");
+                if (oResult.IsSuccess)
+                {
+                    oResult += ApplicationProperties.BeginTransaction("UpdateProjectPermits");
+                }
+                if (!oResult.IsSuccess)
+                {
+                    return oResult;
+                }
                 foreach (CDR.Project.IAssociatedProperty component in ApplicationProperties)
                 {
                     // Ranges ending at or before dStart lie wholly before the cut and keep their
@@ -99,7 +113,7 @@ namespace Welririx.AssetManagement.Roadway
                         {
                             component.LinearToFeet -= dRemoveLength;
                         }
-                        else if (component.LinearFromFeet <= dStart && component.LinearToFeet < dStart + dRemoveLength)//ext straddle removed point
+                        else if (component.LinearFromFeet <= dStart && component.LinearToFeet <= dStart + dRemoveLength)//ext straddle removed point
                         {
                             component.LinearToFeet = dStart;
                         }
@@ -132,7 +146,7 @@ namespace Welririx.AssetManagement.Roadway
                         {
                             component.LinearToFeet -= dRemoveLength;
                         }
-                        else if (component.LinearFromFeet <= dStart && component.LinearToFeet < dStart + dRemoveLength)//ext straddle removed point
+                        else if (component.LinearFromFeet <= dStart && component.LinearToFeet <= dStart + dRemoveLength)//ext straddle removed point
                         {
                             component.LinearToFeet = dStart;
                         }
@@ -172,7 +186,10 @@ namespace Welririx.AssetManagement.Roadway
                 ApplicationProperties.Asset = iAssetKey_Section1;
                 oResult += ApplicationProperties.Load();
 
-                oResult += ApplicationProperties.BeginTransaction("UpdateProjectPermit");
+                if (oResult.IsSuccess)
+                {
+                    oResult += ApplicationProperties.BeginTransaction("UpdateProjectPermit");
+                }
                 // Reassignment runs only if the load and transaction start succeeded. Otherwise
                 // the associated properties are left untouched.
                 if (oResult.IsSuccess)
@@ -214,7 +231,10 @@ namespace Welririx.AssetManagement.Roadway
 
                 // Project applications run under a second transaction. It is committed only if
                 // every result so far, including the first pass, succeeded.
-                oResult += ApplicationProperties.BeginTransaction("UpdateProjectPermit");
+                if (oResult.IsSuccess)
+                {
+                    oResult += ApplicationProperties.BeginTransaction("UpdateProjectPermit");
+                }
                 if (oResult.IsSuccess)
                 {
                     Applications.Asset = iAssetKey_Section1;
@@ -268,7 +288,10 @@ namespace Welririx.AssetManagement.Roadway
 
                 // Associated properties and project applications each get their own transaction,
                 // so the first pass can commit even if the second fails.
-                oResult += AssociatedProperties.BeginTransaction("UpdateProjectPermit");
+                if (oResult.IsSuccess)
+                {
+                    oResult += AssociatedProperties.BeginTransaction("UpdateProjectPermit");
+                }
                 if (oResult.IsSuccess)
                 {
                     foreach (CDR.Project.IAssociatedProperty component in AssociatedProperties)
@@ -296,7 +319,10 @@ namespace Welririx.AssetManagement.Roadway
                 oResult += ProjectApplications.Clear();
                 ProjectApplications.Asset = iAssetKey;
                 oResult += ProjectApplications.Load();
-                oResult += ProjectApplications.BeginTransaction("UpdateProjectPermit");
+                if (oResult.IsSuccess)
+                {
+                    oResult += ProjectApplications.BeginTransaction("UpdateProjectPermit");
+                }
 
                 // oResult still carries the outcome of the first pass, so a failure there also
                 // skips this pass.
@@ -335,7 +361,14 @@ namespace Welririx.AssetManagement.Roadway
                 AssociatedProperties.Asset = iAssetKey;
                 oResult += AssociatedProperties.Load();
 
-                oResult += AssociatedProperties.BeginTransaction("UpdateUsePermits");
+                if (oResult.IsSuccess)
+                {
+                    oResult += AssociatedProperties.BeginTransaction("UpdateUsePermits");
+                }
+                if (!oResult.IsSuccess)
+                {
+                    return oResult;
+                }
                 foreach (CDR.Use.IAssociatedProperty component in AssociatedProperties)
                 {
                     // Only ranges ending strictly before dStart are left alone. A range ending
