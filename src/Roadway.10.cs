@@ -22,7 +22,14 @@ namespace Welririx.AssetManagement.Roadway
 				IAssociatedPropertyCollection AssPropCollection = ServerApplication.NewComponent<IAssociatedPropertyCollection>();
 				AssPropCollection.Asset = iAssetKey;
 				result += AssPropCollection.Load();
-				result += AssPropCollection.BeginTransaction("UpdateLicensePermits");
+				if (result.IsSuccess)
+				{
+					result += AssPropCollection.BeginTransaction("UpdateLicensePermits");
+				}
+				if (!result.IsSuccess)
+				{
+					return result;
+				}
 
 				foreach (IAssociatedProperty individualAssPropBuild in AssPropCollection)
 				{
@@ -46,7 +53,7 @@ namespace Welririx.AssetManagement.Roadway
 							// the dStart point is encompassed by the linear associated property and it extends past the removed length
 							individualAssPropBuild.LinearToFeet -= dRemoveLength;
 						}
-						else if (individualAssPropBuild.LinearFromFeet <= dStart && individualAssPropBuild.LinearToFeet < dStart + dRemoveLength)
+						else if (individualAssPropBuild.LinearFromFeet <= dStart && individualAssPropBuild.LinearToFeet <= dStart + dRemoveLength)
 						{
 							// trim the to end to the asset to end - want to remove the permit if there's nothing left, but due to the way 
 							// localization is handled this may be a better solution for now.
@@ -96,7 +103,7 @@ namespace Welririx.AssetManagement.Roadway
 							// and it extends past the removed length
 							individualLicenseBuild.LinearToFeet -= dRemoveLength;
 						}
-						else if (individualLicenseBuild.LinearFromFeet <= dStart && individualLicenseBuild.LinearToFeet < dStart + dRemoveLength)
+						else if (individualLicenseBuild.LinearFromFeet <= dStart && individualLicenseBuild.LinearToFeet <= dStart + dRemoveLength)
 						{
 							// trim the to end to the asset to end - want to remove the permit if there's nothing left, but due to the way 
 							// localization is handled this may be a better solution for now.
@@ -149,7 +156,14 @@ namespace Welririx.AssetManagement.Roadway
 				IAssociatedPropertyCollection AssPropCollection = ServerApplication.NewComponent<IAssociatedPropertyCollection>();
 				AssPropCollection.Asset = iAssetKey;
 				result += AssPropCollection.Load();
-				result += AssPropCollection.BeginTransaction("UpdateLicensePermits");
+				if (result.IsSuccess)
+				{
+					result += AssPropCollection.BeginTransaction("UpdateLicensePermits");
+				}
+				if (!result.IsSuccess)
+				{
+					return result;
+				}
 
 				foreach (IAssociatedProperty individualAssPropBuild in AssPropCollection)
 				{
@@ -209,7 +223,10 @@ namespace Welririx.AssetManagement.Roadway
 				IAssociatedPropertyCollection AssPropCollection = ServerApplication.NewComponent<IAssociatedPropertyCollection>();
 				AssPropCollection.Asset = iAssetKey_Section1;
 				result += AssPropCollection.Load();
-				result += AssPropCollection.BeginTransaction("UpdateLicensePermit");
+				if (result.IsSuccess)
+				{
+					result += AssPropCollection.BeginTransaction("UpdateLicensePermit");
+				}
 				if (result.IsSuccess)
 				{
 					// update the first section 
@@ -256,7 +273,10 @@ namespace Welririx.AssetManagement.Roadway
 				// The permit transaction is opened on the property collection, and this is also
 				// where it is committed or rolled back. Because result carries any earlier
 				// failure, permits are skipped when the property step failed.
-				result += AssPropCollection.BeginTransaction("UpdateLicensePermit");
+				if (result.IsSuccess)
+				{
+					result += AssPropCollection.BeginTransaction("UpdateLicensePermit");
+				}
 				if (result.IsSuccess)
 				{
 					// update the permits for the first section
@@ -313,7 +333,10 @@ namespace Welririx.AssetManagement.Roadway
 				IAssociatedPropertyCollection AssPropCollection = ServerApplication.NewComponent<IAssociatedPropertyCollection>();
 				AssPropCollection.Asset = iAssetKey;
 				result += AssPropCollection.Load();
-				result += AssPropCollection.BeginTransaction("UpdateLicensePermit");
+				if (result.IsSuccess)
+				{
+					result += AssPropCollection.BeginTransaction("UpdateLicensePermit");
+				}
 				
 				if (result.IsSuccess)
 				{
@@ -344,7 +367,10 @@ namespace Welririx.AssetManagement.Roadway
 
 				// Permits get their own transaction, separate from the properties. Properties that
 				// were already committed stay committed even if the permit step fails.
-				result += LicensePermitCollection.BeginTransaction("UpdateLicensePermit");
+				if (result.IsSuccess)
+				{
+					result += LicensePermitCollection.BeginTransaction("UpdateLicensePermit");
+				}
 				if (result.IsSuccess)
 				{
 					foreach(ILicenseApplication theLicense in LicensePermitCollection)
@@ -384,7 +410,14 @@ namespace Welririx.AssetManagement.Roadway
 				CodeEnforcement.IAssociatedPropertyCollection AssPropCollection = ServerApplication.NewComponent<CodeEnforcement.IAssociatedPropertyCollection>();
 				AssPropCollection.Asset = iAssetKey;
 				result += AssPropCollection.Load();
-				result += AssPropCollection.BeginTransaction("UpdateCasePermits"); 
+				if (result.IsSuccess)
+				{
+					result += AssPropCollection.BeginTransaction("UpdateCasePermits");
+				}
+				if (!result.IsSuccess)
+				{
+					return result;
+				}
 
 				foreach (CodeEnforcement.IAssociatedProperty individualAssPropBuild in AssPropCollection)
 				{
