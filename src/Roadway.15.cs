@@ -55,7 +55,10 @@ namespace Welririx.AssetManagement.Roadway
                 oResult += oColAsso.Load();
                 // All updates and adds below share one transaction. It is committed only if every
                 // step succeeded, otherwise rolled back.
-                oResult += oColAsso.BeginTransaction("UpdateUsePermit");
+                if (oResult.IsSuccess)
+                {
+                    oResult += oColAsso.BeginTransaction("UpdateUsePermit");
+                }
                 double dFrom, dTo;
                 if (oResult.IsSuccess)
                 {
@@ -99,7 +102,7 @@ namespace Welririx.AssetManagement.Roadway
                             // as the original.
                             oNewAsso.Asset.AssetKey = iAssetKey_Section2;
                             oNewAsso.Address.AddressKey = oAsso.Address.AddressKey;
-                            oNewAsso.AssociatedPropertyKey = oAsso.AssociatedPropertyKey;
+                            oNewAsso.AssociatedPropertyKey = ServerApplication.NewComponent<IAssociatedProperty>().AssociatedPropertyKey;
                             oNewAsso.BuildingFloor.FloorID = oAsso.BuildingFloor.FloorID;
                             oNewAsso.BuildingRoom.RoomID = oAsso.BuildingRoom.RoomID;
                             oNewAsso.Parcel.ParcelKey = oAsso.Parcel.ParcelKey;
@@ -141,7 +144,10 @@ namespace Welririx.AssetManagement.Roadway
                 oResult += oColApps.Load();
                 // Applications use a separate transaction from the associated properties above. A
                 // commit of the first is not undone if this one fails.
-                oResult += oColApps.BeginTransaction("UpdateUsePermit");
+                if (oResult.IsSuccess)
+                {
+                    oResult += oColApps.BeginTransaction("UpdateUsePermit");
+                }
                 if (oResult.IsSuccess)
                 {
                     foreach (IUseApplication oApp in oColApps)
@@ -266,7 +272,14 @@ namespace Welririx.AssetManagement.Roadway
                 IAssociatedPropertyCollection oColAsso = ServerApplication.NewComponent<IAssociatedPropertyCollection>();
                 oColAsso.Asset = iAssetKey;
                 oResult += oColAsso.Load();
-                oResult += oColAsso.BeginTransaction("UpdateUsePermits");
+                if (oResult.IsSuccess)
+                {
+                    oResult += oColAsso.BeginTransaction("UpdateUsePermits");
+                }
+                if (!oResult.IsSuccess)
+                {
+                    return oResult;
+                }
                 foreach (IAssociatedProperty oAsso in oColAsso)
                 {
                     // The old To is saved before it is overwritten, because the new From is
@@ -325,7 +338,14 @@ namespace Welririx.AssetManagement.Roadway
                 IAssociatedPropertyCollection oColAsso = ServerApplication.NewComponent<IAssociatedPropertyCollection>();
                 oColAsso.Asset = iAssetKey;
                 oResult += oColAsso.Load();
-                oResult += oColAsso.BeginTransaction("UpdateUsePermits");
+                if (oResult.IsSuccess)
+                {
+                    oResult += oColAsso.BeginTransaction("UpdateUsePermits");
+                }
+                if (!oResult.IsSuccess)
+                {
+                    return oResult;
+                }
                 foreach (IAssociatedProperty oAsso in oColAsso)
                 {
                     // Records ending at or before dStart lie wholly ahead of the removed stretch
