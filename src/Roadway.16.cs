@@ -27,7 +27,10 @@ namespace Welririx.AssetManagement.Roadway
                 co_assoc_pros.Asset = iAssetKey_Section1;
                 result += co_assoc_pros.Load();
 
-                result += co_assoc_pros.BeginTransaction("UpdateUsePermit");
+                if (result.IsSuccess)
+                {
+                    result += co_assoc_pros.BeginTransaction("UpdateUsePermit");
+                }
 
                 if (result.IsSuccess)
                 {
@@ -67,7 +70,10 @@ namespace Welririx.AssetManagement.Roadway
                 // The use applications run in a transaction that is begun and ended on
                 // co_assoc_pros, not on co_apps. Because result carries on from the earlier step,
                 // a failure there stops this step from starting.
-                result += co_assoc_pros.BeginTransaction("UpdateUsePermit");
+                if (result.IsSuccess)
+                {
+                    result += co_assoc_pros.BeginTransaction("UpdateUsePermit");
+                }
                 if (result.IsSuccess)
                 {
                     co_apps.Asset = iAssetKey_Section1;
@@ -123,7 +129,10 @@ namespace Welririx.AssetManagement.Roadway
                 co_assoc_pros.Asset = iAssetKey;
                 result += co_assoc_pros.Load();
 
-                result += co_assoc_pros.BeginTransaction("UpdateUsePermit");
+                if (result.IsSuccess)
+                {
+                    result += co_assoc_pros.BeginTransaction("UpdateUsePermit");
+                }
 
                 if (result.IsSuccess)
                 {
@@ -155,7 +164,10 @@ namespace Welririx.AssetManagement.Roadway
                 result += co_apps.Clear();
                 co_apps.Asset = iAssetKey;
                 result += co_apps.Load();
-                result += co_apps.BeginTransaction("UpdateUsePermit");
+                if (result.IsSuccess)
+                {
+                    result += co_apps.BeginTransaction("UpdateUsePermit");
+                }
 
                 if (result.IsSuccess)
                 {
