@@ -159,6 +159,10 @@ namespace Welririx.AssetManagement.Roadway
             pcSelect.Add(new IDOperativeByCommonID("AssetManagement.Roadway", "RoadwayHistory"));
 
             oResult += oCC.BeginTransaction("RoadwayHistory");
+            if (!oResult.IsSuccess)
+            {
+                return oResult;
+            }
 
             double toVariable;
             double fromVariable;
@@ -242,7 +246,10 @@ namespace Welririx.AssetManagement.Roadway
             oColCih.Asset = iRoadwayKey;
             oResult += oColCih.Load();
 
-            oResult += oColCih.BeginTransaction("UpdateIndexHistory");
+            if (oResult.IsSuccess)
+            {
+                oResult += oColCih.BeginTransaction("UpdateIndexHistory");
+            }
             // Records are updated only if both the load and the transaction start succeeded; any
             // failure rolls the whole set back.
             if (oResult.IsSuccess)
@@ -291,7 +298,10 @@ namespace Welririx.AssetManagement.Roadway
 
             oRh.Message = message;
 
-            oResult += oRh.BeginTransaction("AddRoadwayToolHist");
+            if (oResult.IsSuccess)
+            {
+                oResult += oRh.BeginTransaction("AddRoadwayToolHist");
+            }
 
             if (oResult.IsSuccess)
             {
@@ -332,7 +342,10 @@ namespace Welririx.AssetManagement.Roadway
             double dHolder;
             IRoadwayROWP oRoadwayROWP = (IRoadwayROWP)ServerApplication.NewComponent("Welririx.AssetManagement.Roadway.RoadwayROWP", oUser);
 
-            oResult += poAGI.BeginTransaction("UpdateAssetGroup");
+            if (oResult.IsSuccess)
+            {
+                oResult += poAGI.BeginTransaction("UpdateAssetGroup");
+            }
             if (oResult.IsSuccess)
             {
                 foreach (IAssetGroupItem oAssetGroupItem in poAGI)
@@ -397,7 +410,10 @@ namespace Welririx.AssetManagement.Roadway
             poAssetAddColl.Asset = iAssetKey;
             oResult += poAssetAddColl.Load();
 
-            oResult += poAssetAddColl.BeginTransaction("UpdateAddress");
+            if (oResult.IsSuccess)
+            {
+                oResult += poAssetAddColl.BeginTransaction("UpdateAddress");
+            }
             if (oResult.IsSuccess)
             {
                 double dStartFeet;
