@@ -40,6 +40,10 @@ namespace Welririx.AssetManagement.Roadway
             sField = "RoadwayHistory";
             oOperativeS.Add(new IDOperativeByCommonID(sTable, sField));
             result += ((IComponent)oCC).BeginTransaction("RoadwayHistory");
+            if (!result.IsSuccess)
+            {
+                return result;
+            }
           
                 foreach (IComponent oLink in oCC)
                 {
@@ -162,7 +166,14 @@ namespace Welririx.AssetManagement.Roadway
             oCIHC.Asset = iRoadwayKey;
             result += oCIHC.Load();
 
-            result += ((IComponent)oCIHC).BeginTransaction("UpdateIndexHistory");
+            if (result.IsSuccess)
+            {
+                result += ((IComponent)oCIHC).BeginTransaction("UpdateIndexHistory");
+            }
+            if (!result.IsSuccess)
+            {
+                return result;
+            }
             
                 foreach (IConditionIndexHistory oCIH in oCIHC)
                 {
@@ -234,7 +245,14 @@ namespace Welririx.AssetManagement.Roadway
 
 
 
-            result += ((IComponent)oRWToolHist).BeginTransaction("AddRoadwayToolHist");
+            if (result.IsSuccess)
+            {
+                result += ((IComponent)oRWToolHist).BeginTransaction("AddRoadwayToolHist");
+            }
+            if (!result.IsSuccess)
+            {
+                return result;
+            }
                 oRWToolHist.DistanceFrom = 0;
                 oRWToolHist.DistanceTo = dOldLength;
                 oRWToolHist.OperationDate = ServerApplication.GetDateNow();
@@ -261,7 +279,10 @@ namespace Welririx.AssetManagement.Roadway
             // nothing is updated and neither commit nor rollback is called.
             result += ((IReadOnlyComponent)oAGIC).Load();
 
-            result += ((IComponent)oAGIC).BeginTransaction("UpdateAssetGroup");
+            if (result.IsSuccess)
+            {
+                result += ((IComponent)oAGIC).BeginTransaction("UpdateAssetGroup");
+            }
 
             if (result.IsSuccess)
             {
@@ -322,7 +343,10 @@ namespace Welririx.AssetManagement.Roadway
             // fails, no address is touched.
             result += ((IReadOnlyComponent)oAACC).Load();
 
-            result += ((IComponent)oAACC).BeginTransaction("UpdateAddress");
+            if (result.IsSuccess)
+            {
+                result += ((IComponent)oAACC).BeginTransaction("UpdateAddress");
+            }
             if (result.IsSuccess)
             {
 
