@@ -242,7 +242,10 @@ namespace Welririx.AssetManagement.Roadway
 
             oInspectionScheduleCollection.Asset = iOriginalAssetKey;
             oResult += oInspectionScheduleCollection.Load();
-            oResult += oInspectionScheduleCollection.BeginTransaction("UpdateRWSI");
+            if (oResult.IsSuccess)
+            {
+                oResult += oInspectionScheduleCollection.BeginTransaction("UpdateRWSI");
+            }
 
             if(oResult.IsSuccess)
             {
@@ -321,7 +324,10 @@ namespace Welririx.AssetManagement.Roadway
             oUnitMaintenanceScheduleCollection.Asset = iOriginalAssetKey;
 
             oResult += oUnitMaintenanceScheduleCollection.Load();
-            oResult += oUnitMaintenanceScheduleCollection.BeginTransaction("UpdateUMS");
+            if (oResult.IsSuccess)
+            {
+                oResult += oUnitMaintenanceScheduleCollection.BeginTransaction("UpdateUMS");
+            }
 
             if (oResult.IsSuccess)
             {
@@ -398,7 +404,10 @@ namespace Welririx.AssetManagement.Roadway
             oAssetGroupCollection.Asset = iOriginalAssetKey;
 
             oResult += oAssetGroupCollection.Load();
-            oResult += oAssetGroupCollection.BeginTransaction("UpdateAssetGroup");
+            if (oResult.IsSuccess)
+            {
+                oResult += oAssetGroupCollection.BeginTransaction("UpdateAssetGroup");
+            }
 
             if (oResult.IsSuccess)
             {
@@ -476,7 +485,10 @@ namespace Welririx.AssetManagement.Roadway
             oAssetAddressCollection.Asset = iOriginalAssetKey;
 
             oResult += oAssetAddressCollection.Load();
-            oResult += oAssetAddressCollection.BeginTransaction("UpdateAddress");
+            if (oResult.IsSuccess)
+            {
+                oResult += oAssetAddressCollection.BeginTransaction("UpdateAddress");
+            }
 
             if (oResult.IsSuccess)
             {
