@@ -36,6 +36,10 @@ namespace Welririx.AssetManagement.Roadway
             //child length value and parent linear features length = total and child from length value = start
 
             oResult += oCC.BeginTransaction("RoadwayHistory");
+            if (!oResult.IsSuccess)
+            {
+                return oResult;
+            }
             double distance, toLength, fromLength;
             foreach (IComponent circuit in oCC)
             {
@@ -211,7 +215,14 @@ namespace Welririx.AssetManagement.Roadway
             IConditionIndexHistoryCollection oCIH = (IConditionIndexHistoryCollection)Welririx.Core.ServerApplication.NewComponent("Welririx.AssetManagement.Roadway.ConditionIndexHistoryCollection", oUser);
             oCIH.Asset = iOriginalAssetKey;
             oResult += oCIH.Load();
-            oResult += oCIH.BeginTransaction("UpdateIndexHistory");
+            if (oResult.IsSuccess)
+            {
+                oResult += oCIH.BeginTransaction("UpdateIndexHistory");
+            }
+            if (!oResult.IsSuccess)
+            {
+                return oResult;
+            }
             foreach (IConditionIndexHistory oItem in oCIH)
             {
                 // Ranges ending at or before the split go to the first asset unchanged. A range
@@ -271,6 +282,10 @@ namespace Welririx.AssetManagement.Roadway
 
             IRoadwayToolHistory oRTH = (IRoadwayToolHistory)Welririx.Core.ServerApplication.NewComponent("Welririx.AssetManagement.Roadway.RoadwayToolHistory", oUser);
             oResult += oRTH.BeginTransaction("SplitRoadwayToolHist");
+            if (!oResult.IsSuccess)
+            {
+                return oResult;
+            }
 
             string sMessage;
             // When a new asset keeps the original ID, only the other new asset gets a
