@@ -30,7 +30,10 @@ namespace Welririx.AssetManagement.Roadway
 
             _oAXCollection1.Asset = iAssetKey_RWsection1;
             oResult += _oAXCollection1.Load();
-            oResult += _oAXCollection1.BeginTransaction("UpdateAddress");
+            if (oResult.IsSuccess)
+            {
+                oResult += _oAXCollection1.BeginTransaction("UpdateAddress");
+            }
             // When the load or BeginTransaction fails nothing is changed and the failed result is
             // returned with no commit or rollback.
             if (oResult.IsSuccess)
@@ -213,6 +216,10 @@ namespace Welririx.AssetManagement.Roadway
             _opCol2.Add(new IDOperativeByCommonID(_table, _column));
 
             oResult += oCC.BeginTransaction("RoadwayHistory");
+            if (!oResult.IsSuccess)
+            {
+                return oResult;
+            }
 
             foreach (IComponent _oCommonComp in oCC)
             {
@@ -352,7 +359,14 @@ namespace Welririx.AssetManagement.Roadway
             
             _oCIHCollection1.Asset = iAssetKey_RWsection1;
             oResult += _oCIHCollection1.Load();
-            oResult += _oCIHCollection1.BeginTransaction("UpdateIndexHistory");
+            if (oResult.IsSuccess)
+            {
+                oResult += _oCIHCollection1.BeginTransaction("UpdateIndexHistory");
+            }
+            if (!oResult.IsSuccess)
+            {
+                return oResult;
+            }
             foreach (IConditionIndexHistory _oCIH in _oCIHCollection1)
             {
                 _oCIH.Asset.AssetKey = iNewRoadKey;
@@ -400,6 +414,10 @@ namespace Welririx.AssetManagement.Roadway
 			IRoadwayToolHistory _oRWTH = (IRoadwayToolHistory) Welririx.Core.ServerApplication.NewComponent("Welririx.AssetManagement.Roadway.RoadwayToolHistory", oUser);
 				
 			oResult += _oRWTH.BeginTransaction("AddRoadwayToolHist");
+			if (!oResult.IsSuccess)
+			{
+				return oResult;
+			}
 
 			string sTemp = "";
 
@@ -467,7 +485,14 @@ namespace Welririx.AssetManagement.Roadway
                 Welririx.CDR.Building.IAssociatedPropertyCollection _oAPCollection = ServerApplication.NewComponent<Welririx.CDR.Building.IAssociatedPropertyCollection>();
                 _oAPCollection.Asset = iAssetKey;
                 oResult += _oAPCollection.Load();
-                oResult += _oAPCollection.BeginTransaction("UpdateBuildingPermits");
+                if (oResult.IsSuccess)
+                {
+                    oResult += _oAPCollection.BeginTransaction("UpdateBuildingPermits");
+                }
+                if (!oResult.IsSuccess)
+                {
+                    return oResult;
+                }
                 foreach (Welririx.CDR.Building.IAssociatedProperty _oAP in _oAPCollection)
                 {
                     // Example: dStart 500 and dAddLength 300; 600 to 700 becomes 900 to 1000, 400
