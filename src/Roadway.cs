@@ -240,9 +240,12 @@ namespace Welririx.AssetManagement.Roadway
 				oResult += oCondHist.Load();
 				if (oResult.IsSuccess)
 				{
-					// The loop runs whatever the result of BeginTransaction. The commit or
-					// rollback then depends on the combined result.
+					// The commit or rollback after the loop depends on the combined result.
 					oResult += oCondHist.BeginTransaction("UpdateIndexHistory");
+					if (!oResult.IsSuccess)
+					{
+						return oResult;
+					}
 					foreach (IConditionIndexHistory oConditionIndex in oCondHist)
 					{
 						oConditionIndex.DistanceFromFeet += dDifference;
@@ -326,6 +329,10 @@ namespace Welririx.AssetManagement.Roadway
 			oJoinCollection.Add(new IDOperativeByCommonID(sComponent, sKey));
 
 			oResult += oCC.BeginTransaction("RoadwayHistory");
+			if (!oResult.IsSuccess)
+			{
+				return oResult;
+			}
 			foreach (IComponent oComponent in oCC)
 			{
 				// The same history objects are reused for every item, so they are cleared first to
@@ -429,7 +436,10 @@ namespace Welririx.AssetManagement.Roadway
 			oRoadwayToolHistory.OperationDate = ServerApplication.GetDateNow();
 			oRoadwayToolHistory.Message = message;
 
-			oResult += oRoadwayToolHistory.BeginTransaction("AddRoadwayToolHist");
+			if (oResult.IsSuccess)
+			{
+				oResult += oRoadwayToolHistory.BeginTransaction("AddRoadwayToolHist");
+			}
 			if (oResult.IsSuccess)
 			{
 				oResult += oRoadwayToolHistory.Add();
@@ -455,7 +465,10 @@ namespace Welririx.AssetManagement.Roadway
 
 			// The loop runs only if both the load and the begin succeeded. Otherwise nothing is
 			// committed or rolled back here.
-			oResult += oAssetGroup.BeginTransaction("UpdateAssetGroup");
+			if (oResult.IsSuccess)
+			{
+				oResult += oAssetGroup.BeginTransaction("UpdateAssetGroup");
+			}
 			if (oResult.IsSuccess)
 			{
 				double dDistFrom;
@@ -496,7 +509,10 @@ namespace Welririx.AssetManagement.Roadway
 			oAssetAddr.Asset = iAssetKey;
 			oResult += oAssetAddr.Load();
 
-			oResult += oAssetAddr.BeginTransaction("UpdateAddress");
+			if (oResult.IsSuccess)
+			{
+				oResult += oAssetAddr.BeginTransaction("UpdateAddress");
+			}
 			if (oResult.IsSuccess)
 			{
 				double dDistFrom;
