@@ -31,7 +31,10 @@ namespace Welririx.AssetManagement
                     oResult += oAssociatePropertyCollection.Load();
                     // Load and BeginTransaction are both added to oResult before the check. If
                     // either fails, none of the associated properties are touched.
-                    oResult += oAssociatePropertyCollection.BeginTransaction("UpdateBuildingPermit");
+                    if (oResult.IsSuccess)
+                    {
+                        oResult += oAssociatePropertyCollection.BeginTransaction("UpdateBuildingPermit");
+                    }
 
                     if (oResult.IsSuccess)
                     {
@@ -87,7 +90,10 @@ namespace Welririx.AssetManagement
                         // property collection, and commit or roll back goes through that same
                         // collection. If the first block already failed, oResult still holds that
                         // failure, so this block is skipped as well.
-                        oResult += oAssociatePropertyCollection.BeginTransaction("UpdateBuildingPermit");
+                        if (oResult.IsSuccess)
+                        {
+                            oResult += oAssociatePropertyCollection.BeginTransaction("UpdateBuildingPermit");
+                        }
 
                         if (oResult.IsSuccess)
                         {
@@ -162,7 +168,10 @@ namespace Welririx.AssetManagement
                     // The associated properties and the building applications are committed in
                     // separate transactions. A failure in the second block does not undo the
                     // first.
-                    oResult += oAssociatePropertyCollection.BeginTransaction("UpdateBuildingPermit");
+                    if (oResult.IsSuccess)
+                    {
+                        oResult += oAssociatePropertyCollection.BeginTransaction("UpdateBuildingPermit");
+                    }
 
                     if (oResult.IsSuccess)
                     {
@@ -198,7 +207,10 @@ namespace Welririx.AssetManagement
                         oResult += oBuildingApplicationCollection.Clear();
                         oBuildingApplicationCollection.Asset = iAssetKey;
                         oResult += oBuildingApplicationCollection.Load();
-                        oResult += oBuildingApplicationCollection.BeginTransaction("UpdateBuildingPermit");
+                        if (oResult.IsSuccess)
+                        {
+                            oResult += oBuildingApplicationCollection.BeginTransaction("UpdateBuildingPermit");
+                        }
 
                         if (oResult.IsSuccess)
                         {
@@ -249,10 +261,16 @@ namespace Welririx.AssetManagement
                         ServerApplication.NewComponent<CDR.BusinessLicense.IAssociatedPropertyCollection>();
                     oAssociatePropertyCollection.Asset = iAssetKey;
                     oResult += oAssociatePropertyCollection.Load();
-                    // Unlike the other methods, oResult is not checked after Begin here, so the
-                    // loops run even if Load or BeginTransaction failed. The commit or rollback at
-                    // the end still decides the outcome.
-                    oResult += oAssociatePropertyCollection.BeginTransaction("UpdateLicensePermits");
+                    // A failed Load or BeginTransaction returns before anything is changed. After
+                    // that, the commit or rollback at the end decides the outcome.
+                    if (oResult.IsSuccess)
+                    {
+                        oResult += oAssociatePropertyCollection.BeginTransaction("UpdateLicensePermits");
+                    }
+                    if (!oResult.IsSuccess)
+                    {
+                        return oResult;
+                    }
 
                     foreach (CDR.BusinessLicense.IAssociatedProperty oAssociatedProperty in oAssociatePropertyCollection)
                     {
@@ -353,7 +371,10 @@ namespace Welririx.AssetManagement
                         oAssociatePropertyCollection.Asset = iOriginalAssetKey;
 
                         oResult += oAssociatePropertyCollection.Load();
-                        oResult += oAssociatePropertyCollection.BeginTransaction("UpdateLicensePermit");
+                        if (oResult.IsSuccess)
+                        {
+                            oResult += oAssociatePropertyCollection.BeginTransaction("UpdateLicensePermit");
+                        }
 
                         if (oResult.IsSuccess)
                         {
@@ -400,9 +421,9 @@ namespace Welririx.AssetManagement
                                     oResult += oAssociatePropertyNew.CopyFrom(oAssociatedProperty);
                                     oAssociatePropertyNew.Asset.AssetKey = iAssetKey_Section2;
                                     oAssociatePropertyNew.Address.AddressKey = oAssociatedProperty.Address.AddressKey;
-                                    // The new record is given the same AssociatedPropertyKey as
-                                    // the record it was split from.
-                                    oAssociatePropertyNew.AssociatedPropertyKey = oAssociatedProperty.AssociatedPropertyKey;
+                                    // The new record takes the AssociatedPropertyKey of a freshly
+                                    // created record, so Add gives it a key of its own.
+                                    oAssociatePropertyNew.AssociatedPropertyKey = ServerApplication.NewComponent<CDR.BusinessLicense.IAssociatedProperty>().AssociatedPropertyKey;
                                     oAssociatePropertyNew.BuildingFloor.FloorID = oAssociatedProperty.BuildingFloor.FloorID;
                                     oAssociatePropertyNew.BuildingRoom.RoomID = oAssociatedProperty.BuildingRoom.RoomID;
                                     oAssociatePropertyNew.Parcel.ParcelKey = oAssociatedProperty.Parcel.ParcelKey;
@@ -452,7 +473,10 @@ namespace Welririx.AssetManagement
                         oResult += oLineCollection.Load();
                         // This is a separate transaction from the associated properties above. It
                         // only starts if everything so far has succeeded.
-                        oResult += oLineCollection.BeginTransaction("UpdateLicensePermit");
+                        if (oResult.IsSuccess)
+                        {
+                            oResult += oLineCollection.BeginTransaction("UpdateLicensePermit");
+                        }
 
                         if (oResult.IsSuccess)
                         {
