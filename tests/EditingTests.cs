@@ -111,11 +111,15 @@ namespace Welririx.AssetManagement.Roadway.Tests
 		{
 			Scenario s = NewScenario(_type, "RW1", 1000, 0, 600, 800);
 			Lane across = NewLane(s.Roadway, (LaneType)s.Lane.LaneDefinition, 400, 600);
+			ConditionIndexHistory before = new ConditionIndexHistory { Inspection = s.Inspection.InspectionNumber, DistanceFromFeet = 100, DistanceToFeet = 200, IndexValue = 70 };
+			before.Asset.AssetKey = s.Roadway.AssetKey;
+			Ok(before.AddIndexHistory());
 			Ok(s.Roadway.AddRoadwayLength(true, null, 100, 500));
 			Roadway rw = Reload(s.Roadway);
 			Assert.Equal(1100, rw.RoadwayLengthInFeet);
 			AllAt(s, 700, 900);
 			Span(400, 700, Reload(across).FeetFromEntity, Reload(across).FeetToEntity, "lane across");
+			Span(100, 200, Reload(before).DistanceFromFeet, Reload(before).DistanceToFeet, "index history before");
 			RoadwayHistory history = Assert.Single(History(rw));
 			Assert.Equal("Add", history.OperationType);
 			Span(700, 900, history.FromLength, history.ToLength, "history");
@@ -257,6 +261,15 @@ namespace Welririx.AssetManagement.Roadway.Tests
 			tools.Sort();
 			Assert.Equal(new List<string> { "0..500 Roadway RW1 (500 ft) was merged at the start of roadway RW2 into RW1.", "0..800 Roadway RW1 was made from roadways RW1 and RW2." }, tools);
 			Assert.Equal(new List<string> { "0..300 Roadway RW2 (300 ft) was merged at the end of roadway RW1 into RW1." }, ToolHistory(two.Roadway));
+		}
+
+		[Fact]
+		public void MergeRoadwayKeepingBothIDsKeepsTheFirst()
+		{
+			Scenario one = NewScenario(_type, "RW1", 500, 0, 100, 200);
+			Scenario two = NewScenario(_type, "RW2", 300, 0, 100, 200);
+			Ok(one.Roadway.MergeRoadway(false, null, one.Roadway, two.Roadway, true, true, ""));
+			Assert.Equal(new List<string> { "100..200", "600..700" }, LaneSpans(Reload(one.Roadway)));
 		}
 
 		[Fact]
