@@ -130,29 +130,26 @@ namespace Welririx.AssetManagement.Roadway
                     assetInsp.AssetType = this.Asset.AssetType;
                     assetInsp.AssignedTo.EmployeeID = this.AssignedTo.EmployeeID;
                     assetInsp.CompletedBy = this.CompletedBy.EmployeeID;
-                    // The nullable-style date and distance properties are cast directly here. An
-                    // unset value on this inspection therefore fails at this point, not inside the
-                    // asset add.
-                    assetInsp.CompletedDateTime = (System.DateTime)CompletedDateTime;
+                    assetInsp.CompletedDateTime = CompletedDateTime;
                     assetInsp.GroupInspection = this.GroupInspection.GroupInspectionKey;
                     assetInsp.InspectionNumber = this.InspectionNumber;
                     assetInsp.InspectionType = this.InspectionType.InspectionType;
                     assetInsp.Responsibility = this.Responsibility.Code;
-                    assetInsp.ScheduledDateTime = (System.DateTime)ScheduledDateTime;
+                    assetInsp.ScheduledDateTime = ScheduledDateTime;
                     assetInsp.Source = AssetInspectionSource.Service;
-                    assetInsp.StartDateTime = (System.DateTime)StartDateTime;
+                    assetInsp.StartDateTime = StartDateTime;
 
-                    assetInsp.LinearFromFeet = (System.Double)LinearFromFeet;
-                    assetInsp.LinearFromMeters = (System.Double)LinearFromMeters;
-                    assetInsp.LinearToFeet = (System.Double)LinearToFeet;
-                    assetInsp.LinearToMeters = (System.Double)LinearToMeters;
+                    assetInsp.LinearFromFeet = LinearFromFeet;
+                    assetInsp.LinearFromMeters = LinearFromMeters;
+                    assetInsp.LinearToFeet = LinearToFeet;
+                    assetInsp.LinearToMeters = LinearToMeters;
                     assetInsp.CancelInspection = CancelInspection;			    //Optional
                     assetInsp.Problem = Problem;							    //Optional
 					assetInsp.Priority = Priority; 							    //Optional
 					assetInsp.Project = Project; 							    //Optional
 					assetInsp.InspectionSource = InspectionSource;					//Optional
 					assetInsp.InitiatedBy.EmployeeID = InitiatedBy.EmployeeID; 		//Optional
-					assetInsp.InitiatedDateTime = (DateTime) InitiatedDateTime; 	//Optional
+					assetInsp.InitiatedDateTime = InitiatedDateTime; 	//Optional
 					assetInsp.ReferenceNumber = ReferenceNumber; 					//Optional
 					assetInsp.BudgetNumber.BudgetNumberKey = BudgetNumber.BudgetNumberKey; //Optional
 
@@ -238,23 +235,23 @@ namespace Welririx.AssetManagement.Roadway
                         assetInsp.Asset.AssetKey = this.Asset.AssetKey;
                         assetInsp.AssignedTo.EmployeeID = this.AssignedTo.EmployeeID;
                         assetInsp.CompletedBy = this.CompletedBy.EmployeeID;
-                        assetInsp.CompletedDateTime = (System.DateTime)CompletedDateTime;
+                        assetInsp.CompletedDateTime = CompletedDateTime;
                         assetInsp.GroupInspection = this.GroupInspection.GroupInspectionKey;
                         assetInsp.InspectionType = this.InspectionType.InspectionType;
                         assetInsp.Responsibility = this.Responsibility.Code;
-                        assetInsp.ScheduledDateTime = (System.DateTime)ScheduledDateTime;
-                        assetInsp.StartDateTime = (System.DateTime)StartDateTime;
-                        assetInsp.LinearFromFeet = (System.Double)LinearFromFeet;
-                        assetInsp.LinearFromMeters = (System.Double)LinearFromMeters;
-                        assetInsp.LinearToFeet = (System.Double)LinearToFeet;
-                        assetInsp.LinearToMeters = (System.Double)LinearToMeters;
+                        assetInsp.ScheduledDateTime = ScheduledDateTime;
+                        assetInsp.StartDateTime = StartDateTime;
+                        assetInsp.LinearFromFeet = LinearFromFeet;
+                        assetInsp.LinearFromMeters = LinearFromMeters;
+                        assetInsp.LinearToFeet = LinearToFeet;
+                        assetInsp.LinearToMeters = LinearToMeters;
                         assetInsp.CancelInspection = CancelInspection;			    //Optional
                         assetInsp.Problem = Problem;							    //Optional
 						assetInsp.Priority = Priority; 							    //Optional
 						assetInsp.Project = Project; 							    //Optional
 						assetInsp.InspectionSource = InspectionSource;					//Optional
 						assetInsp.InitiatedBy.EmployeeID = InitiatedBy.EmployeeID; 		//Optional
-						assetInsp.InitiatedDateTime = (DateTime) InitiatedDateTime; 	//Optional
+						assetInsp.InitiatedDateTime = InitiatedDateTime; 	//Optional
 						assetInsp.ReferenceNumber = ReferenceNumber; 					//Optional
 						assetInsp.BudgetNumber.BudgetNumberKey = BudgetNumber.BudgetNumberKey; //Optional
 						//Call the asset inspection update to update the asset inspection transaction.
