@@ -51,8 +51,8 @@ namespace Welririx.AssetManagement.Roadway
                         shiftedProperty.LinearToFeet += dLength_section1;
                         // Meters are derived from the already shifted feet values, so the feet
                         // lines must come first.
-                        shiftedProperty.LinearFromMeters = shiftedProperty.LinearFromFeet * 0.3048;
-                        shiftedProperty.LinearToMeters = shiftedProperty.LinearToFeet * 0.3048;
+                        shiftedProperty.LinearFromMeters = shiftedProperty.LinearFromFeet * ftToMeter;
+                        shiftedProperty.LinearToMeters = shiftedProperty.LinearToFeet * ftToMeter;
                         success += shiftedProperty.Update();
                     }
                     if (success.IsSuccess)
@@ -89,8 +89,8 @@ namespace Welririx.AssetManagement.Roadway
                         shiftedCase.Asset.AssetKey = iNewAssetKey;
                         shiftedCase.LinearFromFeet += dLength_section1;
                         shiftedCase.LinearToFeet += dLength_section1;
-                        shiftedCase.LinearFromMeters = shiftedCase.LinearFromFeet * 0.3048;
-                        shiftedCase.LinearToMeters = shiftedCase.LinearToFeet * 0.3048;
+                        shiftedCase.LinearFromMeters = shiftedCase.LinearFromFeet * ftToMeter;
+                        shiftedCase.LinearToMeters = shiftedCase.LinearToFeet * ftToMeter;
                         success += shiftedCase.Update();
                     }
                     if (success.IsSuccess)
@@ -130,8 +130,8 @@ namespace Welririx.AssetManagement.Roadway
                         // amount. A negative dDifference moves records toward the start.
                         property.LinearFromFeet += dDifference;
                         property.LinearToFeet += dDifference;
-                        property.LinearFromMeters = property.LinearFromFeet * 0.3048;
-                        property.LinearToMeters = property.LinearToFeet * 0.3048;
+                        property.LinearFromMeters = property.LinearFromFeet * ftToMeter;
+                        property.LinearToMeters = property.LinearToFeet * ftToMeter;
                         success += property.Update();
                     }
                     if (success.IsSuccess)
@@ -157,8 +157,8 @@ namespace Welririx.AssetManagement.Roadway
                     {
                         caseItem.LinearFromFeet += dDifference;
                         caseItem.LinearToFeet += dDifference;
-                        caseItem.LinearFromMeters = caseItem.LinearFromFeet * 0.3048;
-                        caseItem.LinearToMeters = caseItem.LinearToFeet * 0.3048;
+                        caseItem.LinearFromMeters = caseItem.LinearFromFeet * ftToMeter;
+                        caseItem.LinearToMeters = caseItem.LinearToFeet * ftToMeter;
                         success += caseItem.Update();
                     }
                     if (success.IsSuccess)
@@ -218,10 +218,9 @@ namespace Welririx.AssetManagement.Roadway
                         }
                     }
                     // Meters are recomputed for every record, including the skipped ones, so the
-                    // metric columns always follow the feet values. 0.3048 is the exact
-                    // feet-to-meters factor.
-                    property.LinearFromMeters = 0.3048 * property.LinearFromFeet;
-                    property.LinearToMeters = 0.3048 * property.LinearToFeet;
+                    // metric columns always follow the feet values.
+                    property.LinearFromMeters = ftToMeter * property.LinearFromFeet;
+                    property.LinearToMeters = ftToMeter * property.LinearToFeet;
                     success += property.Update();
                 }
                 CDR.Planning.IPlanningApplicationCollection applicationCollection = Welririx.Core.ServerApplication.NewComponent<CDR.Planning.IPlanningApplicationCollection>();
@@ -241,8 +240,8 @@ namespace Welririx.AssetManagement.Roadway
                             application.LinearToFeet += dAddLength;
                         }
                     }
-                    application.LinearFromMeters = 0.3048 * application.LinearFromFeet;
-                    application.LinearToMeters = 0.3048 * application.LinearToFeet;
+                    application.LinearFromMeters = ftToMeter * application.LinearFromFeet;
+                    application.LinearToMeters = ftToMeter * application.LinearToFeet;
                     success += application.Update();
                 }
                 // One commit or rollback covers both the property updates and the application
