@@ -362,7 +362,7 @@ namespace Welririx.AssetManagement.Roadway
             Result result = Result.Success;
             Double dSecondHalf_Length;
             Int32 iFirstHalf_Key, iSecondHalf_Key;
-            Double dOldStartOffset;
+            Double dOldLength;
             IRoadway newFirstHalf = (IRoadway)ServerApplication.NewComponent("Welririx.AssetManagement.Roadway.Roadway", oUser);
             IRoadway newSecondHalf = (IRoadway)ServerApplication.NewComponent("Welririx.AssetManagement.Roadway.Roadway", oUser);
 
@@ -370,7 +370,7 @@ namespace Welririx.AssetManagement.Roadway
             
             // Captures the length before it is overwritten by the split; the history, condition
             // and tool-history steps below need the old value.
-            dOldStartOffset = this.RoadwayLengthInFeet;
+            dOldLength = this.RoadwayLengthInFeet;
 
             newFirstHalf.ToDirection.Code = this.ToDirection.Code;
             newFirstHalf.RoadwayLengthInFeet = this.RoadwayLengthInFeet;
@@ -541,10 +541,10 @@ namespace Welririx.AssetManagement.Roadway
                 result = result + UpdateScheduledMaintenance_Split(dSplit, iFirstHalf_Key, iSecondHalf_Key, this.AssetKey, oUser);
                 
                 // UPDATE RWHistory NOW
-                result += AddRoadwayHistory_Split(dSplit, this, iFirstHalf_Key, iSecondHalf_Key, dOldStartOffset, oUser);
+                result += AddRoadwayHistory_Split(dSplit, this, iFirstHalf_Key, iSecondHalf_Key, dOldLength, oUser);
                 
                 // Condition Index History
-                result = result + UpdateConditionIndexHistory_Split(dSplit, this.AssetKey, iFirstHalf_Key, iSecondHalf_Key, dOldStartOffset, oUser);
+                result = result + UpdateConditionIndexHistory_Split(dSplit, this.AssetKey, iFirstHalf_Key, iSecondHalf_Key, dOldLength, oUser);
 
                 // Update Asset Group Reference
                 result = result + UpdateAssetGroup_Split(dSplit, iFirstHalf_Key, iSecondHalf_Key, this.AssetKey, oUser);
@@ -574,7 +574,7 @@ namespace Welririx.AssetManagement.Roadway
                 //MaintainRoadwayToolHistory
                 if (bMaintainRoadwayHistory)
                 {
-                    result = result + MaintainRoadwayToolHistory_Split(dSplit, this.AssetKey, iFirstHalf_Key, iSecondHalf_Key, dOldStartOffset, sNewRWFirstHalf_ID, sNewRWSecondHalf_ID, this.ID, oUser);
+                    result = result + MaintainRoadwayToolHistory_Split(dSplit, this.AssetKey, iFirstHalf_Key, iSecondHalf_Key, dOldLength, sNewRWFirstHalf_ID, sNewRWSecondHalf_ID, this.ID, oUser);
                 }
             }
             return result;

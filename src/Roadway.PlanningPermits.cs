@@ -237,7 +237,7 @@ namespace Welririx.AssetManagement.Roadway
             Result theResult = Result.Success;
             if (UserInfo.HasLicense("CDR Planning"))
             {
-                double iTemp;
+                double dTemp;
                 
                 Welririx.CDR.Planning.IAssociatedPropertyCollection associatedPropertyCollection = ServerApplication.NewComponent
                     <Welririx.CDR.Planning.IAssociatedPropertyCollection>();
@@ -258,9 +258,9 @@ namespace Welririx.AssetManagement.Roadway
                     // The old To is held before being overwritten, because the new From needs it.
                     // New From = length - old To, and new To = length - old From. For example,
                     // length 500 and 100-150 becomes 350-400.
-                    iTemp = associatedProperty.LinearToFeet;
+                    dTemp = associatedProperty.LinearToFeet;
                     associatedProperty.LinearToFeet = dLength - associatedProperty.LinearFromFeet;
-                    associatedProperty.LinearFromFeet = dLength - iTemp;
+                    associatedProperty.LinearFromFeet = dLength - dTemp;
                     associatedProperty.LinearFromMeters = associatedProperty.LinearFromFeet * ftToMeter;
                     associatedProperty.LinearToMeters = associatedProperty.LinearToFeet * ftToMeter;
                     theResult += associatedProperty.Update();
@@ -275,9 +275,9 @@ namespace Welririx.AssetManagement.Roadway
                 {
                     // Here the old From is held instead, because To is computed from it after From
                     // is overwritten.
-                    iTemp = planningApplication.LinearFromFeet;
+                    dTemp = planningApplication.LinearFromFeet;
                     planningApplication.LinearFromFeet = dLength - planningApplication.LinearToFeet;
-                    planningApplication.LinearToFeet = dLength - iTemp;
+                    planningApplication.LinearToFeet = dLength - dTemp;
                     planningApplication.LinearFromMeters = planningApplication.LinearFromFeet * ftToMeter;
                     planningApplication.LinearToMeters = planningApplication.LinearToFeet * ftToMeter;
                     theResult += planningApplication.Update();

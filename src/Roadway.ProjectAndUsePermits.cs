@@ -20,7 +20,7 @@ namespace Welririx.AssetManagement.Roadway
             Core.Result oResult = Core.Result.Success;
             if (UserInfo.HasLicense("CDR Project"))
             {
-                double sValue;
+                double dTemp;
                 CDR.Project.IAssociatedPropertyCollection ApplicationProperties = ServerApplication.NewComponent<CDR.Project.IAssociatedPropertyCollection>();
                 ApplicationProperties.Asset = iAssetKey;
                 oResult += ApplicationProperties.Load();
@@ -39,9 +39,9 @@ namespace Welririx.AssetManagement.Roadway
                 {
                     // The old To is held because To is overwritten first. The new From comes from
                     // it: with dLength 1000, a range of 200–300 becomes 700–800.
-                    sValue = component.LinearToFeet;
+                    dTemp = component.LinearToFeet;
                     component.LinearToFeet = dLength - component.LinearFromFeet;
-                    component.LinearFromFeet = dLength - sValue;
+                    component.LinearFromFeet = dLength - dTemp;
 
                     // Metres are derived only after both feet values are final, so the two units
                     // always agree.
@@ -58,9 +58,9 @@ namespace Welririx.AssetManagement.Roadway
                 {
                     // This does the same mirror as above, but From is overwritten first, so the
                     // old From is the value held.
-                    sValue = component.LinearFromFeet;
+                    dTemp = component.LinearFromFeet;
                     component.LinearFromFeet = dLength - component.LinearToFeet;
-                    component.LinearToFeet = dLength - sValue;
+                    component.LinearToFeet = dLength - dTemp;
 
                     component.LinearFromMeters = component.LinearFromFeet * ftToMeter;
                     component.LinearToMeters = component.LinearToFeet * ftToMeter;

@@ -291,29 +291,29 @@ namespace Welririx.AssetManagement.Roadway
            
                 foreach (IAssetGroupItem oAGI in oAGIC)
                 {
-                    double iFrom = oAGI.FeetFromEntity;
-                    double iTo = oAGI.FeetToEntity;
-                    if (iFrom == iTo)
+                    double dFrom = oAGI.FeetFromEntity;
+                    double dTo = oAGI.FeetToEntity;
+                    if (dFrom == dTo)
                     {
-                        if (iFrom > dStart)
+                        if (dFrom > dStart)
                         {
-                            iFrom -= dLength;
-                            iTo -= dLength;
+                            dFrom -= dLength;
+                            dTo -= dLength;
                         }
                     }
-                    else if (iFrom > dStart)
+                    else if (dFrom > dStart)
                     {
-                        iFrom -= dLength;
-                        iTo -= dLength;
+                        dFrom -= dLength;
+                        dTo -= dLength;
                     }
-                    else if (iTo > dStart)
+                    else if (dTo > dStart)
                     {
-                        iTo -= dLength;
+                        dTo -= dLength;
                     }
 
 
-                    oAGI.FeetFromEntity = iFrom;
-                    oAGI.FeetToEntity = iTo;
+                    oAGI.FeetFromEntity = dFrom;
+                    oAGI.FeetToEntity = dTo;
                     oAGI.MetersFromEntity = oAGI.FeetFromEntity * ftToMeter;
                     oAGI.MetersToEntity = oAGI.FeetToEntity * ftToMeter;
                     result += oAGI.Update();
@@ -354,29 +354,29 @@ namespace Welririx.AssetManagement.Roadway
 
                 foreach (IAssetAddress oAA in oAACC)
                 {
-                    double iFrom = oAA.FeetFromEntity;
-                    double iTo = oAA.FeetToEntity;
-                    if (iFrom == iTo)
+                    double dFrom = oAA.FeetFromEntity;
+                    double dTo = oAA.FeetToEntity;
+                    if (dFrom == dTo)
                     {
-                        if (iFrom > dStart)
+                        if (dFrom > dStart)
                         {
-                            iFrom -= dLength;
-                            iTo -= dLength;
+                            dFrom -= dLength;
+                            dTo -= dLength;
                         }
                     }
-                    else if (iFrom > dStart)
+                    else if (dFrom > dStart)
                     {
-                        iFrom -= dLength;
-                        iTo -= dLength;
+                        dFrom -= dLength;
+                        dTo -= dLength;
                     }
-                    else if (iTo > dStart)
+                    else if (dTo > dStart)
                     {
-                        iTo -= dLength;
+                        dTo -= dLength;
                     }
 
 
-                    oAA.FeetFromEntity = iFrom;
-                    oAA.FeetToEntity = iTo;
+                    oAA.FeetFromEntity = dFrom;
+                    oAA.FeetToEntity = dTo;
                     oAA.MetersFromEntity = oAA.FeetFromEntity * ftToMeter;
                     oAA.MetersToEntity = oAA.FeetToEntity * ftToMeter;
                     result += oAA.Update();
