@@ -50,20 +50,20 @@ namespace Welririx.AssetManagement.Roadway
         /// </summary>
         public override Result Add()
         {
-            Result foundErr = Result.Success;
+            Result result = Result.Success;
             
             // If the transaction cannot be started, nothing is written and the BeginTransaction
             // result is returned as is. Begin, commit and rollback must all use the same name,
             // "A_1017_3914".
-            foundErr = this.BeginTransaction("A_1017_3914");
-            if (foundErr.IsSuccess)
+            result = this.BeginTransaction("A_1017_3914");
+            if (result.IsSuccess)
             {
                 try
                 {
-                    foundErr = this.AddInternal();
-                    if (foundErr.IsSuccess)
+                    result = this.AddInternal();
+                    if (result.IsSuccess)
                     {
-                        foundErr = this.CommitTransaction("A_1017_3914");
+                        result = this.CommitTransaction("A_1017_3914");
 
                     }
                     else
@@ -71,7 +71,7 @@ namespace Welririx.AssetManagement.Roadway
                         // A failed AddInternal is kept as the main result and the rollback result
                         // is appended with +=, so the caller sees both the insert error and any
                         // rollback failure.
-                        foundErr += this.RollBackTransaction("A_1017_3914");
+                        result += this.RollBackTransaction("A_1017_3914");
                     }
                 }
                 catch(System.Exception e)
@@ -79,11 +79,11 @@ namespace Welririx.AssetManagement.Roadway
                     // If AddInternal throws, the transaction begun above is rolled back here
                     // before the exception is wrapped as error 2031, so no half-written row is
                     // left open.
-                    foundErr += this.RollBackTransaction("A_1017_3914");
-                    foundErr += new Result(2031L, ResultSeverity.Error, e);
+                    result += this.RollBackTransaction("A_1017_3914");
+                    result += new Result(2031L, ResultSeverity.Error, e);
                 }
             }     
-            return foundErr;
+            return result;
         }
 
         /// <summary>
@@ -92,33 +92,33 @@ namespace Welririx.AssetManagement.Roadway
         /// </summary>
         public override Result Update()
         {
-            Result foundErr = Result.Success;
+            Result result = Result.Success;
             
-            foundErr = this.BeginTransaction("U_1017_3914");
-            if (foundErr.IsSuccess)
+            result = this.BeginTransaction("U_1017_3914");
+            if (result.IsSuccess)
             {
                 try
                 {
-                    foundErr = this.UpdateInternal();
-                    if (foundErr.IsSuccess)
+                    result = this.UpdateInternal();
+                    if (result.IsSuccess)
                     {
                         // A failed commit replaces the success result from UpdateInternal, so the
                         // caller sees only the commit error.
-                        foundErr = this.CommitTransaction("U_1017_3914");
+                        result = this.CommitTransaction("U_1017_3914");
 
                     }
                     else
                     {
-                        foundErr += this.RollBackTransaction("U_1017_3914");
+                        result += this.RollBackTransaction("U_1017_3914");
                     }
                 }
                 catch(System.Exception e)
                 {
-                    foundErr += this.RollBackTransaction("U_1017_3914");
-                    foundErr += new Result(2032L, ResultSeverity.Error, e);
+                    result += this.RollBackTransaction("U_1017_3914");
+                    result += new Result(2032L, ResultSeverity.Error, e);
                 }
             }     
-            return foundErr;
+            return result;
         }
 
         /// <summary>
@@ -127,31 +127,31 @@ namespace Welririx.AssetManagement.Roadway
         /// </summary>
         public override Result Delete()
         {
-            Result foundErr = Result.Success;
+            Result result = Result.Success;
             
-            foundErr = this.BeginTransaction("D_1017_3914");
-            if (foundErr.IsSuccess)
+            result = this.BeginTransaction("D_1017_3914");
+            if (result.IsSuccess)
             {
                 try
                 {
-                    foundErr = this.DeleteInternal();
-                    if (foundErr.IsSuccess)
+                    result = this.DeleteInternal();
+                    if (result.IsSuccess)
                     {
-                        foundErr = this.CommitTransaction("D_1017_3914");
+                        result = this.CommitTransaction("D_1017_3914");
 
                     }
                     else
                     {
-                        foundErr += this.RollBackTransaction("D_1017_3914");
+                        result += this.RollBackTransaction("D_1017_3914");
                     }
                 }
                 catch(System.Exception e)
                 {
-                    foundErr += this.RollBackTransaction("D_1017_3914");
-                    foundErr += new Result(2033L, ResultSeverity.Error, e);
+                    result += this.RollBackTransaction("D_1017_3914");
+                    result += new Result(2033L, ResultSeverity.Error, e);
                 }
             }     
-            return foundErr;
+            return result;
         }
         #endregion
     }

@@ -407,14 +407,14 @@ namespace Welririx.AssetManagement.Roadway
 
         public static Result GetFKRelationships(ref RelationPool oFKRelationships)
         {
-            Result foundErr = Result.Success;
+            Result result = Result.Success;
 
-            return foundErr;
+            return result;
         }
 
         public static Result GetSchemaTable(out SchemaTable oTable)
         {
-            Result foundErr = Result.Success;
+            Result result = Result.Success;
 
             if (m_SchemaTable == null)
             {
@@ -528,7 +528,7 @@ namespace Welririx.AssetManagement.Roadway
                 }
             }
             oTable = m_SchemaTable;
-            return foundErr;
+            return result;
         }
         public static string GetTableNameOfChildCollection(string sFKCommonID)
         {
@@ -541,15 +541,15 @@ namespace Welririx.AssetManagement.Roadway
         
         protected override Result GetTheSchemaTable(out SchemaTable oTable)
         {
-            Result foundErr = Result.Success;
+            Result result = Result.Success;
 
             oTable = null;
-            foundErr = FeatureGroupBase.GetSchemaTable(out oTable);
-            if (foundErr.IsSuccess)
+            result = FeatureGroupBase.GetSchemaTable(out oTable);
+            if (result.IsSuccess)
             {
-                foundErr = AppendParentClassColumnsToSchema(ref oTable);
+                result = AppendParentClassColumnsToSchema(ref oTable);
             }
-            return foundErr;
+            return result;
         }
         
         public override Result SetDataValue(string name, object value)

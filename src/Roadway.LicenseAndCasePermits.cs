@@ -31,51 +31,51 @@ namespace Welririx.AssetManagement.Roadway
 					return result;
 				}
 
-				foreach (IAssociatedProperty individualAssPropBuild in AssPropCollection)
+				foreach (IAssociatedProperty individualAssProp in AssPropCollection)
 				{
 					// Anything that ends at or before dStart lies wholly before the removed
 					// stretch and keeps its feet values. It is still re-saved below with its
 					// metres recomputed.
-					if (individualAssPropBuild.LinearToFeet > dStart)
+					if (individualAssProp.LinearToFeet > dStart)
 					{
 						// A record that starts at or after the end of the removed stretch slides
 						// back by the full length. For example, with dStart 200 and length 50, a
 						// record at 300..400 becomes 250..350.
-						if (individualAssPropBuild.LinearFromFeet >= dStart + dRemoveLength)
+						if (individualAssProp.LinearFromFeet >= dStart + dRemoveLength)
 						{
 							// need to shift the from and to positions to the left 
 							// if the distance removed is encompassed in the linear associated property
-							individualAssPropBuild.LinearFromFeet -= dRemoveLength;
-							individualAssPropBuild.LinearToFeet -= dRemoveLength;
+							individualAssProp.LinearFromFeet -= dRemoveLength;
+							individualAssProp.LinearToFeet -= dRemoveLength;
 						}
-						else if (individualAssPropBuild.LinearFromFeet <= dStart && individualAssPropBuild.LinearToFeet > dStart + dRemoveLength)
+						else if (individualAssProp.LinearFromFeet <= dStart && individualAssProp.LinearToFeet > dStart + dRemoveLength)
 						{
 							// the dStart point is encompassed by the linear associated property and it extends past the removed length
-							individualAssPropBuild.LinearToFeet -= dRemoveLength;
+							individualAssProp.LinearToFeet -= dRemoveLength;
 						}
-						else if (individualAssPropBuild.LinearFromFeet <= dStart && individualAssPropBuild.LinearToFeet <= dStart + dRemoveLength)
+						else if (individualAssProp.LinearFromFeet <= dStart && individualAssProp.LinearToFeet <= dStart + dRemoveLength)
 						{
 							// trim the to end to the asset to end - want to remove the permit if there's nothing left, but due to the way 
 							// localization is handled this may be a better solution for now.
-							individualAssPropBuild.LinearToFeet = dStart;
+							individualAssProp.LinearToFeet = dStart;
 						}
 						// this shouldn't happen given the way this function is called.
-						else if (individualAssPropBuild.LinearFromFeet > dStart && individualAssPropBuild.LinearToFeet > dStart + dRemoveLength)
+						else if (individualAssProp.LinearFromFeet > dStart && individualAssProp.LinearToFeet > dStart + dRemoveLength)
 						{
 							// Here the record starts inside the removed stretch and ends after it.
 							// With dStart 200 and length 50, a record at 220..400 becomes
 							// 200..350.
-							individualAssPropBuild.LinearFromFeet = dStart;
-							individualAssPropBuild.LinearToFeet -= dRemoveLength;
+							individualAssProp.LinearFromFeet = dStart;
+							individualAssProp.LinearToFeet -= dRemoveLength;
 						}
 					}
 
 					// Metres are always recomputed from feet, even for records that were not
 					// moved, so the two units stay consistent on every record.
-					individualAssPropBuild.LinearFromMeters = individualAssPropBuild.LinearFromFeet * ftToMeter;
-					individualAssPropBuild.LinearToMeters = individualAssPropBuild.LinearToFeet * ftToMeter;
+					individualAssProp.LinearFromMeters = individualAssProp.LinearFromFeet * ftToMeter;
+					individualAssProp.LinearToMeters = individualAssProp.LinearToFeet * ftToMeter;
 
-					result += individualAssPropBuild.Update();
+					result += individualAssProp.Update();
 				}
 
 				// next update the permits
@@ -83,50 +83,50 @@ namespace Welririx.AssetManagement.Roadway
 				LicensePermits.Asset = iAssetKey;
 				result += LicensePermits.Load();
 
-				foreach(ILicenseApplication individualLicenseBuild in LicensePermits)
+				foreach(ILicenseApplication individualLicense in LicensePermits)
 				{
 					// The cases below mirror the associated property rules above. Permits also get
 					// the extra inactive branch.
-					if (individualLicenseBuild.LinearToFeet > dStart)
+					if (individualLicense.LinearToFeet > dStart)
 					{
-						if (individualLicenseBuild.LinearFromFeet >= dStart + dRemoveLength)
+						if (individualLicense.LinearFromFeet >= dStart + dRemoveLength)
 						{
 							// need to shift the from and to positions to the left 
 							// if the distance removed is encompassed in the linear
 							// associated property
-							individualLicenseBuild.LinearFromFeet -= dRemoveLength;
-							individualLicenseBuild.LinearToFeet -= dRemoveLength;
+							individualLicense.LinearFromFeet -= dRemoveLength;
+							individualLicense.LinearToFeet -= dRemoveLength;
 						}
-						else if (individualLicenseBuild.LinearFromFeet <= dStart && individualLicenseBuild.LinearToFeet > dStart + dRemoveLength)
+						else if (individualLicense.LinearFromFeet <= dStart && individualLicense.LinearToFeet > dStart + dRemoveLength)
 						{
 							// the dStart point is encompassed by the linear associated property
 							// and it extends past the removed length
-							individualLicenseBuild.LinearToFeet -= dRemoveLength;
+							individualLicense.LinearToFeet -= dRemoveLength;
 						}
-						else if (individualLicenseBuild.LinearFromFeet <= dStart && individualLicenseBuild.LinearToFeet <= dStart + dRemoveLength)
+						else if (individualLicense.LinearFromFeet <= dStart && individualLicense.LinearToFeet <= dStart + dRemoveLength)
 						{
 							// trim the to end to the asset to end - want to remove the permit if there's nothing left, but due to the way 
 							// localization is handled this may be a better solution for now.
-							individualLicenseBuild.LinearToFeet = dStart;
+							individualLicense.LinearToFeet = dStart;
 						}
 						// this shouldn't happen given the way this function is called.
-						else if (individualLicenseBuild.LinearFromFeet > dStart && individualLicenseBuild.LinearToFeet > dStart + dRemoveLength)
+						else if (individualLicense.LinearFromFeet > dStart && individualLicense.LinearToFeet > dStart + dRemoveLength)
 						{
-							individualLicenseBuild.LinearFromFeet = dStart;
-							individualLicenseBuild.LinearToFeet -= dRemoveLength;
+							individualLicense.LinearFromFeet = dStart;
+							individualLicense.LinearToFeet -= dRemoveLength;
 						}
-						else if (individualLicenseBuild.InactiveDateTime == NullDefault.DateTimeDefault)
+						else if (individualLicense.InactiveDateTime == NullDefault.DateTimeDefault)
 						{
 							// make the permit inactive if there's nothing left... turns out this is better
-							individualLicenseBuild.InactiveDateTime = ServerApplication.GetDateNow();
+							individualLicense.InactiveDateTime = ServerApplication.GetDateNow();
 						}
 					}
 
-					individualLicenseBuild.LinearFromMeters = individualLicenseBuild.LinearFromFeet * ftToMeter;
-					individualLicenseBuild.LinearToMeters = individualLicenseBuild.LinearToFeet * ftToMeter;
+					individualLicense.LinearFromMeters = individualLicense.LinearFromFeet * ftToMeter;
+					individualLicense.LinearToMeters = individualLicense.LinearToFeet * ftToMeter;
 
 					
-					result += individualLicenseBuild.Update();
+					result += individualLicense.Update();
 				}
 				
 				// A single transaction, opened on the property collection, covers both the
@@ -165,18 +165,18 @@ namespace Welririx.AssetManagement.Roadway
 					return result;
 				}
 
-				foreach (IAssociatedProperty individualAssPropBuild in AssPropCollection)
+				foreach (IAssociatedProperty individualAssProp in AssPropCollection)
 				{
 					// The old To is held because the next line overwrites it, and the new From is
 					// derived from it. For example, on a 1000 ft segment, 100..300 becomes
 					// 700..900.
-					OriginalTo = individualAssPropBuild.LinearToFeet;
-					individualAssPropBuild.LinearToFeet = dLength - individualAssPropBuild.LinearFromFeet;
-					individualAssPropBuild.LinearFromFeet =  dLength - OriginalTo;
+					OriginalTo = individualAssProp.LinearToFeet;
+					individualAssProp.LinearToFeet = dLength - individualAssProp.LinearFromFeet;
+					individualAssProp.LinearFromFeet =  dLength - OriginalTo;
 
-					individualAssPropBuild.LinearFromMeters = individualAssPropBuild.LinearFromFeet * ftToMeter;
-					individualAssPropBuild.LinearToMeters = individualAssPropBuild.LinearToFeet * ftToMeter;
-					result += individualAssPropBuild.Update();
+					individualAssProp.LinearFromMeters = individualAssProp.LinearFromFeet * ftToMeter;
+					individualAssProp.LinearToMeters = individualAssProp.LinearToFeet * ftToMeter;
+					result += individualAssProp.Update();
 				}
 				
 				// next update the permits
@@ -184,19 +184,19 @@ namespace Welririx.AssetManagement.Roadway
 				LicensePermits.Asset = iAssetKey;
 				result += LicensePermits.Load();
 
-				foreach(ILicenseApplication individualLicenseBuild in LicensePermits)
+				foreach(ILicenseApplication individualLicense in LicensePermits)
 				{
 					// Reversing maps each position p to dLength - p, so the old To becomes the new
 					// From and the old From becomes the new To. For example, on a 1000 ft segment,
 					// a permit at 100..300 becomes 700..900. The old From is held here because the
 					// next line overwrites it.
-					OriginalTo = individualLicenseBuild.LinearFromFeet;
-					individualLicenseBuild.LinearFromFeet = dLength - individualLicenseBuild.LinearToFeet;
-					individualLicenseBuild.LinearToFeet = dLength - OriginalTo;
+					OriginalTo = individualLicense.LinearFromFeet;
+					individualLicense.LinearFromFeet = dLength - individualLicense.LinearToFeet;
+					individualLicense.LinearToFeet = dLength - OriginalTo;
 
-					individualLicenseBuild.LinearFromMeters = individualLicenseBuild.LinearFromFeet * ftToMeter;
-					individualLicenseBuild.LinearToMeters = individualLicenseBuild.LinearToFeet * ftToMeter;
-					result += individualLicenseBuild.Update();
+					individualLicense.LinearFromMeters = individualLicense.LinearFromFeet * ftToMeter;
+					individualLicense.LinearToMeters = individualLicense.LinearToFeet * ftToMeter;
+					result += individualLicense.Update();
 				}
 
 				if (result.IsSuccess)
@@ -419,30 +419,30 @@ namespace Welririx.AssetManagement.Roadway
 					return result;
 				}
 
-				foreach (CodeEnforcement.IAssociatedProperty individualAssPropBuild in AssPropCollection)
+				foreach (CodeEnforcement.IAssociatedProperty individualAssProp in AssPropCollection)
 				{
-					if (individualAssPropBuild.LinearToFeet >= dStart)
+					if (individualAssProp.LinearToFeet >= dStart)
 					{
 						// A record starting exactly at dStart counts as spanning the point, so its
 						// From stays put and only its To grows.
-						if (individualAssPropBuild.LinearFromFeet > dStart)
+						if (individualAssProp.LinearFromFeet > dStart)
 						{
 							// need to update both the start and end points
-							individualAssPropBuild.LinearFromFeet += dAddLength;
-							individualAssPropBuild.LinearToFeet += dAddLength;							
+							individualAssProp.LinearFromFeet += dAddLength;
+							individualAssProp.LinearToFeet += dAddLength;							
 						}
 						else
 						{
 							// just update the the end point
 							// localization isn't too concerned with this situation
-							individualAssPropBuild.LinearToFeet += dAddLength;							
+							individualAssProp.LinearToFeet += dAddLength;							
 						}
 					}
 
-					individualAssPropBuild.LinearFromMeters = ftToMeter * individualAssPropBuild.LinearFromFeet;
-					individualAssPropBuild.LinearToMeters = ftToMeter * individualAssPropBuild.LinearToFeet; 
+					individualAssProp.LinearFromMeters = ftToMeter * individualAssProp.LinearFromFeet;
+					individualAssProp.LinearToMeters = ftToMeter * individualAssProp.LinearToFeet; 
 
-					result += individualAssPropBuild.Update();
+					result += individualAssProp.Update();
 				}
 
 				// next update the cases

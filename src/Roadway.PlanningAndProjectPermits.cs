@@ -22,29 +22,29 @@ namespace Welririx.AssetManagement.Roadway
             Result oResult = Result.Success;
             if (UserInfo.HasLicense("CDR Planning"))
             {
-                Welririx.CDR.Planning.IAssociatedPropertyCollection oSection1_APrecords = ServerApplication.NewComponent<Welririx.CDR.Planning.IAssociatedPropertyCollection>();
-                oSection1_APrecords.Asset = iAssetKey_Section1;
-                oResult += oSection1_APrecords.Load();
+                Welririx.CDR.Planning.IAssociatedPropertyCollection oAPrecords = ServerApplication.NewComponent<Welririx.CDR.Planning.IAssociatedPropertyCollection>();
+                oAPrecords.Asset = iAssetKey_Section1;
+                oResult += oAPrecords.Load();
 
                 // This transaction is only begun after the load has been added into the result, so
                 // a failed load stops all the updates in this block.
                 if (oResult.IsSuccess)
                 {
-                    oResult += oSection1_APrecords.BeginTransaction("UpdatePlanningPermit");
+                    oResult += oAPrecords.BeginTransaction("UpdatePlanningPermit");
                 }
                 if (oResult.IsSuccess)
                 {
-                    foreach (Welririx.CDR.Planning.IAssociatedProperty oAPrecord in oSection1_APrecords)
+                    foreach (Welririx.CDR.Planning.IAssociatedProperty oAPrecord in oAPrecords)
                     {
                         oAPrecord.Asset.AssetKey = iNewAssetKey;
                         oResult += oAPrecord.Update();
                     }
                     // The same collection object is emptied and loaded again for section 2, so the
                     // section 1 records are no longer in it after this point.
-                    oResult += oSection1_APrecords.Clear();
-                    oSection1_APrecords.Asset = iAssetKey_Section2;
-                    oResult += oSection1_APrecords.Load();
-                    foreach (Welririx.CDR.Planning.IAssociatedProperty oAPrecord in oSection1_APrecords)
+                    oResult += oAPrecords.Clear();
+                    oAPrecords.Asset = iAssetKey_Section2;
+                    oResult += oAPrecords.Load();
+                    foreach (Welririx.CDR.Planning.IAssociatedProperty oAPrecord in oAPrecords)
                     {
                         oAPrecord.Asset.AssetKey = iNewAssetKey;
                         oAPrecord.LinearFromFeet += dLength_section1;
@@ -57,11 +57,11 @@ namespace Welririx.AssetManagement.Roadway
                     }
                     if (oResult.IsSuccess)
                     {
-                        oResult += oSection1_APrecords.CommitTransaction("UpdatePlanningPermit");
+                        oResult += oAPrecords.CommitTransaction("UpdatePlanningPermit");
                     }
                     else
                     {
-                        oResult += oSection1_APrecords.RollBackTransaction("UpdatePlanningPermit");
+                        oResult += oAPrecords.RollBackTransaction("UpdatePlanningPermit");
                     }
                 }
 
@@ -72,7 +72,7 @@ namespace Welririx.AssetManagement.Roadway
                 // skipped.
                 if (oResult.IsSuccess)
                 {
-                    oResult += oSection1_APrecords.BeginTransaction("UpdatePlanningPermit");
+                    oResult += oAPrecords.BeginTransaction("UpdatePlanningPermit");
                 }
                 if (oResult.IsSuccess)
                 {
@@ -101,11 +101,11 @@ namespace Welririx.AssetManagement.Roadway
                     }
                     if (oResult.IsSuccess)
                     {
-                        oResult += oSection1_APrecords.CommitTransaction("UpdatePlanningPermit");
+                        oResult += oAPrecords.CommitTransaction("UpdatePlanningPermit");
                     }
                     else
                     {
-                        oResult += oSection1_APrecords.RollBackTransaction("UpdatePlanningPermit");
+                        oResult += oAPrecords.RollBackTransaction("UpdatePlanningPermit");
                     }
                 }
             }
@@ -119,17 +119,17 @@ namespace Welririx.AssetManagement.Roadway
         /// </summary>
         private Result UpdateCDRPlanning_AlterStart(double dDifference, int iAssetKey)
         {
-            Result oResult2 = Result.Success;
+            Result oResult = Result.Success;
             if (UserInfo.HasLicense("CDR Planning"))
             {
                 Welririx.CDR.Planning.IAssociatedPropertyCollection oAssocPropCol = ServerApplication.NewComponent<Welririx.CDR.Planning.IAssociatedPropertyCollection>();
                 oAssocPropCol.Asset = iAssetKey;
-                oResult2 += oAssocPropCol.Load();
-                if (oResult2.IsSuccess)
+                oResult += oAssocPropCol.Load();
+                if (oResult.IsSuccess)
                 {
-                    oResult2 += oAssocPropCol.BeginTransaction("UpdatePlanningPermit");
+                    oResult += oAssocPropCol.BeginTransaction("UpdatePlanningPermit");
                 }
-                if (oResult2.IsSuccess)
+                if (oResult.IsSuccess)
                 {
                     foreach (Welririx.CDR.Planning.IAssociatedProperty oAssocProp in oAssocPropCol)
                     {
@@ -137,16 +137,16 @@ namespace Welririx.AssetManagement.Roadway
                         oAssocProp.LinearToFeet = oAssocProp.LinearToFeet + dDifference;
                         oAssocProp.LinearFromMeters = oAssocProp.LinearFromFeet * ftToMeter;
                         oAssocProp.LinearToMeters = oAssocProp.LinearToFeet * ftToMeter;
-                        oResult2 += oAssocProp.Update();
+                        oResult += oAssocProp.Update();
                     }
 
-                    if (oResult2.IsSuccess)
+                    if (oResult.IsSuccess)
                     {
-                        oResult2 += oAssocPropCol.CommitTransaction("UpdatePlanningPermit");
+                        oResult += oAssocPropCol.CommitTransaction("UpdatePlanningPermit");
                     }
                     else
                     {
-                        oResult2 += oAssocPropCol.RollBackTransaction("UpdatePlanningPermit");
+                        oResult += oAssocPropCol.RollBackTransaction("UpdatePlanningPermit");
                     }
                 }
 
@@ -155,15 +155,15 @@ namespace Welririx.AssetManagement.Roadway
                 // The application collection is only loaded after the associated property step has
                 // finished, so a failure from that step is still in the result and stops this
                 // second transaction from starting.
-                oResult2 += PAs.Clear();
+                oResult += PAs.Clear();
                 PAs.Asset = iAssetKey;
-                oResult2 += PAs.Load();
+                oResult += PAs.Load();
 
-                if (oResult2.IsSuccess)
+                if (oResult.IsSuccess)
                 {
-                    oResult2 += PAs.BeginTransaction("UpdatePlanningPermit");
+                    oResult += PAs.BeginTransaction("UpdatePlanningPermit");
                 }
-                if (oResult2.IsSuccess)
+                if (oResult.IsSuccess)
                 {
                     foreach (IPlanningApplication PA in PAs)
                     {
@@ -171,20 +171,20 @@ namespace Welririx.AssetManagement.Roadway
                         PA.LinearToFeet = PA.LinearToFeet + dDifference;
                         PA.LinearFromMeters = PA.LinearFromFeet * ftToMeter;
                         PA.LinearToMeters = PA.LinearToFeet * ftToMeter;
-                        oResult2 += PA.Update();
+                        oResult += PA.Update();
                     }
 
-                    if (oResult2.IsSuccess)
+                    if (oResult.IsSuccess)
                     {
-                        oResult2 += PAs.CommitTransaction("UpdatePlanningPermit");
+                        oResult += PAs.CommitTransaction("UpdatePlanningPermit");
                     }
                     else
                     {
-                        oResult2 += PAs.RollBackTransaction("UpdatePlanningPermit");
+                        oResult += PAs.RollBackTransaction("UpdatePlanningPermit");
                     }
                 }
             }
-            return oResult2;
+            return oResult;
         }
 
         /// <summary>
