@@ -269,7 +269,7 @@ namespace Welririx.Core.Business
 					v = Convert.ChangeType(v, p.PropertyType);
 				p.SetValue(target, v);
 			}
-			catch (Exception e)
+			catch (Exception)
 			{
 				return new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, p.PropertyType.FullName, Convert.ToString(value)));
 			}
