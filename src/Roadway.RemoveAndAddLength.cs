@@ -83,10 +83,10 @@ namespace Welririx.AssetManagement.Roadway
                         oHistory2.RoadwayTo = dNewRoadwayTo;
                         oHistory2.RoadwayID = oRoad.ID;
                         result += ((IComponent)oHistory2).SetProperty(sColumnName, iAsset);
-                        // The recorded range ends before the removed stretch starts, so it keeps
+                        // The recorded range ends at or before the removed stretch starts, so it keeps
                         // its position. With a cut from 300 to 400, a range of 100 to 200 stays
                         // 100 to 200.
-                        if (oHistory.ToLength < dStart)
+                        if (oHistory.ToLength <= dStart)
                         {
                             //remove after history
                             oHistory2.FromLength = oHistory.FromLength;
@@ -98,12 +98,12 @@ namespace Welririx.AssetManagement.Roadway
                             oHistory2.FromLength = oHistory.FromLength - dRemoveLength;
                             oHistory2.ToLength = oHistory.ToLength - dRemoveLength;
                         }
-                        else if (oHistory.FromLength < dStart && oHistory.ToLength > dStart + dRemoveLength)
+                        else if (oHistory.FromLength <= dStart && oHistory.ToLength > dStart + dRemoveLength)
                         {
                             oHistory2.FromLength = oHistory.FromLength;
                             oHistory2.ToLength = oHistory.ToLength - dRemoveLength;
                         }
-                        else if (oHistory.FromLength > dStart && oHistory.ToLength < dStart + dRemoveLength)
+                        else if (oHistory.FromLength >= dStart && oHistory.ToLength <= dStart + dRemoveLength)
                         {
                             oHistory.Percentage = 0;
                         }
@@ -111,6 +111,13 @@ namespace Welririx.AssetManagement.Roadway
                         {
                             oHistory2.FromLength = dStart;
                             oHistory2.ToLength = oHistory.ToLength - dRemoveLength;
+                        }
+                        else
+                        {
+                            // The range starts before the cut and ends inside it, so its end is
+                            // clamped to dStart.
+                            oHistory2.FromLength = oHistory.FromLength;
+                            oHistory2.ToLength = dStart;
                         }
                         // The new row copies the percentage from the row that was just expired.
                         oHistory2.Percentage = oHistory.Percentage;
@@ -125,6 +132,10 @@ namespace Welririx.AssetManagement.Roadway
 
                         double dTo = Converter.CastToDouble(oLink.GetProperty(toName));
                         double dFrom = Converter.CastToDouble(oLink.GetProperty(fromName));
+                        // The item's own range moves as a history row's would: a position past the
+                        // removed stretch moves back by its length, one inside it moves to its start.
+                        dFrom = dFrom > dStart + dRemoveLength ? dFrom - dRemoveLength : Math.Min(dFrom, dStart);
+                        dTo = dTo > dStart + dRemoveLength ? dTo - dRemoveLength : Math.Min(dTo, dStart);
 
                         oHistory2.OperationDate = ServerApplication.GetDateNow();
                         oHistory2.OperationType = "Remove";

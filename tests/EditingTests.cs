@@ -142,18 +142,22 @@ namespace Welririx.AssetManagement.Roadway.Tests
 			Assert.True(Reload(inside).IsExpired);
 			RoadwayHistory history = Assert.Single(History(rw));
 			Assert.Equal("Remove", history.OperationType);
+			Span(150, 250, history.FromLength, history.ToLength, "history");
 			Assert.Equal(950, history.RoadwayTo);
 			Assert.Equal(new List<string> { "0..1000 Roadway RW1 lost 50 ft; roadway RW1 now ends at 950 ft." }, ToolHistory(rw));
 		}
 
 		[Fact]
-		public void RemoveRoadwayLengthCarriesAHistoryRowStartingInTheCut()
+		public void RemoveRoadwayLengthCarriesHistoryRowsAroundTheCut()
 		{
-			Scenario s = NewScenario(_type, "RW1", 1000, 0, 120, 300);
-			Ok(s.Roadway.AlterRoadwayStart(false, null, 0));
-			Ok(s.Roadway.RemoveRoadwayLength(false, null, 50, 100));
-			RoadwayHistory current = History(s.Roadway).Find(h => h.OperationType == "Remove");
-			Span(100, 250, current.FromLength, current.ToLength, "history");
+			foreach (double[] c in new[] { new double[] { 120, 300, 100, 250 }, new double[] { 0, 100, 0, 100 }, new double[] { 50, 120, 50, 100 }, new double[] { 100, 300, 100, 250 } })
+			{
+				Scenario s = NewScenario(_type, "RW" + c[0] + "-" + c[1], 1000, 0, c[0], c[1]);
+				Ok(s.Roadway.AlterRoadwayStart(false, null, 0));
+				Ok(s.Roadway.RemoveRoadwayLength(false, null, 50, 100));
+				RoadwayHistory current = History(s.Roadway).Find(h => h.OperationType == "Remove");
+				Span(c[2], c[3], current.FromLength, current.ToLength, "history of " + c[0] + ".." + c[1]);
+			}
 		}
 	
 		private static Roadway ByID(string id)
