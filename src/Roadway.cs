@@ -618,12 +618,12 @@ namespace Welririx.AssetManagement.Roadway
 					oResult += UpdateConditionIndexHistory_Reverse(this.AssetKey, dEnd + dStart, oUser);
 					oResult += UpdateAssetGroup_Reverse(dEnd + dStart, AssetKey, oUser);
 					oResult += UpdateAddress_Reverse(dEnd + dStart, AssetKey, oUser);
-					oResult += UpdateUsePermits_Reverse(AssetKey, dEnd);
-					oResult += UpdateCDRBuilding_Reverse(AssetKey, dEnd);
-					oResult += UpdateCDRLicense_Reverse(AssetKey, dEnd);
-					oResult += UpdateCDRCase_Reverse(AssetKey, dEnd);
-					oResult += UpdateCDRPlanning_Reverse(AssetKey, dEnd);
-					oResult += UpdateCDRProject_Reverse(AssetKey, dEnd);
+					oResult += UpdateUsePermits_Reverse(AssetKey, dEnd + dStart);
+					oResult += UpdateCDRBuilding_Reverse(AssetKey, dEnd + dStart);
+					oResult += UpdateCDRLicense_Reverse(AssetKey, dEnd + dStart);
+					oResult += UpdateCDRCase_Reverse(AssetKey, dEnd + dStart);
+					oResult += UpdateCDRPlanning_Reverse(AssetKey, dEnd + dStart);
+					oResult += UpdateCDRProject_Reverse(AssetKey, dEnd + dStart);
 					if (bMaintainRoadwayHistory)
 					{
 						//Record the roadway history for the reverse
