@@ -83,7 +83,7 @@ namespace Welririx.AssetManagement.Roadway
                         oHistory2.RoadwayTo = dNewRoadwayTo;
                         oHistory2.RoadwayID = oRoad.ID;
                         result += ((IComponent)oHistory2).SetProperty(sColumnName, iAsset);
-                        // The recorded range ends at or before the removed stretch starts, so it keeps
+                        // The recorded range ends no later than the removed stretch starts, so it keeps
                         // its position. With a cut from 300 to 400, a range of 100 to 200 stays
                         // 100 to 200.
                         if (oHistory.ToLength <= dStart)
@@ -132,8 +132,9 @@ namespace Welririx.AssetManagement.Roadway
 
                         double dTo = Converter.CastToDouble(oLink.GetProperty(toName));
                         double dFrom = Converter.CastToDouble(oLink.GetProperty(fromName));
-                        // The item's own range moves as a history row's would: a position past the
-                        // removed stretch moves back by its length, one inside it moves to its start.
+                        // The item's own range moves as a history row's would: a position past
+                        // the removed stretch moves back by its length, one inside it moves to
+                        // its start.
                         dFrom = dFrom > dStart + dRemoveLength ? dFrom - dRemoveLength : Math.Min(dFrom, dStart);
                         dTo = dTo > dStart + dRemoveLength ? dTo - dRemoveLength : Math.Min(dTo, dStart);
 
